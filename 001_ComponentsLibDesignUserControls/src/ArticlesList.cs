@@ -86,8 +86,8 @@ namespace ComponentsLib.DesignUserControls
                 // firstWrite discards the previous assignments; each later call appends one.
                 if (firstWrite) listWithArticles = new List<ListWithArticles>();
                 ListWithArticles l = new ListWithArticles();
-                l.idList = Convert.ToInt32(values.Get("UnitIndex").Value.ToString());
-                l.id = Convert.ToInt32(values.Get("Index").Value.ToString());
+                l.id = Convert.ToInt32(values.Get("UnitIndex").Value.ToString());
+                l.idList = Convert.ToInt32(values.Get("Index").Value.ToString());
                 l.ean = values.Get("Code").Value.ToString();
                 l.name = values.Get("Name").Value.ToString();
                 l.state = Convert.ToInt32(values.Get("Task").Value.ToString());
@@ -240,7 +240,7 @@ namespace ComponentsLib.DesignUserControls
                 ListWithArticles l = new ListWithArticles();
                 l = listWithArticles[i];
                 // Entries with state 0 stay hidden, so removed assignments do not reappear.
-                if (l.idList == listIndex)
+                if (l.idList == listArticles[listIndex].id)
                     if (l.state > 0)
                     {
                         listBox2.Items.Add(l.ean+"."+l.name);
