@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Types.Constants;
-using Types.Interface;
-using Types;
 
 
 

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using TypesLib;
-using ComponentsLib.PrinterComponents;
 using System.Data.SqlClient;
-using ComponentsLib.CommonFunctions.PanelCreators;
-using ComponentsLib.DataComponents.SqlDataExchange;
-using ComponentsLib.DataComponents.DataAcces;
 using System.Drawing;
 
 namespace EditForms.Forms

@@ -37,7 +37,7 @@ namespace EditForms.Forms
         /// </summary>
         private ComponentsLib.DesignUserControls.UniversalUC.UC_DatePicker uC_DatePicker1;
         private ComponentsLib.DesignUserControls.UniversalUC.UC_DatePicker uC_DatePicker2;
-        private EditForms.Universal_UC.UC_Options_Time_Checkbox uC_Days_Checkbox1;
+        private EditForms.Universal_UC.UC_Days_Checkbox uC_Days_Checkbox1;
         private EditForms.Universal_UC.UC_Hours_CheckBox uC_Hours_CheckBox1;
         private ComponentsLib.DesignUserControls.UC_MaskedTextBox uC_MaskedTextBox24;
         private ComponentsLib.DesignUserControls.UC_MaskedTextBox uC_MaskedTextBox23;
@@ -232,7 +232,7 @@ namespace EditForms.Forms
             this.uC_MaskedTextBox4 = new ComponentsLib.DesignUserControls.UC_MaskedTextBox();
             this.uC_DatePicker1 = new ComponentsLib.DesignUserControls.UniversalUC.UC_DatePicker();
             this.uC_DatePicker2 = new ComponentsLib.DesignUserControls.UniversalUC.UC_DatePicker();
-            this.uC_Days_Checkbox1 = new EditForms.Universal_UC.UC_Options_Time_Checkbox();
+            this.uC_Days_Checkbox1 = new EditForms.Universal_UC.UC_Days_Checkbox();
             this.uC_Hours_CheckBox1 = new EditForms.Universal_UC.UC_Hours_CheckBox();
             this.label12 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
@@ -432,7 +432,7 @@ namespace EditForms.Forms
             this.uC_MaskedTextBox21.IsName = false;
             this.uC_MaskedTextBox21.IsPassword = false;
             this.uC_MaskedTextBox21.Name = "uC_MaskedTextBox21";
-            this.uC_MaskedTextBox21.PacketsForDataExchange = "G#05";
+            this.uC_MaskedTextBox21.PacketsForDataExchange = "G#01";
             this.uC_MaskedTextBox21.PropertiesObject = null;
             this.uC_MaskedTextBox21.RegexValidator = "";
             this.uC_MaskedTextBox21.TabId = 1;
@@ -460,7 +460,7 @@ namespace EditForms.Forms
             this.uC_MaskedTextBox20.IsName = false;
             this.uC_MaskedTextBox20.IsPassword = false;
             this.uC_MaskedTextBox20.Name = "uC_MaskedTextBox20";
-            this.uC_MaskedTextBox20.PacketsForDataExchange = "G#04";
+            this.uC_MaskedTextBox20.PacketsForDataExchange = "G#01";
             this.uC_MaskedTextBox20.PropertiesObject = null;
             this.uC_MaskedTextBox20.RegexValidator = "";
             this.uC_MaskedTextBox20.TabId = 1;

@@ -3,12 +3,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using ComponentsLib;
-using ComponentsLib.BaseObjects;
-using ComponentsLib.BaseObjects.Custom;
-using ComponentsLib.BaseObjects.Db;
 using ComponentsLib.DesignUserControls;
 using ComponentsLib.DesignUserControls.UniversalUC;
-using ComponentsLib.DesignUserControls.UniversalUC.Form_InputDefaultSupport;
 using TypesLib;
 using EditForms;
 

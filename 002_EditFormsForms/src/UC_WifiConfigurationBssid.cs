@@ -1,5 +1,4 @@
 using System;
-using ComponentsLib.DesignUserControls.UniversalForms.BaseEditForm;
 using System.Windows.Forms;
 using System.Diagnostics;
 namespace EditForms.Forms

@@ -1,15 +1,9 @@
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using ComponentsLib.DesignUserControls.UniversalUC.Form_InputDefault;
-using ComponentsLib.MessageBox;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Types;
-using Types.Enumeration;
-using Types.InputObjects;
-using Types.RequestPacket;
-using Types.ResponsePacket;
 namespace EditForms.Forms
 {
     public partial class UC_WifiConfigurationEx : UC_BaseEditForm
