@@ -106,9 +106,10 @@ namespace ComponentsLib.DesignUserControls
 
         private void SelectValue(string value)
         {
-            comboBox1.SelectedIndex = -1;
-            foreach (Item item in comboBox1.Items)
-                if (item.Value == value) comboBox1.SelectedItem = item;
+            int index = -1;
+            for (int i = 0; i < comboBox1.Items.Count; i++)
+                if (((Item)comboBox1.Items[i]).Value == value) index = i;
+            comboBox1.SelectedIndex = index;
         }
 
         private void FillCustomItems()
