@@ -122,7 +122,7 @@ namespace ServiceApp.Tests
                 new UC_Grid.TableColumnDefinition { ColumnDBName = "Ip", ColumnTextName = "IP", ColumnSize = 120, Visible = false },
                 new UC_Grid.TableColumnDefinition { ColumnDBName = "Kind", ColumnTextName = "Rodzaj", ColumnSize = 50, AlwaysVisible = true, ColumnNotExistInDB = true },
             };
-            grid.GridTableColumnDefinition[0].ColumnTextName = "Name";
+            grid.GridTableColumnDefinition[0].ColumnTextName = EditForms.Properties.Resources.Nazwa;
             Assert.Equal(new[] { "Name", "IP", "Rodzaj" }, grid.dataGridView1.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
             Assert.Equal(new[] { true, false, true }, grid.dataGridView1.Columns.Cast<DataGridViewColumn>().Select(c => c.Visible));
 
