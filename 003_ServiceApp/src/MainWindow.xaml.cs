@@ -320,6 +320,9 @@ namespace ServiceApp
         private void DevicesComboBox_SelectionChanged(object sender, EventArgs e)
         {
             MenuDeviceArea.Children.Clear();
+            // The old menu's ticks go with it.
+            noOfCheckboxes = 0;
+            SendAllFromPCToDevice.IsEnabled = ReceiveAllFromFiscalDevice.IsEnabled = false;
 
             if (DevicesComboBox.SelectedItemData.AsignedData == null) return;
 
@@ -673,9 +676,6 @@ namespace ServiceApp
                         checkUpdated(newDBItem);
                     }
                 }
-                // This handler is attached again after every selection, and LoadDatabseInfo
-                // attaches it as well, so the handler list grows with each choice.
-                DatabasesComboBox.SelectionChanged += new EventHandler(DatabasesComboBox_SelectionChanged);
             }
 
             catch (Exception)
@@ -1061,11 +1061,10 @@ namespace ServiceApp
                 type = myAssembly.GetType("ComponentsLib.DesignUserControls." + field.FormName);
                 ComponentsLib.SuperUserCtrl superUserCtrl = (ComponentsLib.SuperUserCtrl)Activator.CreateInstance(type);
 
-                // For the keyboard packet the freshly created instance is replaced by the single
-                // keyboardUC made at startup. The same control is reused and regenerated, so its
-                // state lasts across visits to the form.
+                // For the keyboard packet a new keyboardUC is made and regenerated, since the
+                // previous one is disposed with the form it was shown in; print uses it.
                 if (SelectedMenuItemField.PacketID == "J#00"){
-                    superUserCtrl = keyboardUC;
+                    superUserCtrl = keyboardUC = new ComponentsLib.DesignUserControls.KeyBoardUC();
                     bool doRegenerate = true;
 
                     keyboardUC.regenerate(doRegenerate);
@@ -1172,7 +1171,7 @@ namespace ServiceApp
             IndexPacIDListBoxField field = null;
 
             // Items can be raised by a control or by a StackPanel; the Tag holds the menu field in
-            // both cases.
+            // both cases, and the field's MyNew is the item's control, which is painted below.
             if (sender is Control)
                 field = (IndexPacIDListBoxField)((Control)sender).Tag;
             else if (sender is StackPanel)
@@ -1207,7 +1206,7 @@ namespace ServiceApp
             lGB.EndPoint = new System.Windows.Point(1, .5);
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, (byte)130, (byte)182, (byte)221), 0)); // Light Blue
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Colors.White, 1));
-            ((Control)sender).Background = lGB;
+            (field.MyNew as Control).Background = lGB;
         }
 
         /// <summary>
@@ -1583,7 +1582,7 @@ namespace ServiceApp
                     {
                         DataCollection paramsDataCollection = reaportParamsEdit.getDataCollection();
                         ReceivedPacketsToXmlConverter converter = new ReceivedPacketsToXmlConverter(SelectedMenuItemField.ReportName, SelectedMenuItemField.DisplayName, AvailablePackets, paramsDataCollection.Get("start").Value.ToString(), paramsDataCollection.Get("stop").Value.ToString());                       
-                        UserControlArea.Child = report;
+                        UserControlArea.Child = report = new ComponentsLib.DesignUserControls.ReportUCs.ReportUC();
                         DataCollection forSequencePaco = reaportParamsEdit.getDataCollection();
                         // A "sequence" value of "8" reads the report from a parameter file instead
                         // of the device. Every other value queries the device with the same
@@ -2190,17 +2189,10 @@ namespace ServiceApp
             SendAllFromPCToDevice.IsEnabled = false;
             ReceiveAllFromFiscalDevice.IsEnabled = false;
 
-            if (workingOffline)
-            {
-                workOfflineImage.Opacity = 1;
-                // In the offline-mode button handler, the workingOffline flag is never set to true
-                // on the first click, so every click dims the icon.
-                workingOffline = true;
-            }
-            else
-            {
-                workOfflineImage.Opacity = 0.5;
-            }
+            // The button only turns offline mode on (choosing a medium turns it off), so every
+            // click leaves the icon dimmed.
+            workingOffline = true;
+            workOfflineImage.Opacity = 0.5;
         }
 
         private void ComMediaComboBox_PreviewMouseDown(object sender, MouseButtonEventArgs e)

@@ -122,10 +122,10 @@ namespace ServiceApp
                     }
                     else if (result2 == MessageBoxResult.No)
                     {
-                        // Unchecking raises twoCodes_Checked, which recomputes both change flags
+                        // Reverting raises twoCodes_Checked, which recomputes both change flags
                         // against the saved TwoCodes, so reverting the box also clears the restart
                         // flag.
-                        twoCodes.IsChecked = false;
+                        twoCodes.IsChecked = Properties.Settings.Default.TwoCodes;
                         return false;
                     }
                     // Cleared so a second Apply in the same window does not ask about or drop the
@@ -138,7 +138,7 @@ namespace ServiceApp
                 }
                 else if (result == MessageBoxResult.Cancel)
                 {
-                    twoCodes.IsChecked = false;
+                    twoCodes.IsChecked = Properties.Settings.Default.TwoCodes;
                     return false;
                 }
              }
