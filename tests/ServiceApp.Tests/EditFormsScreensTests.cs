@@ -39,7 +39,7 @@ namespace ServiceApp.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        static Rectangle OnScreen(Control c, Control form)
+        static Rectangle InForm(Control c, Control form)
         {
             Rectangle r = c.Bounds;
             for (Control p = c.Parent; p != form; p = p.Parent) r.Offset(p.Location);
@@ -78,7 +78,7 @@ namespace ServiceApp.Tests
             // stacks its text boxes a few pixels into each other).
             foreach (Label a in shown.OfType<Label>())
                 foreach (Control b in shown.Where(b => b != a))
-                    Assert.False(OnScreen(a, form).IntersectsWith(OnScreen(b, form)), a.Name + " overlaps " + b.Name);
+                    Assert.False(InForm(a, form).IntersectsWith(InForm(b, form)), a.Name + " overlaps " + b.Name);
         }
 
         static string[] Captions(Control form)
