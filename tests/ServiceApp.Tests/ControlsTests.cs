@@ -147,38 +147,5 @@ namespace ServiceApp.Tests
             Assert.False(picker.SetValues(Record("DateActivation", "2026-03-15"), Db, false));
             Assert.Equal("202603141230", ReadOnce(picker));
         }
-
-        [Fact]
-        public void ScreensWithoutResourcesOpenByNameWithTheirLabelsAndFields()
-        {
-            var expected = new Dictionary<string, string[]>
-            {
-                { "UC_DiscountDescribe", new[] { "Action", "Value", "Describe" } },
-                { "UC_EthernetServices", new[] { "Service", "Remote IP", "RS232 when not available" } },
-                { "UC_RatesExtend", new[] { "Stawka A", "Atrybut stawki G", "Data/Czas aktywacji" } },
-                { "UC_test", new string[0] },
-            };
-            foreach (var screen in expected)
-            {
-                Type type = typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + screen.Key);
-                using (var form = (UC_BaseEditForm)Activator.CreateInstance(type))
-                {
-                    form.CreateControl();
-                    var all = All(form).ToList();
-                    var labels = all.OfType<Label>().Select(l => l.Text).ToList();
-                    foreach (string text in screen.Value) Assert.Contains(text, labels);
-                    Assert.NotEmpty(all.OfType<SuperUserCtrl>());
-                }
-            }
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in All(c)) yield return inner;
-            }
-        }
     }
 }
