@@ -5,14 +5,11 @@ using ComponentsLib;
 using CustomMessageBox;
 using CustomMessageBox.Properties;
 using EditForms;
-using Ionic.Zip;
-using Ionic.Zlib;
 using Microsoft.Win32;
 using ServiceApp.DatabaseAccess;
 using ServiceApp.Properties;
 using TypesLib;
 using System.Windows.Forms;
-using ComponentsLibWPF.PacketViews;
 
 
 #endregion

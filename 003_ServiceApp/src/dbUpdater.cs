@@ -13,8 +13,10 @@ namespace ServiceApp
         {
             foreach (Packet packet in new PacketsXMLReader().getPacketsDictionary().Values)
             {
-                // Opening a read of a packet's table adds the columns of the packet it lacks.
-                db.CloseReadHandle(db.PrepareReadFromDB(packet.DbTablename, packet, null));
+                // Opening a read of a packet's table adds the columns of the packet it lacks. A
+                // packet with no fields has nothing to add.
+                if (packet.Fields.Count > 0)
+                    db.CloseReadHandle(db.PrepareReadFromDB(packet.DbTablename, packet, null));
             }
         }
     }
