@@ -6,6 +6,7 @@ using System.IO;
 using CustomMessageBox;
 using CustomMessageBox.Properties;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using Renci.SshNet;
 using ServiceApp.Properties;
 using TypesLib;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows;
 using CustomMessageBox;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using ServiceApp.Properties;
 using TypesLib;
 

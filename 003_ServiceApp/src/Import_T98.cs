@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows;
 using System.ComponentModel;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using TypesLib;
 
 namespace ServiceApp

@@ -1,6 +1,7 @@
 namespace ServiceApp.wizard
 {
     using ServiceApp.DatabaseAccess;
+    using PacketService;
     using System;
     using System.Collections;
     using System.Collections.Generic;
