@@ -120,6 +120,13 @@ namespace ServiceApp.Tests
         [Fact]
         public void EveryFieldAScreenBindsIsAFieldOfThePacketItsControlUses()
         {
+            string deviceName = GlobalSettings.selectedDeviceName, packetId0 = GlobalSettings.packetId;
+            try { CheckBoundFields(); }
+            finally { GlobalSettings.selectedDeviceName = deviceName; GlobalSettings.packetId = packetId0; }
+        }
+
+        static void CheckBoundFields()
+        {
             foreach (XmlElement entry in MenuEntries())
             {
                 string id = entry.GetAttribute("id");
@@ -127,7 +134,7 @@ namespace ServiceApp.Tests
                 if (entry.GetAttribute("report") == "true" || !typeof(UC_BaseEditForm).IsAssignableFrom(type)) continue;
 
                 // The screen reads the model and the packet while it is built, as when the main window opens it.
-                GlobalSettings.selectedDeviceName = Title(Devices.First(d => d.ListOfSupportedPacketIDs.Contains(id)));
+                GlobalSettings.selectedDeviceName = Title(Devices.Last(d => d.ListOfSupportedPacketIDs.Contains(id)));
                 GlobalSettings.packetId = id;
                 using (var form = (UC_BaseEditForm)Activator.CreateInstance(type))
                 {
