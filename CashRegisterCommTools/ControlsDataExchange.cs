@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Windows.Threading;
 using CommunicationMedium;
+using ComponentsLib;
 using EditForms.Forms;
 using PacketService;
 using ServiceApp.DatabaseAccess;
@@ -36,6 +40,8 @@ namespace CashRegisterCommTools
             this.errorCodes = errorCodes;
             this.form = form;
             this.owner = owner;
+            foreach (SuperUserCtrl control in Exchanged())
+                control.SetGlobalProviders(DbDataAccess, Multicast, null, null);
         }
 
         public bool DoDataExchange(object sender, DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
@@ -72,39 +78,213 @@ namespace CashRegisterCommTools
 
         // --- database side: ControlsDataExchange.cs ---
 
+        /// <summary>
+        /// The last row a master put into the screen, by packet id; a save with other key values
+        /// adds a row.
+        /// </summary>
+        Dictionary<string, DataCollection> pickedRows = new Dictionary<string, DataCollection>();
+
+        /// <summary>
+        /// The controls of the list that take part in the exchange (a plain Control does not).
+        /// </summary>
+        IEnumerable<SuperUserCtrl> Exchanged()
+        {
+            return controls.Select(c => c.Control as SuperUserCtrl).Where(c => c != null);
+        }
+
         public bool ControlsWithMasterDataSource
         {
-            get { throw new NotImplementedException(); }
+            get { return Exchanged().Any(c => c.IsMasterDataSource); }
         }
 
         public Packet DefaultPacketDefForExchange
         {
-            get { throw new NotImplementedException(); }
+            get { return PacketOf(packetId); }
+        }
+
+        /// <summary>
+        /// The packet of that id, or the packet of that table name; the screen's packet for an empty one.
+        /// </summary>
+        Packet PacketOf(string idOrTable)
+        {
+            if (string.IsNullOrEmpty(idOrTable)) idOrTable = packetId;
+            if (string.IsNullOrEmpty(idOrTable) || packets == null) return null;
+            Packet packet;
+            if (packets.TryGetValue(idOrTable, out packet)) return packet;
+            return packets.Values.FirstOrDefault(p => p.DbTablename == idOrTable);
+        }
+
+        Packet PacketOf(SuperUserCtrl control)
+        {
+            return PacketOf(control.PacketsForDataExchange);
         }
 
         public string toDbTableName(string packetId)
         {
-            throw new NotImplementedException();
+            Packet packet = PacketOf(packetId);
+            if (packet != null && !string.IsNullOrEmpty(packet.DbTablename)) return packet.DbTablename;
+            return "Table_" + (packet != null ? packet.PacketID : packetId);
         }
 
+        /// <summary>
+        /// Hands the key to the screen's controls as a key-down message, until one takes it.
+        /// </summary>
         public void OnGlobalKey(System.Windows.Input.Key key)
         {
-            throw new NotImplementedException();
+            Message message = Message.Create(IntPtr.Zero, 0x0100, (IntPtr)System.Windows.Input.KeyInterop.VirtualKeyFromKey(key), IntPtr.Zero);
+            foreach (SuperUserCtrl control in Exchanged().ToList())
+                if (control.PreProcessMessage(ref message)) break;
+        }
+
+        /// <summary>
+        /// The cursor handed to the controls as dbaCallback: one row of the packet (or table) per
+        /// call, null at the end.
+        /// </summary>
+        DataCollection DbDataAccess(ref DbDataCallbackHandle handle, string packetId, DataCollection filter, string whereConditionAddon, bool firstTime, string orderBy, string[] columns)
+        {
+            if (handle == null) handle = new DbDataCallbackHandle();
+            if (firstTime)
+            {
+                db.CloseReadHandle(handle.Handle as DBDataExchange.DataHandle);
+                Packet packet = PacketOf(packetId);
+                handle.Handle = packet == null ? null : db.PrepareReadFromDB(toDbTableName(packet.PacketID), packet, columns, filter, whereConditionAddon, orderBy);
+            }
+            DBDataExchange.DataHandle dataHandle = handle.Handle as DBDataExchange.DataHandle;
+            return dataHandle == null ? null : db.ReadFromDB(dataHandle);
+        }
+
+        /// <summary>
+        /// The multicastCallback of the controls: a master's picked row goes to the other controls,
+        /// its save and remove go to the database; a change notice needs nothing.
+        /// </summary>
+        bool Multicast(object sender, DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
+        {
+            if (source.StorageType == DataStorageTypeDef.ControlsForDataExchange) return true;
+            Packet packet = PacketOf(source.PacketId);
+            if (packet == null) return false;
+            string table = toDbTableName(packet.PacketID);
+            DataCollection row = source.Data as DataCollection;
+            if (destination.StorageType == DataStorageTypeDef.PARENT)
+            {
+                // A null row: nothing is picked, so a save adds a row.
+                pickedRows[packet.PacketID] = row;
+                if (row != null)
+                    foreach (SuperUserCtrl control in Exchanged().Where(c => c != sender))
+                        control.SetValues(row, exchangeType, true);
+                return true;
+            }
+            if (operation == TransmisionDataOperationType.REMOVE_ALL)
+            {
+                db.RemoveFromDB(table, packet, row);
+                pickedRows.Remove(packet.PacketID);
+                return true;
+            }
+            List<DataCollection> records = Gather(packet, exchangeType, sender);
+            if (records.Count == 0) return false;
+            CheckRules(table, packet, records[0]);
+            db.FirstAddOrUpdateInDB(table, packet, records[0], packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+            pickedRows[packet.PacketID] = records[0];
+            return true;
+        }
+
+        static bool SameKeys(Packet packet, DataCollection a, DataCollection b)
+        {
+            return DBDataExchange.KeysOf(packet, a).All(k => k.Value.Equals(DBDataExchange.KeysOf(packet, b).Get(k.Name).Value));
+        }
+
+        /// <summary>
+        /// A list packet takes no second row with the same key values or the same name.
+        /// </summary>
+        void CheckRules(string table, Packet packet, DataCollection record)
+        {
+            if (packet.SingleRowTable) return;
+            DataCollection picked;
+            pickedRows.TryGetValue(packet.PacketID, out picked);
+            if ((picked == null || !SameKeys(packet, picked, record)) && db.Exists(table, packet, record))
+                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, "Duplicate index");
+            DataCollection.DataField name = record.Get("Name");
+            if (name == null || name.Value.ToString() == "") return;
+            DataCollection filter = new DataCollection();
+            filter.Add("Name", name.Value);
+            if (db.Select(table, packet, filter).Any(r => !SameKeys(packet, r, record)))
+                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_NAME, "Duplicate name");
+        }
+
+        /// <summary>
+        /// The records the non-master controls of the packet give: single values merged into one
+        /// record (the values of one INT field ORed, as check boxes give their bits), and each
+        /// record of a control that gives several. Fields the packet does not define are left out.
+        /// A control that refuses its value stops the exchange.
+        /// </summary>
+        List<DataCollection> Gather(Packet packet, DataExchangeType exchangeType, object except)
+        {
+            DataCollection common = new DataCollection();
+            List<DataCollection> rows = new List<DataCollection>();
+            foreach (SuperUserCtrl control in Exchanged().Where(c => c != except && !c.IsMasterDataSource && PacketOf(c) == packet))
+            {
+                MethodInfo isValid = control.GetType().GetMethod("IsValid", Type.EmptyTypes);
+                if (isValid != null && !(bool)isValid.Invoke(control, null))
+                    throw new ClassGlobalException(ClassGlobalException.ExceptionType.FCAE, "Fields validating failed: " + control.ConnectionWithField);
+                List<DataCollection> records = new List<DataCollection>();
+                for (DataCollection r = control.GetValues(exchangeType, true); r != null; r = control.GetValues(exchangeType, false))
+                {
+                    DataCollection typed = new DataCollection();
+                    foreach (PacketField f in packet.Fields.Where(f => r.ContainsKey(f.Name)))
+                        typed.Add(f.Name, DBDataExchange.ToFieldType(f, r.Get(f.Name).Value));
+                    records.Add(typed);
+                }
+                if (records.Count != 1) { rows.AddRange(records); continue; }
+                foreach (DataCollection.DataField f in records[0])
+                {
+                    DataCollection.DataField held = common.Get(f.Name);
+                    common.Add(f.Name, held != null && held.Value is int && f.Value is int ? (int)held.Value | (int)f.Value : f.Value);
+                }
+            }
+            if (common.Count > 0) rows.Insert(0, common);
+            return rows;
+        }
+
+        /// <summary>
+        /// The packets of the non-master controls, or only the given one.
+        /// </summary>
+        List<Packet> ControlPackets(DataExchangeIO source, DataExchangeIO destination)
+        {
+            string given = !string.IsNullOrEmpty(destination.PacketId) ? destination.PacketId : source.PacketId;
+            return Exchanged().Where(c => !c.IsMasterDataSource).Select(PacketOf)
+                .Where(p => p != null && (string.IsNullOrEmpty(given) || p == PacketOf(given))).Distinct().ToList();
         }
 
         bool ParentToDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            foreach (Packet packet in ControlPackets(source, destination))
+            {
+                DBDataExchange.DataHandle handle = null;
+                foreach (DataCollection row in Gather(packet, exchangeType, null))
+                {
+                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(packet.PacketID), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+                    else db.AddOrUpdateInDB(handle, row);
+                }
+            }
+            return true;
         }
 
         bool RemoveAllInDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            Packet packet = PacketOf(destination.PacketId);
+            if (packet != null) db.DropWholeTableInDB(toDbTableName(packet.PacketID));
+            return true;
         }
 
         bool DatabaseToParent(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            foreach (Packet packet in ControlPackets(source, destination))
+            {
+                List<DataCollection> rows = db.ReadAllFromDB(toDbTableName(packet.PacketID), packet);
+                foreach (SuperUserCtrl control in Exchanged().Where(c => !c.IsMasterDataSource && PacketOf(c) == packet))
+                    for (int i = 0; i < rows.Count; i++)
+                        control.SetValues(rows[i], exchangeType, i == 0);
+            }
+            return true;
         }
     }
 }

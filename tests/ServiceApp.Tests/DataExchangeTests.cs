@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CashRegisterCommTools;
+using ComponentsLib;
+using ComponentsLib.DesignUserControls;
+using PacketService;
+using ServiceApp.DatabaseAccess;
+using TypesLib;
+using Xunit;
+
+namespace ServiceApp.Tests
+{
+    public class DataExchangeTests : IDisposable
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+        DBDataExchange db;
+        List<Form> hosts = new List<Form>();
+
+        static Packet Def(string id, string table, bool singleRow, params string[] fields)
+        {
+            // fields: "Name:INT" or "Name:TEXT", a leading '*' marks a key field
+            return new Packet
+            {
+                PacketID = id,
+                DbTablename = table,
+                SingleRowTable = singleRow,
+                Fields = fields.Select(f => new PacketField { Name = f.TrimStart('*').Split(':')[0], Type = f.Split(':')[1], Key = f.StartsWith("*") }).ToList()
+            };
+        }
+
+        Dictionary<string, Packet> packets = new[]
+        {
+            Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
+            Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
+            Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
+        }.ToDictionary(p => p.PacketID);
+
+        static DataCollection Record(params object[] nameValues)
+        {
+            DataCollection dc = new DataCollection();
+            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
+            return dc;
+        }
+
+        public DataExchangeTests()
+        {
+            db = new DBDataExchange(path);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in hosts) f.Dispose();
+            db.DbConnection.Close();
+            File.Delete(path);
+        }
+
+        /// <summary>
+        /// Shows the screen and gathers its controls as MainWindow.CreateEditForm does (masters
+        /// first, one level down, hidden ones inside a TableLayoutPanel left out), then loads it
+        /// from the database when no control is a master.
+        /// </summary>
+        ControlsDataExchange Open(Control screen, string packetId)
+        {
+            Form host = new Form();
+            hosts.Add(host);
+            host.Controls.Add(screen);
+            host.Show();
+            var list = new List<ControlInformation>();
+            if (screen is SuperUserCtrl) list.Add(new ControlInformation(screen));
+            foreach (Control c in screen.Controls)
+            {
+                IEnumerable<Control> level = c is TableLayoutPanel ? c.Controls.Cast<Control>().Where(x => x.Visible || (x as SuperUserCtrl)?.IsMasterDataSource == true) : new[] { c };
+                foreach (SuperUserCtrl s in level.OfType<SuperUserCtrl>())
+                    if (s.IsMasterDataSource) list.Insert(0, new ControlInformation(s)); else list.Add(new ControlInformation(s));
+            }
+            var exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as EditForms.Forms.UC_BaseEditForm, null);
+            if (!exchange.ControlsWithMasterDataSource)
+                Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.DATABASE), new DataExchangeIO(DataStorageTypeDef.PARENT, null));
+            return exchange;
+        }
+
+        static void Exchange(ControlsDataExchange exchange, DataExchangeIO source, DataExchangeIO destination, TransmisionDataOperationType operation = TransmisionDataOperationType.WRITE)
+        {
+            exchange.DoDataExchange(null, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+        }
+
+        static void Save(ControlsDataExchange exchange)
+        {
+            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.PARENT, null), new DataExchangeIO(DataStorageTypeDef.DATABASE));
+        }
+
+        List<DataCollection> Rows(string packetId)
+        {
+            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
+        }
+
+        void Put(string packetId, params DataCollection[] rows)
+        {
+            foreach (DataCollection row in rows)
+                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], row, packets[packetId].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+        }
+
+        [Fact]
+        public void ArticlesListAssignmentsAreSavedAndReopened()
+        {
+            GlobalSettings.selectedDeviceName = "Nano 2";
+            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
+            Put("I#04", Record("EAN", "590001", "Name", "Water"));
+            var list = new ArticlesList();
+            ControlsDataExchange exchange = Open(list, "H#01");
+            Assert.Equal(new[] { "590001.Water" }, list.Controls.Find("articlesListBox", true).OfType<ListBox>().Single().Items.Cast<object>().Select(o => o.ToString()));
+
+            list.SetValues(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            list.SetValues(Record("Task", 0, "UnitIndex", 8, "Index", 1, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false);
+            Save(exchange);
+            Save(exchange);
+            Assert.Equal(2, Rows("H#01").Count);
+
+            var reopened = new ArticlesList();
+            Open(reopened, "H#01");
+            var back = new List<DataCollection>();
+            for (DataCollection r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true); r != null; r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false)) back.Add(r);
+            Assert.Equal(new[] { "1 7 2 590001 Water", "0 8 1 590001 Water" },
+                back.Select(r => string.Join(" ", new[] { "Task", "UnitIndex", "Index", "Code", "Name" }.Select(n => r.Get(n).Value))));
+            Assert.IsType<int>(back[0].Get("Task").Value);
+
+            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#01"), TransmisionDataOperationType.REMOVE_ALL);
+            Assert.Empty(Rows("H#01"));
+            Assert.Equal(2, Rows("H#00").Count);
+        }
+
+        [Fact]
+        public void DatabaseUpsertsByKeysKeepsOneRowInASingleRowTableAndRefusesWhatItCannotStore()
+        {
+            var one = Def("A#01", "Table_A#01", true, "Options:INT", "Host:TEXT");
+            packets.Add("A#01", one);
+            Put("A#01", Record("Options", "5", "Host", "a"), Record("Options", 3, "Ignored", 1));
+            Assert.Equal("3 a", string.Join(" ", Rows("A#01").Single().Select(f => f.Value)));
+
+            Put("H#00", Record("Index", 1, "Name", "A"), Record("Index", 1, "Name", "B"), Record("Index", "2"));
+            Assert.Equal(new object[] { 1, "B", 2, "" }, Rows("H#00").SelectMany(r => r.Select(f => f.Value)));
+            db.RemoveFromDB("Table_H#00", packets["H#00"], Record("Index", 1));
+            Assert.Equal(2, Rows("H#00").Single().Get("Index").Value);
+
+            var ex = Assert.Throws<ClassGlobalException>(() => Put("H#00", Record("Index", "x1")));
+            Assert.Equal("Index;INT", ex.HelpLink);
+            var handle = db.PrepareReadFromDB("Table_H#00", packets["H#00"], new[] { "Name" }, null, "\"Index\" > 1", "Index");
+            Assert.Equal("Name", db.ReadFromDB(handle).Single().Name);
+            Assert.Null(db.ReadFromDB(handle));
+            var sqlError = Assert.ThrowsAny<DbException>(() => db.PrepareReadFromDB("Table_H#00", packets["H#00"], null, null, "Nope >", null));
+            Assert.Equal("System.Data.SQLite", sqlError.Source);
+        }
+    }
+}
