@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Threading;
 using CommunicationMedium;
 using ComponentsLib;
+using ComponentsLib.DesignUserControls;
 using EditForms.Forms;
 using PacketService;
 using ServiceApp.DatabaseAccess;
@@ -201,20 +201,21 @@ namespace CashRegisterCommTools
             DataCollection picked;
             pickedRows.TryGetValue(packet.PacketID, out picked);
             if ((picked == null || !SameKeys(packet, picked, record)) && db.Exists(table, packet, record))
-                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, "Duplicate index");
+                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, EditForms.Properties.Resources.DuplicateIndex);
             DataCollection.DataField name = record.Get("Name");
             if (name == null || name.Value.ToString() == "") return;
             DataCollection filter = new DataCollection();
             filter.Add("Name", name.Value);
             if (db.Select(table, packet, filter).Any(r => !SameKeys(packet, r, record)))
-                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_NAME, "Duplicate name");
+                throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_NAME, EditForms.Properties.Resources.DuplicateName);
         }
 
         /// <summary>
         /// The records the non-master controls of the packet give: single values merged into one
         /// record (the values of one INT field ORed, as check boxes give their bits), and each
         /// record of a control that gives several. Fields the packet does not define are left out.
-        /// A control that refuses its value stops the exchange.
+        /// A control that refuses its value (a required field empty, a value its RegexValidator
+        /// does not match) stops the exchange.
         /// </summary>
         List<DataCollection> Gather(Packet packet, DataExchangeType exchangeType, object except)
         {
@@ -222,9 +223,9 @@ namespace CashRegisterCommTools
             List<DataCollection> rows = new List<DataCollection>();
             foreach (SuperUserCtrl control in Exchanged().Where(c => c != except && !c.IsMasterDataSource && PacketOf(c) == packet))
             {
-                MethodInfo isValid = control.GetType().GetMethod("IsValid", Type.EmptyTypes);
-                if (isValid != null && !(bool)isValid.Invoke(control, null))
-                    throw new ClassGlobalException(ClassGlobalException.ExceptionType.FCAE, "Fields validating failed: " + control.ConnectionWithField);
+                // GC is the kind the main window shows as FieldsValidatingFail.
+                if ((control as UC_MaskedTextBox)?.IsValid() == false || (control as UC_DbComboBox)?.IsValid() == false)
+                    throw new ClassGlobalException(ClassGlobalException.ExceptionType.GC, EditForms.Properties.Resources.FieldsValidatingFail);
                 List<DataCollection> records = new List<DataCollection>();
                 for (DataCollection r = control.GetValues(exchangeType, true); r != null; r = control.GetValues(exchangeType, false))
                 {

@@ -92,7 +92,7 @@ namespace ServiceApp.DatabaseAccess
             int i;
             if (int.TryParse(value.ToString().Trim(), out i)) return i;
             // HelpLink "place;required type", as the CSV import shows it.
-            throw new ClassGlobalException(ClassGlobalException.ExceptionType.FCAE, field.Name + ": " + value) { HelpLink = field.Name + ";" + field.Type };
+            throw new ClassGlobalException(ClassGlobalException.ExceptionType.GC, field.Name + ": " + value) { HelpLink = field.Name + ";" + field.Type };
         }
 
         static SQLiteCommand Where(SQLiteCommand cmd, DataCollection filter, IEnumerable<PacketField> fields, List<string> conditions)

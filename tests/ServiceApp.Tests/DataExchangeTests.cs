@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using CashRegisterCommTools;
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
+using ComponentsLib.DesignUserControls.UniversalUC;
+using EditForms.Forms;
 using PacketService;
 using ServiceApp.DatabaseAccess;
 using TypesLib;
@@ -37,6 +39,8 @@ namespace ServiceApp.Tests
             Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
             Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
             Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
+            Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
+            Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
         }.ToDictionary(p => p.PacketID);
 
         static DataCollection Record(params object[] nameValues)
@@ -77,7 +81,7 @@ namespace ServiceApp.Tests
                 foreach (SuperUserCtrl s in level.OfType<SuperUserCtrl>())
                     if (s.IsMasterDataSource) list.Insert(0, new ControlInformation(s)); else list.Add(new ControlInformation(s));
             }
-            var exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as EditForms.Forms.UC_BaseEditForm, null);
+            var exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as UC_BaseEditForm, null);
             if (!exchange.ControlsWithMasterDataSource)
                 Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.DATABASE), new DataExchangeIO(DataStorageTypeDef.PARENT, null));
             return exchange;
@@ -102,6 +106,145 @@ namespace ServiceApp.Tests
         {
             foreach (DataCollection row in rows)
                 db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], row, packets[packetId].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+        }
+
+        /// <summary>
+        /// A control that sends the master protocol's messages as a master would.
+        /// </summary>
+        class Probe : SuperUserCtrl
+        {
+            public bool Send(DataExchangeIO source, DataExchangeIO destination, TransmisionDataOperationType operation)
+            {
+                return multicastCallback(this, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+            }
+        }
+
+        static UC_BaseEditForm Screen(string name, string packetId, string device = "Nano 2")
+        {
+            GlobalSettings.selectedDeviceName = device;
+            GlobalSettings.packetId = packetId;
+            ServiceApp.Properties.Settings.Default.Language = "PL";
+            return (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + name));
+        }
+
+        static T Find<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.Controls.Find(name, true).Single();
+        }
+
+        static void Click(UC_Grid grid, string button)
+        {
+            Find<Button>(grid, button).PerformClick();
+        }
+
+        static void Pick(UC_Grid grid, int row)
+        {
+            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[row].Cells[0];
+        }
+
+        static string Shown(UC_Grid grid)
+        {
+            return string.Join("|", grid.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));
+        }
+
+        [Fact]
+        public void FtpOptionsAreSavedAndReopenedWithTheirBitsAndAnEmptyRequiredFieldIsRefused()
+        {
+            var screen = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
+            ControlsDataExchange exchange = Open(screen, "A#50");
+            string[] texts = { "ftp.local", "2121", "user", "secret", "/up" };
+            for (int i = 0; i < 5; i++) Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox" + (i + 1)).Value = texts[i];
+            Find<UC_CheckBox>(screen, "uC_CheckBox4").IsChecked = true;
+            Find<UC_CheckBox>(screen, "uC_CheckBox8").IsChecked = true;
+            Find<UC_DbComboBox>(screen, "uC_DbComboBox2").SetValues(Record("ConnectionOptions", "1"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            Save(exchange);
+            Save(exchange);
+            DataCollection row = Rows("A#50").Single();
+            Assert.Equal(17, row.Get("Options").Value);
+            Assert.Equal(2121, row.Get("FTPPort").Value);
+
+            var reopened = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
+            exchange = Open(reopened, "A#50");
+            Assert.Equal(texts, Enumerable.Range(1, 5).Select(i => Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox" + i).Value));
+            Assert.Equal(new[] { true, false, false, false, true }, Enumerable.Range(4, 5).Select(i => Find<UC_CheckBox>(reopened, "uC_CheckBox" + i).IsChecked));
+            Assert.Equal("Ethernet", Find<UC_DbComboBox>(reopened, "uC_DbComboBox2").getTextValue());
+
+            Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
+            var ex = Assert.Throws<ClassGlobalException>(() => Save(exchange));
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+        }
+
+        [Fact]
+        public void PluListRowsAreListedPickedChangedAddedAndRemovedWithTheGridButtons()
+        {
+            Put("H#00", Record("Index", 10, "Name", "Food"), Record("Index", 2, "Name", "Drinks"));
+            var screen = Screen("UC_PLU_List", "H#00");
+            ControlsDataExchange exchange = Open(screen, "H#00");
+            Assert.True(exchange.ControlsWithMasterDataSource);
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            var index = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox1");
+            var name = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox2");
+            Assert.Equal("2 Drinks|10 Food", Shown(grid));
+
+            Pick(grid, 1);
+            Assert.Equal("10 Food", index.Value + " " + name.Value);
+            name.Value = "Snacks";
+            Click(grid, "buttonSave");
+            Assert.Equal("2 Drinks|10 Snacks", Shown(grid));
+
+            index.Value = "3";
+            name.Value = "Tea";
+            Click(grid, "buttonAdd");
+            Assert.Equal("2 Drinks|3 Tea|10 Snacks", Shown(grid));
+
+            Pick(grid, 0);
+            Click(grid, "buttonRemove");
+            Assert.Equal("3 Tea|10 Snacks", Shown(grid));
+            Assert.Equal(new object[] { 10, 3 }, Rows("H#00").Select(r => r.Get("Index").Value));
+        }
+
+        [Fact]
+        public void LinkedCodesOfH00ListOnlyTheColumnsThePacketHoldsAndSaveThePickedRow()
+        {
+            Put("h#00", Record("EAN", "590001", "LinkedEAN", "590002", "DefaultPrice", "1.50", "QuantityMultiplier", 2));
+            var screen = Screen("UC_LinkedCodes", "h#00");
+            Open(screen, "h#00");
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            Assert.Equal("590001 590002 1.50 2 ", Shown(grid));
+
+            Pick(grid, 0);
+            Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value = "6";
+            Click(grid, "buttonSave");
+            Assert.Equal("590001 590002 1.50 6 ", Shown(grid));
+        }
+
+        [Fact]
+        public void MasterSaveRefusesADuplicateIndexADuplicateNameAndAnEmptyRequiredField()
+        {
+            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
+            var screen = Screen("UC_PLU_List", "H#00");
+            var probe = new Probe();
+            screen.Controls.Add(probe);
+            Open(screen, "H#00");
+            var index = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox1");
+            var name = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox2");
+            Func<ClassGlobalException.ExceptionType> save = () => Assert.Throws<ClassGlobalException>(() => probe.Send(new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"),
+                new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#00"), TransmisionDataOperationType.WRITE)).ExType;
+
+            index.Value = "2";
+            name.Value = "Tea";
+            Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, save());
+            index.Value = "3";
+            name.Value = "Food";
+            Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_NAME, save());
+            index.Value = "";
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, save());
+
+            probe.Send(new DataExchangeIO(DataStorageTypeDef.Collection, Record("Index", 2, "Name", "Food"), "H#00"), new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"), TransmisionDataOperationType.WRITE);
+            Assert.Equal("2 Food", index.Value + " " + name.Value);
+            name.Value = "Fruit";
+            probe.Send(new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#00"), TransmisionDataOperationType.WRITE);
+            Assert.Equal("Drinks Fruit", string.Join(" ", Rows("H#00").Select(r => r.Get("Name").Value)));
         }
 
         [Fact]
