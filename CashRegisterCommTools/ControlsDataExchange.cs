@@ -164,12 +164,13 @@ namespace CashRegisterCommTools
             if (packet == null) return false;
             string table = toDbTableName(packet.PacketID);
             DataCollection row = source.Data as DataCollection;
+            if (row != null) row = Typed(packet, row);
             if (destination.StorageType == DataStorageTypeDef.PARENT)
             {
                 // A null row: nothing is picked, so a save adds a row.
                 pickedRows[packet.PacketID] = row;
                 if (row != null)
-                    foreach (SuperUserCtrl control in Exchanged().Where(c => c != sender))
+                    foreach (SuperUserCtrl control in Exchanged().Where(c => c != sender && !c.IsMasterDataSource))
                         control.SetValues(row, exchangeType, true);
                 return true;
             }
@@ -211,6 +212,17 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
+        /// The record's fields that the packet defines, converted to their types.
+        /// </summary>
+        static DataCollection Typed(Packet packet, DataCollection record)
+        {
+            DataCollection typed = new DataCollection();
+            foreach (PacketField f in packet.Fields.Where(f => record.ContainsKey(f.Name)))
+                typed.Add(f.Name, DBDataExchange.ToFieldType(f, record.Get(f.Name).Value));
+            return typed;
+        }
+
+        /// <summary>
         /// The records the non-master controls of the packet give: single values merged into one
         /// record (the values of one INT field ORed, as check boxes give their bits), and each
         /// record of a control that gives several. Fields the packet does not define are left out.
@@ -229,10 +241,7 @@ namespace CashRegisterCommTools
                 List<DataCollection> records = new List<DataCollection>();
                 for (DataCollection r = control.GetValues(exchangeType, true); r != null; r = control.GetValues(exchangeType, false))
                 {
-                    DataCollection typed = new DataCollection();
-                    foreach (PacketField f in packet.Fields.Where(f => r.ContainsKey(f.Name)))
-                        typed.Add(f.Name, DBDataExchange.ToFieldType(f, r.Get(f.Name).Value));
-                    records.Add(typed);
+                    records.Add(Typed(packet, r));
                 }
                 if (records.Count != 1) { rows.AddRange(records); continue; }
                 foreach (DataCollection.DataField f in records[0])

@@ -40,6 +40,7 @@ namespace ServiceApp.Tests
             Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
             Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
             Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
+            Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
             Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
         }.ToDictionary(p => p.PacketID);
 
@@ -216,6 +217,20 @@ namespace ServiceApp.Tests
             Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value = "6";
             Click(grid, "buttonSave");
             Assert.Equal("590001 590002 1.50 6 ", Shown(grid));
+        }
+
+        [Fact]
+        public void ExternDiscountGridListsItsTableAndTheDaysChangeNoticeIsAccepted()
+        {
+            Put("G#01", Record("Index", 1, "Type", 1, "Value", 5, "Name", "Promo", "Days", 3));
+            var screen = Screen("UC_ExternDiscount", "G#01");
+            Open(screen, "G#01");
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            Pick(grid, 0);
+            Assert.Equal("Promo", Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value);
+            Find<CheckBox>(screen, "checkBoxAll").Checked = true;
+            Click(grid, "buttonSave");
+            Assert.Equal(127, Rows("G#01").Single().Get("Days").Value);
         }
 
         [Fact]
