@@ -190,7 +190,8 @@ namespace CashRegisterCommTools
 
         static bool SameKeys(Packet packet, DataCollection a, DataCollection b)
         {
-            return DBDataExchange.KeysOf(packet, a).All(k => k.Value.Equals(DBDataExchange.KeysOf(packet, b).Get(k.Name).Value));
+            DataCollection keys = DBDataExchange.KeysOf(packet, b);
+            return DBDataExchange.KeysOf(packet, a).All(k => keys.ContainsKey(k.Name) && k.Value.Equals(keys.Get(k.Name).Value));
         }
 
         /// <summary>

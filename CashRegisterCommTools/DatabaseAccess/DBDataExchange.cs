@@ -224,12 +224,14 @@ namespace ServiceApp.DatabaseAccess
         }
 
         /// <summary>
-        /// The key fields of the record, typed; keys it lacks take their defaults.
+        /// The key fields of the record, typed; keys it lacks take their defaults. A packet
+        /// without key fields is matched on all the fields the record has.
         /// </summary>
         public static DataCollection KeysOf(Packet packetDefinition, DataCollection row)
         {
             DataCollection keys = new DataCollection();
-            foreach (PacketField f in packetDefinition.Fields.Where(f => f.Key))
+            bool keyless = !packetDefinition.Fields.Any(f => f.Key);
+            foreach (PacketField f in packetDefinition.Fields.Where(f => f.Key || (keyless && row.ContainsKey(f.Name))))
             {
                 DataCollection.DataField v = row.Get(f.Name);
                 keys.Add(f.Name, ToFieldType(f, v == null ? null : v.Value));

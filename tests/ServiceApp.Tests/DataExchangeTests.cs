@@ -304,6 +304,10 @@ namespace ServiceApp.Tests
             db.RemoveFromDB("Table_H#00", packets["H#00"], Record("Index", 1));
             Assert.Equal(2, Rows("H#00").Single().Get("Index").Value);
 
+            packets.Add("B#00", Def("B#00", "Table_B#00", false, "Line1Text:TEXT", "Size:INT"));
+            Put("B#00", Record("Line1Text", "a", "Size", 1), Record("Line1Text", "b", "Size", 1), Record("Line1Text", "a", "Size", 1));
+            Assert.Equal(2, Rows("B#00").Count);
+
             var ex = Assert.Throws<ClassGlobalException>(() => Put("H#00", Record("Index", "x1")));
             Assert.Equal("Index;INT", ex.HelpLink);
             var handle = db.PrepareReadFromDB("Table_H#00", packets["H#00"], new[] { "Name" }, null, "\"Index\" > 1", "Index");

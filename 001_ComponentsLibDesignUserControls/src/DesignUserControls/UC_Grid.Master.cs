@@ -66,7 +66,7 @@ namespace ComponentsLib.DesignUserControls
             }
             catch (ClassGlobalException ex)
             {
-                MessageBox.Show(ex.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
