@@ -236,13 +236,16 @@ namespace CashRegisterCommTools
             List<DataCollection> rows = new List<DataCollection>();
             foreach (SuperUserCtrl control in Exchanged().Where(c => c != except && !c.IsMasterDataSource && PacketOf(c) == packet))
             {
-                // GC is the kind the main window shows as FieldsValidatingFail.
-                if ((control as UC_MaskedTextBox)?.IsValid() == false || (control as UC_DbComboBox)?.IsValid() == false)
+                // GC is the kind the main window shows as FieldsValidatingFail. A control bound
+                // to no field of the packet is left out, its check too.
+                bool bound = packet.Fields.Any(f => f.Name == control.ConnectionWithField);
+                if (bound && ((control as UC_MaskedTextBox)?.IsValid() == false || (control as UC_DbComboBox)?.IsValid() == false))
                     throw new ClassGlobalException(ClassGlobalException.ExceptionType.GC, EditForms.Properties.Resources.FieldsValidatingFail);
                 List<DataCollection> records = new List<DataCollection>();
                 for (DataCollection r = control.GetValues(exchangeType, true); r != null; r = control.GetValues(exchangeType, false))
                 {
-                    records.Add(Typed(packet, r));
+                    DataCollection typed = Typed(packet, r);
+                    if (typed.Count > 0) records.Add(typed);
                 }
                 if (records.Count != 1) { rows.AddRange(records); continue; }
                 foreach (DataCollection.DataField f in records[0])

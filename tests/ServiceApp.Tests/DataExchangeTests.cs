@@ -170,6 +170,10 @@ namespace ServiceApp.Tests
             Assert.Equal(new[] { true, false, false, false, true }, Enumerable.Range(4, 5).Select(i => Find<UC_CheckBox>(reopened, "uC_CheckBox" + i).IsChecked));
             Assert.Equal("Ethernet", Find<UC_DbComboBox>(reopened, "uC_DbComboBox2").getTextValue());
 
+            // The template screen binds no field: it writes nothing.
+            Save(Open(Screen("UC_EthernetServices", "A#50"), "A#50"));
+            Assert.Equal(17, Rows("A#50").Single().Get("Options").Value);
+
             Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
             var ex = Assert.Throws<ClassGlobalException>(() => Save(exchange));
             Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);

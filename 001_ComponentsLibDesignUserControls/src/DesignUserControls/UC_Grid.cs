@@ -93,11 +93,12 @@ namespace ComponentsLib.DesignUserControls
         }
 
         /// <summary>
-        /// Adds a row per record; the first record of a write clears the table.
+        /// Adds a row per record; the first record of a write clears the table. A record with
+        /// none of its columns is left alone.
         /// </summary>
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null) return false;
+            if (values == null || !System.Linq.Enumerable.Any(gridTableColumnDefinition, d => values.ContainsKey(d.ColumnDBName))) return false;
             if (firstWrite) dataGridView1.Rows.Clear();
             DataGridViewRow row = new DataGridViewRow();
             row.CreateCells(dataGridView1);
