@@ -1,0 +1,324 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CashRegisterCommTools;
+using ComponentsLib;
+using ComponentsLib.DesignUserControls;
+using ComponentsLib.DesignUserControls.UniversalUC;
+using EditForms.Forms;
+using PacketService;
+using ServiceApp.DatabaseAccess;
+using TypesLib;
+using Xunit;
+
+namespace ServiceApp.Tests
+{
+    public class DataExchangeTests : IDisposable
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+        DBDataExchange db;
+        List<Form> hosts = new List<Form>();
+
+        static Packet Def(string id, string table, bool singleRow, params string[] fields)
+        {
+            // fields: "Name:INT" or "Name:TEXT", a leading '*' marks a key field
+            return new Packet
+            {
+                PacketID = id,
+                DbTablename = table,
+                SingleRowTable = singleRow,
+                Fields = fields.Select(f => new PacketField { Name = f.TrimStart('*').Split(':')[0], Type = f.Split(':')[1], Key = f.StartsWith("*") }).ToList()
+            };
+        }
+
+        Dictionary<string, Packet> packets = new[]
+        {
+            Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
+            Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
+            Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
+            Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
+            Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
+            Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
+        }.ToDictionary(p => p.PacketID);
+
+        static DataCollection Record(params object[] nameValues)
+        {
+            DataCollection dc = new DataCollection();
+            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
+            return dc;
+        }
+
+        public DataExchangeTests()
+        {
+            db = new DBDataExchange(path);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in hosts) f.Dispose();
+            db.DbConnection.Close();
+            File.Delete(path);
+        }
+
+        /// <summary>
+        /// Shows the screen and gathers its controls as MainWindow.CreateEditForm does (masters
+        /// first, one level down, hidden ones inside a TableLayoutPanel left out), then loads it
+        /// from the database when no control is a master.
+        /// </summary>
+        ControlsDataExchange Open(Control screen, string packetId)
+        {
+            Form host = new Form();
+            hosts.Add(host);
+            host.Controls.Add(screen);
+            host.Show();
+            var list = new List<ControlInformation>();
+            if (screen is SuperUserCtrl) list.Add(new ControlInformation(screen));
+            foreach (Control c in screen.Controls)
+            {
+                IEnumerable<Control> level = c is TableLayoutPanel ? c.Controls.Cast<Control>().Where(x => x.Visible || (x as SuperUserCtrl)?.IsMasterDataSource == true) : new[] { c };
+                foreach (SuperUserCtrl s in level.OfType<SuperUserCtrl>())
+                    if (s.IsMasterDataSource) list.Insert(0, new ControlInformation(s)); else list.Add(new ControlInformation(s));
+            }
+            var exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as UC_BaseEditForm, null);
+            if (!exchange.ControlsWithMasterDataSource)
+                Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.DATABASE), new DataExchangeIO(DataStorageTypeDef.PARENT, null));
+            return exchange;
+        }
+
+        static void Exchange(ControlsDataExchange exchange, DataExchangeIO source, DataExchangeIO destination, TransmisionDataOperationType operation = TransmisionDataOperationType.WRITE)
+        {
+            exchange.DoDataExchange(null, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+        }
+
+        static void Save(ControlsDataExchange exchange)
+        {
+            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.PARENT, null), new DataExchangeIO(DataStorageTypeDef.DATABASE));
+        }
+
+        List<DataCollection> Rows(string packetId)
+        {
+            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
+        }
+
+        void Put(string packetId, params DataCollection[] rows)
+        {
+            foreach (DataCollection row in rows)
+                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], row, packets[packetId].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+        }
+
+        /// <summary>
+        /// A control that sends the master protocol's messages as a master would.
+        /// </summary>
+        class Probe : SuperUserCtrl
+        {
+            public bool Send(DataExchangeIO source, DataExchangeIO destination, TransmisionDataOperationType operation)
+            {
+                return multicastCallback(this, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+            }
+        }
+
+        static UC_BaseEditForm Screen(string name, string packetId, string device = "Nano 2")
+        {
+            GlobalSettings.selectedDeviceName = device;
+            GlobalSettings.packetId = packetId;
+            ServiceApp.Properties.Settings.Default.Language = "PL";
+            return (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + name));
+        }
+
+        static T Find<T>(Control screen, string name) where T : Control
+        {
+            return (T)screen.Controls.Find(name, true).Single();
+        }
+
+        static void Click(UC_Grid grid, string button)
+        {
+            Find<Button>(grid, button).PerformClick();
+        }
+
+        static void Pick(UC_Grid grid, int row)
+        {
+            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[row].Cells[0];
+        }
+
+        static string Shown(UC_Grid grid)
+        {
+            return string.Join("|", grid.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));
+        }
+
+        [Fact]
+        public void FtpOptionsAreSavedAndReopenedWithTheirBitsAndAnEmptyRequiredFieldIsRefused()
+        {
+            var screen = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
+            ControlsDataExchange exchange = Open(screen, "A#50");
+            string[] texts = { "ftp.local", "2121", "user", "secret", "/up" };
+            for (int i = 0; i < 5; i++) Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox" + (i + 1)).Value = texts[i];
+            Find<UC_CheckBox>(screen, "uC_CheckBox4").IsChecked = true;
+            Find<UC_CheckBox>(screen, "uC_CheckBox8").IsChecked = true;
+            Find<UC_DbComboBox>(screen, "uC_DbComboBox2").SetValues(Record("ConnectionOptions", "1"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            Save(exchange);
+            Save(exchange);
+            DataCollection row = Rows("A#50").Single();
+            Assert.Equal(17, row.Get("Options").Value);
+            Assert.Equal(2121, row.Get("FTPPort").Value);
+
+            var reopened = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
+            exchange = Open(reopened, "A#50");
+            Assert.Equal(texts, Enumerable.Range(1, 5).Select(i => Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox" + i).Value));
+            Assert.Equal(new[] { true, false, false, false, true }, Enumerable.Range(4, 5).Select(i => Find<UC_CheckBox>(reopened, "uC_CheckBox" + i).IsChecked));
+            Assert.Equal("Ethernet", Find<UC_DbComboBox>(reopened, "uC_DbComboBox2").getTextValue());
+
+            // The template screen binds no field: it writes nothing.
+            Save(Open(Screen("UC_EthernetServices", "A#50"), "A#50"));
+            Assert.Equal(17, Rows("A#50").Single().Get("Options").Value);
+
+            Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
+            var ex = Assert.Throws<ClassGlobalException>(() => Save(exchange));
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+        }
+
+        [Fact]
+        public void PluListRowsAreListedPickedChangedAddedAndRemovedWithTheGridButtons()
+        {
+            Put("H#00", Record("Index", 10, "Name", "Food"), Record("Index", 2, "Name", "Drinks"));
+            var screen = Screen("UC_PLU_List", "H#00");
+            ControlsDataExchange exchange = Open(screen, "H#00");
+            Assert.True(exchange.ControlsWithMasterDataSource);
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            var index = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox1");
+            var name = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox2");
+            Assert.Equal("2 Drinks|10 Food", Shown(grid));
+
+            Pick(grid, 1);
+            Assert.Equal("10 Food", index.Value + " " + name.Value);
+            name.Value = "Snacks";
+            Click(grid, "buttonSave");
+            Assert.Equal("2 Drinks|10 Snacks", Shown(grid));
+
+            index.Value = "3";
+            name.Value = "Tea";
+            Click(grid, "buttonAdd");
+            Assert.Equal("2 Drinks|3 Tea|10 Snacks", Shown(grid));
+
+            Pick(grid, 0);
+            Click(grid, "buttonRemove");
+            Assert.Equal("3 Tea|10 Snacks", Shown(grid));
+            Assert.Equal(new object[] { 10, 3 }, Rows("H#00").Select(r => r.Get("Index").Value));
+        }
+
+        [Fact]
+        public void LinkedCodesOfH00ListOnlyTheColumnsThePacketHoldsAndSaveThePickedRow()
+        {
+            Put("h#00", Record("EAN", "590001", "LinkedEAN", "590002", "DefaultPrice", "1.50", "QuantityMultiplier", 2));
+            var screen = Screen("UC_LinkedCodes", "h#00");
+            Open(screen, "h#00");
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            Assert.Equal("590001 590002 1.50 2 ", Shown(grid));
+
+            Pick(grid, 0);
+            Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value = "6";
+            Click(grid, "buttonSave");
+            Assert.Equal("590001 590002 1.50 6 ", Shown(grid));
+        }
+
+        [Fact]
+        public void ExternDiscountGridListsItsTableAndTheDaysChangeNoticeIsAccepted()
+        {
+            Put("G#01", Record("Index", 1, "Type", 1, "Value", 5, "Name", "Promo", "Days", 3));
+            var screen = Screen("UC_ExternDiscount", "G#01");
+            Open(screen, "G#01");
+            var grid = Find<UC_Grid>(screen, "uC_Grid1");
+            Pick(grid, 0);
+            Assert.Equal("Promo", Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value);
+            Find<CheckBox>(screen, "checkBoxAll").Checked = true;
+            Click(grid, "buttonSave");
+            Assert.Equal(127, Rows("G#01").Single().Get("Days").Value);
+        }
+
+        [Fact]
+        public void MasterSaveRefusesADuplicateIndexADuplicateNameAndAnEmptyRequiredField()
+        {
+            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
+            var screen = Screen("UC_PLU_List", "H#00");
+            var probe = new Probe();
+            screen.Controls.Add(probe);
+            Open(screen, "H#00");
+            var index = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox1");
+            var name = Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox2");
+            Func<ClassGlobalException.ExceptionType> save = () => Assert.Throws<ClassGlobalException>(() => probe.Send(new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"),
+                new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#00"), TransmisionDataOperationType.WRITE)).ExType;
+
+            index.Value = "2";
+            name.Value = "Tea";
+            Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, save());
+            index.Value = "3";
+            name.Value = "Food";
+            Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_NAME, save());
+            index.Value = "";
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, save());
+
+            probe.Send(new DataExchangeIO(DataStorageTypeDef.Collection, Record("Index", 2, "Name", "Food"), "H#00"), new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"), TransmisionDataOperationType.WRITE);
+            Assert.Equal("2 Food", index.Value + " " + name.Value);
+            name.Value = "Fruit";
+            probe.Send(new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#00"), TransmisionDataOperationType.WRITE);
+            Assert.Equal("Drinks Fruit", string.Join(" ", Rows("H#00").Select(r => r.Get("Name").Value)));
+        }
+
+        [Fact]
+        public void ArticlesListAssignmentsAreSavedAndReopened()
+        {
+            GlobalSettings.selectedDeviceName = "Nano 2";
+            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
+            Put("I#04", Record("EAN", "590001", "Name", "Water"));
+            var list = new ArticlesList();
+            ControlsDataExchange exchange = Open(list, "H#01");
+            Assert.Equal(new[] { "590001.Water" }, list.Controls.Find("articlesListBox", true).OfType<ListBox>().Single().Items.Cast<object>().Select(o => o.ToString()));
+
+            list.SetValues(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            list.SetValues(Record("Task", 0, "UnitIndex", 8, "Index", 1, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false);
+            Save(exchange);
+            Save(exchange);
+            Assert.Equal(2, Rows("H#01").Count);
+
+            var reopened = new ArticlesList();
+            Open(reopened, "H#01");
+            var back = new List<DataCollection>();
+            for (DataCollection r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true); r != null; r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false)) back.Add(r);
+            Assert.Equal(new[] { "1 7 2 590001 Water", "0 8 1 590001 Water" },
+                back.Select(r => string.Join(" ", new[] { "Task", "UnitIndex", "Index", "Code", "Name" }.Select(n => r.Get(n).Value))));
+            Assert.IsType<int>(back[0].Get("Task").Value);
+
+            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#01"), TransmisionDataOperationType.REMOVE_ALL);
+            Assert.Empty(Rows("H#01"));
+            Assert.Equal(2, Rows("H#00").Count);
+        }
+
+        [Fact]
+        public void DatabaseUpsertsByKeysKeepsOneRowInASingleRowTableAndRefusesWhatItCannotStore()
+        {
+            var one = Def("A#01", "Table_A#01", true, "Options:INT", "Host:TEXT");
+            packets.Add("A#01", one);
+            Put("A#01", Record("Options", "5", "Host", "a"), Record("Options", 3, "Ignored", 1));
+            Assert.Equal("3 a", string.Join(" ", Rows("A#01").Single().Select(f => f.Value)));
+
+            Put("H#00", Record("Index", 1, "Name", "A"), Record("Index", 1, "Name", "B"), Record("Index", "2"));
+            Assert.Equal(new object[] { 1, "B", 2, "" }, Rows("H#00").SelectMany(r => r.Select(f => f.Value)));
+            db.RemoveFromDB("Table_H#00", packets["H#00"], Record("Index", 1));
+            Assert.Equal(2, Rows("H#00").Single().Get("Index").Value);
+
+            packets.Add("B#00", Def("B#00", "Table_B#00", false, "Line1Text:TEXT", "Size:INT"));
+            Put("B#00", Record("Line1Text", "a", "Size", 1), Record("Line1Text", "b", "Size", 1), Record("Line1Text", "a", "Size", 1));
+            Assert.Equal(2, Rows("B#00").Count);
+
+            var ex = Assert.Throws<ClassGlobalException>(() => Put("H#00", Record("Index", "x1")));
+            Assert.Equal("Index;INT", ex.HelpLink);
+            var handle = db.PrepareReadFromDB("Table_H#00", packets["H#00"], new[] { "Name" }, null, "\"Index\" > 1", "Index");
+            Assert.Equal("Name", db.ReadFromDB(handle).Single().Name);
+            Assert.Null(db.ReadFromDB(handle));
+            var sqlError = Assert.ThrowsAny<DbException>(() => db.PrepareReadFromDB("Table_H#00", packets["H#00"], null, null, "Nope >", null));
+            Assert.Equal("System.Data.SQLite", sqlError.Source);
+        }
+    }
+}
