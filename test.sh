@@ -10,4 +10,9 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
 fi
 export MONO_IOMAP=all
 export PATH="$PWD/stubs/bin:$PATH"
+# Mono's SerialPort sets DTR and RTS with an ioctl that a pseudo-terminal refuses; for the tests
+# that call is mapped to libc's abs (a no-op here), so a socat pty can stand for a serial port.
+sed 's#<configuration>#<configuration><dllmap dll="MonoPosixHelper"><dllentry dll="libc.so.6" name="set_signal" target="abs"/></dllmap>#' \
+  /etc/mono/config > "${TMPDIR:-/tmp}/serviceapp-mono.config"
+export MONO_CONFIG="${TMPDIR:-/tmp}/serviceapp-mono.config"
 xvfb-run -a dotnet test ServiceApp.sln "$@"

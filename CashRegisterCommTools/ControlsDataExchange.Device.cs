@@ -1,4 +1,7 @@
-using System;
+using System.Collections.Generic;
+using System.Linq;
+using PacketService;
+using ServiceApp.DatabaseAccess;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -10,12 +13,78 @@ namespace CashRegisterCommTools
     {
         bool DatabaseToDevice(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            DeviceProtocol device = new DeviceProtocol(medium, errorCodes);
+            foreach (string id in DevicePacketIds(source, destination))
+            {
+                Packet packet = packets[id];
+                if (operation == TransmisionDataOperationType.REMOVE_ALL && (exchangeType == DataExchangeType.DB_WRITE_PCONTROLS || packet.InDeviceTableRowsAsOneData))
+                {
+                    // The packet is one whole in the device: X with no field removes it all.
+                    device.Send('X', id, new DataCollection());
+                }
+                else if (operation == TransmisionDataOperationType.REMOVE_ALL)
+                {
+                    foreach (DataCollection row in ReadPacketRows(packet))
+                    {
+                        DataCollection key = new DataCollection();
+                        foreach (PacketField field in packet.Fields.Where(f => f.Key))
+                            key.Add(field.Name, row.Get(field.Name)?.Value);
+                        device.Send('X', id, key);
+                    }
+                }
+                else
+                {
+                    foreach (DataCollection row in ReadPacketRows(packet))
+                        device.Send(packet.SingleRowTable ? 'S' : 'W', id, row);
+                }
+            }
+            return true;
         }
 
         bool DeviceToDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            DeviceProtocol device = new DeviceProtocol(medium, errorCodes);
+            foreach (string id in DevicePacketIds(source, destination))
+            {
+                Packet packet = packets[id];
+                DBDataExchange.DataHandle handle = null;
+                foreach (DataCollection record in device.Send('R', id, new DataCollection()))
+                {
+                    // The device gives text; the database gets the packet's fields, typed.
+                    DataCollection row = new DataCollection();
+                    foreach (PacketField field in packet.Fields)
+                    {
+                        DataCollection.DataField value = record.Get(field.Name);
+                        if (value == null) continue;
+                        int number;
+                        row.Add(field.Name, field.Type == "INT" && int.TryParse((string)value.Value, out number) ? (object)number : value.Value);
+                    }
+                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(id), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+                    else db.AddOrUpdateInDB(handle, row);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The packets of a device exchange: the batch's ids on either side, else the packet
+        /// named on either side, else the screen's packet.
+        /// </summary>
+        IEnumerable<string> DevicePacketIds(DataExchangeIO source, DataExchangeIO destination)
+        {
+            return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId };
+        }
+
+        /// <summary>
+        /// All the packet's rows in the database, its own fields only (packets may share a table).
+        /// </summary>
+        List<DataCollection> ReadPacketRows(Packet packet)
+        {
+            List<DataCollection> rows = new List<DataCollection>();
+            DBDataExchange.DataHandle handle = db.PrepareReadFromDB(toDbTableName(packet.PacketID), packet, packet.Fields.Select(f => f.Name).ToArray());
+            for (DataCollection row = db.ReadFromDB(handle); row != null; row = db.ReadFromDB(handle)) rows.Add(row);
+            db.CloseReadHandle(handle);
+            return rows;
         }
     }
 }

@@ -7,6 +7,15 @@ namespace CommunicationMedium
     {
         bool IsOpen { get; }
 
+        void Open();
+
         void Close();
+
+        void Write(byte[] data);
+
+        /// <summary>
+        /// The next byte from the device; throws when none comes in time.
+        /// </summary>
+        int ReadByte();
     }
 }

@@ -218,5 +218,37 @@ namespace ServiceApp.Properties
             get { return (string)this["LastPacketId"]; }
             set { this["LastPacketId"] = value; }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string EthernetHost
+        {
+            get { return (string)this["EthernetHost"]; }
+            set { this["EthernetHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("9100")]
+        public int EthernetPort
+        {
+            get { return (int)this["EthernetPort"]; }
+            set { this["EthernetPort"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string HubHost
+        {
+            get { return (string)this["HubHost"]; }
+            set { this["HubHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("9101")]
+        public int HubPort
+        {
+            get { return (int)this["HubPort"]; }
+            set { this["HubPort"] = value; }
+        }
     }
 }
