@@ -133,7 +133,7 @@ namespace CashRegisterStub
                         foreach (List<DataCollection> packet in records.Values) lines.AddRange(packet);
                         return null;
                 }
-                return "1";
+                return "5";
             }
         }
 
