@@ -48,17 +48,9 @@ namespace CashRegisterCommTools
             {
                 Packet packet = packets[id];
                 DBDataExchange.DataHandle handle = null;
-                foreach (DataCollection record in device.Send('R', id, new DataCollection()))
+                // The database types the device's text by the packet's fields.
+                foreach (DataCollection row in device.Send('R', id, new DataCollection()))
                 {
-                    // The device gives text; the database gets the packet's fields, typed.
-                    DataCollection row = new DataCollection();
-                    foreach (PacketField field in packet.Fields)
-                    {
-                        DataCollection.DataField value = record.Get(field.Name);
-                        if (value == null) continue;
-                        int number;
-                        row.Add(field.Name, field.Type == "INT" && int.TryParse((string)value.Value, out number) ? (object)number : value.Value);
-                    }
                     if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(id), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
                     else db.AddOrUpdateInDB(handle, row);
                 }
