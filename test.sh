@@ -15,4 +15,7 @@ export PATH="$PWD/stubs/bin:$PATH"
 sed 's#<configuration>#<configuration><dllmap dll="MonoPosixHelper"><dllentry dll="libc.so.6" name="set_signal" target="abs"/></dllmap>#' \
   /etc/mono/config > "${TMPDIR:-/tmp}/serviceapp-mono.config"
 export MONO_CONFIG="${TMPDIR:-/tmp}/serviceapp-mono.config"
+# Settings that tests save go to a folder of this run, so no earlier run's values are read back.
+export XDG_DATA_HOME="$PWD/tests/ServiceApp.Tests/bin/user-data"
+rm -rf "$XDG_DATA_HOME"
 xvfb-run -a dotnet test ServiceApp.sln "$@"
