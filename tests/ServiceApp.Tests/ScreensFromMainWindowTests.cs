@@ -23,6 +23,18 @@ namespace ServiceApp.Tests
             return (Control)Activator.CreateInstance(type);
         }
 
+        // The screen's exchanged controls as CreateEditForm gathers them: one level down and
+        // inside a TableLayoutPanel (visible ones only there), masters first.
+        static List<SuperUserCtrl> Gather(Control screen)
+        {
+            List<SuperUserCtrl> list = new List<SuperUserCtrl>();
+            foreach (Control c in screen.Controls)
+                foreach (Control ctrl in c is TableLayoutPanel ? c.Controls.Cast<Control>() : new[] { c })
+                    if (ctrl is SuperUserCtrl && ((SuperUserCtrl)ctrl).IsMasterDataSource) list.Insert(0, (SuperUserCtrl)ctrl);
+                    else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add((SuperUserCtrl)ctrl);
+            return list;
+        }
+
         static DataCollection Record(params object[] nameValues)
         {
             DataCollection dc = new DataCollection();
@@ -120,6 +132,34 @@ namespace ServiceApp.Tests
                     pageStarts.Add(next);
                 Assert.True(pageStarts.Count > 1);
                 Assert.Equal(pageStarts.Distinct(), pageStarts);
+            }
+        }
+        [Theory]
+        [InlineData("UC_Edit_PLU", 15)]
+        [InlineData("UC_Edit_PLU_small", 6)]
+        public void ArticleScreensListTheArticlesAndPrintTheirVisibleColumns(string formName, int fields)
+        {
+            using (Form host = new Form())
+            {
+                var screen = (UC_BaseEditForm)Open(formName);
+                screen.CurrentPacket = "I#00";
+                host.Controls.Add(screen);
+                host.Show();
+
+                UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
+                List<SuperUserCtrl> controls = Gather(screen);
+                Assert.Same(grid, controls[0]);
+                Assert.True(grid.IsMasterDataSource);
+                Assert.Equal(fields, controls.Count - 1);
+
+                WriteAll(grid, Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", "pcs"),
+                    Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", "pcs"));
+                grid.prepareDataForPrint();
+                Assert.Equal(new[] { "Index", "Name", "EAN", "Price", "VAT rate" }, grid.visibleColumns);
+                Assert.Equal(new[] { "2", "Bread", "590002", "3.20", "B" }, grid.listOfPLU[1]);
+                using (Bitmap page = new Bitmap(400, 200))
+                using (Graphics graphics = Graphics.FromImage(page))
+                    Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
             }
         }
     }
