@@ -7,8 +7,8 @@ using ComponentsLib.DesignUserControls.UniversalUC;
 namespace EditForms.Forms
 {
     /// <summary>
-    /// The articles (packet I#00): the master grid lists them, and the fields beside it edit the
-    /// article picked in the grid.
+    /// The articles (packet I#00): the master grid lists the screen's packet, and the fields beside
+    /// it edit the article picked in the grid.
     /// </summary>
     public class UC_Edit_PLU : UC_BaseEditForm
     {
@@ -37,7 +37,7 @@ namespace EditForms.Forms
             uC_Grid1.Name = "uC_Grid1";
             uC_Grid1.Dock = DockStyle.Fill;
             uC_Grid1.ConnectionWithField = "";
-            uC_Grid1.GridDsTableName = "I#00";
+            uC_Grid1.GridDsTableName = "";
             uC_Grid1.IsMasterDataSource = true;
             uC_Grid1.StandardQueryWhereConditionAddon = "";
             uC_Grid1.GridTableColumnDefinition = new UC_Grid.TableColumnDefinition[] {

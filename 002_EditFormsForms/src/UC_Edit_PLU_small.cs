@@ -1,7 +1,7 @@
 namespace EditForms.Forms
 {
     /// <summary>
-    /// The articles (packet I#00) for models that keep only the basic article fields.
+    /// The articles for models that keep only the basic article fields.
     /// </summary>
     public class UC_Edit_PLU_small : UC_Edit_PLU
     {
