@@ -13,9 +13,16 @@ namespace CashRegisterCommTools
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Sequence 8: the criteria's "file" holds the report lines in the layout of an FTP_MODEL
+        /// file (field names on the first line, one line per record, tab-separated).
+        /// </summary>
         bool FileToReport(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            ReceivedPacketsToXmlConverter converter = (ReceivedPacketsToXmlConverter)destination.Data;
+            foreach (DataCollection line in ReadTextTable(((DataCollection)source.Data).Get("file").Value.ToString(), null))
+                converter.addLine(line);
+            return true;
         }
     }
 }
