@@ -96,6 +96,7 @@ namespace ServiceApp.Tests
                 foreach (string text in new[] { "Journal", "Water", "250", "Bread &amp; butter", "399" }) Assert.Contains(text, html);
                 Assert.Contains(template == "periodicalReport" || template == "raportTowarow" || template == "e_copy_report" ? "css/report.css" : "css/general.css", html);
             }
+            ServiceApp.Properties.Settings.Default.DBPath = "";
         }
     }
 }
