@@ -3,9 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using CashRegisterCommTools;
 using CustomMessageBox;
 using CustomMessageBox.Properties;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using Renci.SshNet;
 using ServiceApp.Properties;
 using TypesLib;
@@ -37,11 +39,12 @@ namespace ServiceApp
         // ReSharper disable ConvertToConstant.Local
         // ReSharper disable InconsistentNaming
 
-        private const string Host = "203.0.113.8";
-        private const int Port = 22;
-        private const string Username = "YOUR_SFTP_USER";
-        private const string Password = "YOUR_SFTP_PASSWORD";
-        private const string Workingdirectory = "/bill_nserwis";
+        // The server comes from the Sftp* settings; with no SftpFolder set, the folder is this one.
+        private static string Host { get { return Settings.Default.SftpHost; } }
+        private static int Port { get { return Settings.Default.SftpPort; } }
+        private static string Username { get { return Settings.Default.SftpUser; } }
+        private static string Password { get { return Settings.Default.SftpPassword; } }
+        private static string Workingdirectory { get { return Settings.Default.SftpFolder ?? "/bill_nserwis"; } }
 
         // ReSharper restore InconsistentNaming
         // ReSharper restore ConvertToConstant.Local
@@ -380,9 +383,8 @@ namespace ServiceApp
             }
 
 
-            // The column list does not include Index, but the BILL branch reads it; whether Get
-            // then works depends on PrepareReadFromDB.
-            var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdToSave), packetsDefinition[packetIdToSave], new[] { "EAN", "Name", "Price", "PTU", "Unit", "Department", "IsDeposit" });
+            // The column list includes Index, which only the BILL branch reads.
+            var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdToSave), packetsDefinition[packetIdToSave], new[] { "Index", "EAN", "Name", "Price", "PTU", "Unit", "Department", "IsDeposit" });
             DataCollection rowData;
 
 

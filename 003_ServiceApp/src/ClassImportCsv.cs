@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using System.Windows;
 using CustomMessageBox;
+using PacketService;
 using ServiceApp.DatabaseAccess;
 using ServiceApp.Properties;
 using TypesLib;

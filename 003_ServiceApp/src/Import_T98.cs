@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows;
 using System.ComponentModel;
+using PacketService;
 using ServiceApp.DatabaseAccess;
 using TypesLib;
 

@@ -218,5 +218,46 @@ namespace ServiceApp.Properties
             get { return (string)this["LastPacketId"]; }
             set { this["LastPacketId"] = value; }
         }
+
+        // The SFTP server of the Bill export and import (ClassExportToCsv). SftpFolder has no
+        // default here: ClassExportToCsv then uses its own folder.
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.8")]
+        public string SftpHost
+        {
+            get { return (string)this["SftpHost"]; }
+            set { this["SftpHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("22")]
+        public int SftpPort
+        {
+            get { return (int)this["SftpPort"]; }
+            set { this["SftpPort"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_SFTP_USER")]
+        public string SftpUser
+        {
+            get { return (string)this["SftpUser"]; }
+            set { this["SftpUser"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_SFTP_PASSWORD")]
+        public string SftpPassword
+        {
+            get { return (string)this["SftpPassword"]; }
+            set { this["SftpPassword"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public string SftpFolder
+        {
+            get { return (string)this["SftpFolder"]; }
+            set { this["SftpFolder"] = value; }
+        }
     }
 }

@@ -1,5 +1,6 @@
 namespace ServiceApp.wizard
 {
+    using PacketService;
     using ServiceApp.DatabaseAccess;
     using System;
     using System.Collections;
@@ -105,10 +106,9 @@ namespace ServiceApp.wizard
             textBoxseparator.KeyUp += new KeyEventHandler(this.textBoxseparator_KeyUp);
             textBoxSkip.KeyUp += new KeyEventHandler(this.textBoxSkip_KeyUp);
 
-            // The worker is static and shared by every wizard instance. Each constructor adds its
-            // own Completed, ProgressChanged and DoWork handlers to it, so a worker reused by
-            // several wizard instances calls all of their handlers.
-            backgroundWorker1 = Instance;
+            // Each wizard gets a new worker in the static field, so only this window's Completed,
+            // ProgressChanged and DoWork handlers run on its Finish.
+            backgroundWorker1 = new BackgroundWorker();
             backgroundWorker1.WorkerReportsProgress = true;
             backgroundWorker1.WorkerSupportsCancellation = true;
             backgroundWorker1.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.BackgroundWorker1RunWorkerCompleted);
@@ -224,10 +224,9 @@ namespace ServiceApp.wizard
                     }
                     dlugoscPola = dlugoscPola + 24; // następna pozycja checkboxa pod spodem o 24 w dół
                 }
-                // The pluAndDeposit flag is set only when the file has both the Towary and the
-                // Opakowania tables.
-                if (countpacket == 2)   // jeżeli obie dostępne tabele zostały pobrane ustaw flagę plu and deposit
-                    pluAndDeposit = true;
+                // The pluAndDeposit flag is set anew for each file: true only when it has both the
+                // Towary and the Opakowania tables.
+                pluAndDeposit = countpacket == 2;   // jeżeli obie dostępne tabele zostały pobrane ustaw flagę plu and deposit
             }
             if (radioBill.IsChecked.Value)
             {
@@ -563,7 +562,7 @@ namespace ServiceApp.wizard
                         labelTop2.Content = ServiceApp.Properties.wizard.LabelTop2;
                         if (dbKind == "CSV")
                             labelDetail2.Content = ServiceApp.Properties.wizard.LabelDetail2_csv;
-                        else if (dbKind == "TANGO")
+                        else if (dbKind == "Tango")
                             labelDetail2.Content = ServiceApp.Properties.wizard.LabelDetail2_tango;
 
                         if (dbFile == null)
@@ -796,7 +795,7 @@ namespace ServiceApp.wizard
                     return "STRING";
                 case "Price":
                     return "FLOAT";
-                case "Precision (1-3)":
+                case "Precision":
                     return "INT";
                 case "HALO":
                     return "INT";
@@ -1413,7 +1412,7 @@ namespace ServiceApp.wizard
                             pos = listBoxPicked.Items.Count;
                         if (listBoxPicked.Items.Count != 0)
                         {
-                            if (pos == listBoxPicked.SelectedIndex + 1 && dragSourceList2 && !dragSourceList2)
+                            if (pos == listBoxPicked.SelectedIndex + 1 && dragSourceList2 && !dragSourceList1)
                             {
                                 dragSourceList2 = false;
                                 return;
