@@ -8,6 +8,15 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null
 fi
+# The SFTP tests' server: Debian's sshd on 127.0.0.1:2222 with the user sftptest (password
+# sftptest); ImportExportTests point the Sftp* settings at it.
+id sftptest >/dev/null 2>&1 || useradd -m sftptest
+echo sftptest:sftptest | chpasswd
+mkdir -p /run/sshd
+ssh-keygen -A
+if ! { [ -f /run/sshd-sftptest.pid ] && kill -0 "$(cat /run/sshd-sftptest.pid)" 2>/dev/null; }; then
+  /usr/sbin/sshd -p 2222 -o ListenAddress=127.0.0.1 -o PasswordAuthentication=yes -o PidFile=/run/sshd-sftptest.pid
+fi
 export MONO_IOMAP=all
 export PATH="$PWD/stubs/bin:$PATH"
 xvfb-run -a dotnet test ServiceApp.sln "$@"
