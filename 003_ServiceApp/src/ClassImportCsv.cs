@@ -5,8 +5,8 @@ using System.IO;
 using System.Text;
 using System.Windows;
 using CustomMessageBox;
-using PacketService;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using ServiceApp.Properties;
 using TypesLib;
 

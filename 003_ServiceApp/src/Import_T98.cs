@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows;
 using System.ComponentModel;
-using PacketService;
 using ServiceApp.DatabaseAccess;
+using PacketService;
 using TypesLib;
 
 namespace ServiceApp

@@ -1,7 +1,7 @@
 namespace ServiceApp.wizard
 {
-    using PacketService;
     using ServiceApp.DatabaseAccess;
+    using PacketService;
     using System;
     using System.Collections;
     using System.Collections.Generic;
