@@ -36,12 +36,13 @@ namespace ServiceApp.Tests
         public void Dispose()
         {
             db.DbConnection.Close();
+            Directory.Delete(dir, true);
         }
 
-        string WriteFile(string name, Encoding encoding, params string[] lines)
+        string WriteFile(string name, params string[] lines)
         {
             string path = Path.Combine(dir, name);
-            File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n", encoding);
+            File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n");
             return path;
         }
 
@@ -73,7 +74,7 @@ namespace ServiceApp.Tests
         [Fact]
         public void TangoFileTablesAreFoundAndImportedIntoEmptiedTables()
         {
-            string file = WriteFile("tango.csv", new UTF8Encoding(false),
+            string file = WriteFile("tango.csv",
                 "[TANGOEXPORT]",
                 "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2;kg",
                 "[Other.DB]", "a;b", "1;2",
@@ -96,9 +97,9 @@ namespace ServiceApp.Tests
         [Fact]
         public void TangoFileWithoutItsTagHasNoTablesAndARowOfOtherLengthStopsTheImport()
         {
-            Assert.Null(ClassTango98Import.GetAvaibleTablesToImport(WriteFile("plain.csv", Encoding.UTF8, "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2;kg")));
+            Assert.Null(ClassTango98Import.GetAvaibleTablesToImport(WriteFile("plain.csv", "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2;kg")));
 
-            string file = WriteFile("short.csv", Encoding.UTF8, "[TANGOEXPORT]", "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2");
+            string file = WriteFile("short.csv", "[TANGOEXPORT]", "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2");
             TableEntry[] tables = ClassTango98Import.GetAvaibleTablesToImport(file);
             Assert.ThrowsAny<Exception>(() => ClassTango98Import.MakeImport(file, tables, db, packets, false, false, worker));
             Assert.Equal(new[] { "Niepoprawny plik importu" }, MessageBox.Shown);
