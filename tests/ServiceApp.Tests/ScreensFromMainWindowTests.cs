@@ -1,38 +1,99 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CashRegisterCommTools;
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using EditForms.Forms;
+using PacketService;
+using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
 
 namespace ServiceApp.Tests
 {
-    public class ScreensFromMainWindowTests
+    public class ScreensFromMainWindowTests : IDisposable
     {
-        // Created as MainWindow.CreateEditForm does: a screen of the EditForms assembly, else a
-        // control of ComponentsLib.DesignUserControls.
-        static Control Open(string formName)
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+        DBDataExchange db;
+        Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
+        List<Form> hosts = new List<Form>();
+
+        public ScreensFromMainWindowTests()
+        {
+            db = new DBDataExchange(path);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in hosts) f.Dispose();
+            db.DbConnection.Close();
+            File.Delete(path);
+        }
+
+        /// <summary>
+        /// As MainWindow.CreateEditForm: the screen is created by name (EditForms, else
+        /// ComponentsLib.DesignUserControls), its exchanged controls gathered (masters first, one
+        /// level down, hidden ones inside a TableLayoutPanel left out), and, with a database, it is
+        /// filled from there unless a master fills it.
+        /// </summary>
+        ControlsDataExchange CreateEditForm(string formName, string packetId, bool useDB, out Control screen)
         {
             Type type = typeof(UC_BaseEditForm).Assembly.GetType("ServiceApp.EditForms." + formName);
             if (type == null) type = typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName);
-            if (type == null) type = typeof(SuperUserCtrl).Assembly.GetType("ComponentsLib.DesignUserControls." + formName);
-            return (Control)Activator.CreateInstance(type);
-        }
-
-        // The screen's exchanged controls as CreateEditForm gathers them: one level down and
-        // inside a TableLayoutPanel (visible ones only there), masters first.
-        static List<SuperUserCtrl> Gather(Control screen)
-        {
-            List<SuperUserCtrl> list = new List<SuperUserCtrl>();
+            List<ControlInformation> list = new List<ControlInformation>();
+            UC_BaseEditForm form = null;
+            if (type != null)
+            {
+                screen = form = (UC_BaseEditForm)Activator.CreateInstance(type);
+                form.CurrentPacket = packetId;
+            }
+            else
+            {
+                screen = (SuperUserCtrl)Activator.CreateInstance(typeof(SuperUserCtrl).Assembly.GetType("ComponentsLib.DesignUserControls." + formName));
+                if (packetId == "J#00") ((KeyBoardUC)screen).regenerate(true);
+                if (formName == "HelpUC" && !ServiceApp.Properties.Settings.Default.ShowStartupHelp) ((HelpUC)screen).markCheckbox();
+                list.Insert(0, new ControlInformation(screen));
+            }
+            Form host = new Form();
+            hosts.Add(host);
+            host.Controls.Add(screen);
+            host.Show();
             foreach (Control c in screen.Controls)
                 foreach (Control ctrl in c is TableLayoutPanel ? c.Controls.Cast<Control>() : new[] { c })
-                    if (ctrl is SuperUserCtrl && ((SuperUserCtrl)ctrl).IsMasterDataSource) list.Insert(0, (SuperUserCtrl)ctrl);
-                    else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add((SuperUserCtrl)ctrl);
-            return list;
+                    if (ctrl is SuperUserCtrl && ((SuperUserCtrl)ctrl).IsMasterDataSource) list.Insert(0, new ControlInformation(ctrl));
+                    else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add(new ControlInformation(ctrl));
+            if (!useDB) return null;
+
+            ControlsDataExchange exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, form, null);
+            if (!exchange.ControlsWithMasterDataSource)
+                Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
+            return exchange;
+        }
+
+        static void Exchange(ControlsDataExchange exchange, DataStorageTypeDef source, DataStorageTypeDef destination, TransmisionDataOperationType operation)
+        {
+            exchange.DoDataExchange(null, new DataExchangeIO(source), new DataExchangeIO(destination, null), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+        }
+
+        /// <summary>
+        /// MainWindow's save of a screen without a master: the packet's rows replaced when it
+        /// overwrites, the screen written, then read back.
+        /// </summary>
+        static void Save(ControlsDataExchange exchange)
+        {
+            if (exchange.DefaultPacketDefForExchange.OverwriteData)
+                Exchange(exchange, DataStorageTypeDef.ALL_PARENT_POSITIONS, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.REMOVE_ALL);
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.WRITE);
+            Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
+        }
+
+        List<DataCollection> Rows(string packetId)
+        {
+            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
         }
 
         static DataCollection Record(params object[] nameValues)
@@ -42,19 +103,6 @@ namespace ServiceApp.Tests
             return dc;
         }
 
-        static List<DataCollection> ReadAll(SuperUserCtrl ctrl)
-        {
-            List<DataCollection> records = new List<DataCollection>();
-            for (DataCollection dc = ctrl.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true); dc != null; dc = ctrl.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false))
-                records.Add(dc);
-            return records;
-        }
-
-        static void WriteAll(SuperUserCtrl ctrl, params DataCollection[] records)
-        {
-            for (int i = 0; i < records.Length; i++) ctrl.SetValues(records[i], DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, i == 0);
-        }
-
         [Fact]
         public void HelpPageCheckBoxIsTheShowStartupHelpSetting()
         {
@@ -62,16 +110,16 @@ namespace ServiceApp.Tests
             bool saved = settings.ShowStartupHelp;
             try
             {
-                var help = (HelpUC)Open("HelpUC");
+                Control help;
+                settings.ShowStartupHelp = false;
+                CreateEditForm("HelpUC", "", false, out help);
                 CheckBox box = help.Controls.OfType<CheckBox>().Single();
-                Assert.False(box.Checked);
-
-                help.markCheckbox();
                 Assert.True(box.Checked);
-                Assert.False(settings.ShowStartupHelp);
 
                 box.Checked = false;
                 Assert.True(settings.ShowStartupHelp);
+                CreateEditForm("HelpUC", "", false, out help);
+                Assert.False(help.Controls.OfType<CheckBox>().Single().Checked);
             }
             finally
             {
@@ -81,42 +129,81 @@ namespace ServiceApp.Tests
         }
 
         [Fact]
-        public void KeyboardGivesOneRecordPerKeyOfItsLayoutAndPrintsThemInPlace()
+        public void KeyboardOfTheDeviceIsSavedPerKeyReopenedAndPrintedInPlace()
         {
-            GlobalSettings.selectedDeviceKeyboardFilename = "keyboard.xml";
-            var keyboard = (KeyBoardUC)Open("KeyBoardUC");
-            keyboard.regenerate(true);
+            GlobalSettings.selectedDeviceKeyboardFilename = new DevicesXMLReader().getDevices().First().KeyboardFilename;
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("KeyBoardUC", "J#00", true, out screen);
+            Func<Control, int, TextBox> key = (keyboard, number) => keyboard.Controls.OfType<GroupBox>().Single(g => g.Text == number.ToString()).Controls.OfType<TextBox>().Single();
+            key(screen, 3).Text = "PLU 12";
+            key(screen, 8).Text = "Cash";
+            Save(exchange);
+            Assert.Equal(Enumerable.Range(1, 24), Rows("J#00").Select(r => (int)r.Get("KeyNumber").Value));
 
-            WriteAll(keyboard, Record("KeyNumber", 3, "Assignment", "PLU 12"), Record("KeyNumber", 8, "Assignment", "Cash"));
-            List<DataCollection> records = ReadAll(keyboard);
-            Assert.Equal(24, records.Count);
-            Assert.Equal(Enumerable.Range(1, 24), records.Select(r => (int)r.Get("KeyNumber").Value));
-            Assert.Equal("PLU 12", records[2].Get("Assignment").Value);
-            Assert.Equal("Cash", records[7].Get("Assignment").Value);
+            key(screen, 3).Text = "";
+            key(screen, 8).Text = "Card";
+            Save(exchange);
+            CreateEditForm("KeyBoardUC", "J#00", true, out screen);
+            Assert.Equal(new[] { "", "Card" }, new[] { key(screen, 3).Text, key(screen, 8).Text });
+            Assert.Equal(24, Rows("J#00").Count);
 
-            // A new load replaces the assignments; regenerate(false) leaves the keys as they are.
-            WriteAll(keyboard, Record("KeyNumber", 8, "Assignment", "Card"));
-            keyboard.regenerate(false);
-            keyboard.calculateButtons();
-            KeyBoardUC.PrintButton key8 = keyboard.listOfPrintButtons.Single(b => b.Assignment != "");
-            Assert.Equal(new object[] { 8, "Card", 100, 60 }, new object[] { key8.KeyNumber, key8.Assignment, key8.X, key8.Y });
-
-            keyboard.regenerate(true);
-            Assert.All(ReadAll(keyboard), r => Assert.Equal("", r.Get("Assignment").Value));
+            // Key 8 is the second key of the second row.
+            KeyBoardUC keyboardUC = (KeyBoardUC)screen;
+            keyboardUC.calculateButtons();
+            KeyBoardUC.PrintButton printed = keyboardUC.listOfPrintButtons.Single(b => b.Assignment != "");
+            Assert.Equal(new object[] { 8, "Card", 100, 60 }, new object[] { printed.KeyNumber, printed.Assignment, printed.X, printed.Y });
         }
 
-        [Fact]
-        public void SystemSettingsShowAndGiveBothContrasts()
+        [Theory]
+        [InlineData("A#17")]
+        [InlineData("A#08")]
+        public void SystemSettingsKeepBothContrastsInOneRecord(string packetId)
         {
-            var settings = (SystemSettingsUC)Open("SystemSettingsUC");
-            WriteAll(settings, Record("Contrast1", 55, "Contrast2", 70));
-            Assert.Equal(55, (int)settings.numericUpDownContrast1.Value);
-            Assert.Equal(70, (int)settings.numericUpDownContrast2.Value);
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("SystemSettingsUC", packetId, true, out screen);
+            ((SystemSettingsUC)screen).numericUpDownContrast1.Value = 55;
+            ((SystemSettingsUC)screen).numericUpDownContrast2.Value = 70;
+            Save(exchange);
+            ((SystemSettingsUC)screen).numericUpDownContrast1.Value = 65;
+            Save(exchange);
 
-            List<DataCollection> records = ReadAll(settings);
-            Assert.Single(records);
-            Assert.Equal(55, records[0].Get("Contrast1").Value);
-            Assert.Equal(70, records[0].Get("Contrast2").Value);
+            CreateEditForm("SystemSettingsUC", packetId, true, out screen);
+            Assert.Equal(65, (int)((SystemSettingsUC)screen).numericUpDownContrast1.Value);
+            Assert.Equal(70, (int)((SystemSettingsUC)screen).numericUpDownContrast2.Value);
+            Assert.Single(Rows(packetId));
+        }
+
+        [Theory]
+        [InlineData("UC_Edit_PLU", "I#00", 15)]
+        [InlineData("UC_Edit_PLU_small", "I#04", 6)]
+        public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns(string formName, string packetId, int fields)
+        {
+            foreach (DataCollection article in new[] {
+                Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 1),
+                Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1) })
+                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], article, false, DBDataExchange.InsertChekMode.NO_CHECK);
+
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm(formName, packetId, true, out screen);
+            Assert.True(exchange.ControlsWithMasterDataSource);
+            UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
+            Assert.Equal(fields, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
+
+            // The picked article fills the fields, and the grid's Save writes them back.
+            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[1].Cells[0];
+            UC_MaskedTextBox name = (UC_MaskedTextBox)screen.Controls.Find("uC_Name", true).Single();
+            Assert.Equal("Bread", name.Value);
+            name.Value = "Rye bread";
+            ((Button)grid.Controls.Find("buttonSave", true).Single()).PerformClick();
+            Assert.Equal(new[] { "Water", "Rye bread" }, Rows(packetId).OrderBy(r => r.Get("Index").Value).Select(r => r.Get("Name").Value));
+            Assert.Equal("B", Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("PTU").Value);
+
+            grid.prepareDataForPrint();
+            Assert.Equal(new[] { "Index", "Name", "EAN", "Price", "VAT rate" }, grid.visibleColumns);
+            Assert.Equal(new[] { "2", "Rye bread", "590002", "3.20", "B" }, grid.listOfPLU[1]);
+            using (Bitmap page = new Bitmap(400, 200))
+            using (Graphics graphics = Graphics.FromImage(page))
+                Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
         }
 
         [Fact]
@@ -132,34 +219,6 @@ namespace ServiceApp.Tests
                     pageStarts.Add(next);
                 Assert.True(pageStarts.Count > 1);
                 Assert.Equal(pageStarts.Distinct(), pageStarts);
-            }
-        }
-        [Theory]
-        [InlineData("UC_Edit_PLU", 15)]
-        [InlineData("UC_Edit_PLU_small", 6)]
-        public void ArticleScreensListTheArticlesAndPrintTheirVisibleColumns(string formName, int fields)
-        {
-            using (Form host = new Form())
-            {
-                var screen = (UC_BaseEditForm)Open(formName);
-                screen.CurrentPacket = "I#00";
-                host.Controls.Add(screen);
-                host.Show();
-
-                UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
-                List<SuperUserCtrl> controls = Gather(screen);
-                Assert.Same(grid, controls[0]);
-                Assert.True(grid.IsMasterDataSource);
-                Assert.Equal(fields, controls.Count - 1);
-
-                WriteAll(grid, Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", "pcs"),
-                    Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", "pcs"));
-                grid.prepareDataForPrint();
-                Assert.Equal(new[] { "Index", "Name", "EAN", "Price", "VAT rate" }, grid.visibleColumns);
-                Assert.Equal(new[] { "2", "Bread", "590002", "3.20", "B" }, grid.listOfPLU[1]);
-                using (Bitmap page = new Bitmap(400, 200))
-                using (Graphics graphics = Graphics.FromImage(page))
-                    Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
             }
         }
     }
