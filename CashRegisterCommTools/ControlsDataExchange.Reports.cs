@@ -1,4 +1,3 @@
-using System;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -8,9 +7,16 @@ namespace CashRegisterCommTools
     /// </summary>
     public partial class ControlsDataExchange
     {
+        /// <summary>
+        /// The P request with the criteria (start, stop, type, sequence); each record of the answer
+        /// is a report line.
+        /// </summary>
         bool DeviceToReport(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            throw new NotImplementedException();
+            ReceivedPacketsToXmlConverter converter = (ReceivedPacketsToXmlConverter)destination.Data;
+            foreach (DataCollection line in new DeviceProtocol(medium, errorCodes).Send('P', packetId, (DataCollection)source.Data))
+                converter.addLine(line);
+            return true;
         }
 
         /// <summary>

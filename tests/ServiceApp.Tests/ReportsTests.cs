@@ -4,8 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
+using CashRegisterStub;
+using CommunicationMedium;
 using ComponentsLib;
 using PacketService;
+using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
 
@@ -71,29 +74,55 @@ namespace ServiceApp.Tests
             }
         }
 
+        // As ReceiveFromFiscalDevice_Click: the criteria, the converter, the exchange into it, the page.
+        static string Receive(ControlsDataExchange exchange, DataStorageTypeDef from, DataCollection criteria, string reportName)
+        {
+            ReceivedPacketsToXmlConverter converter = new ReceivedPacketsToXmlConverter(reportName, "Journal", new PacketsXMLReader().getPacketsDictionary(), criteria.Get("start").Value.ToString(), criteria.Get("stop").Value.ToString());
+            exchange.DoDataExchange(exchange, new DataExchangeIO(from, criteria), new DataExchangeIO(DataStorageTypeDef.CR_TXT, converter), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
+            return converter.finalizeAndGetReportPath();
+        }
+
+        [Fact]
+        public void TheDeviceAnswersTheReportRequestWithTheLinesOfThePage()
+        {
+            string dbPath = ReportFolderUnderDBPath();
+            int port = new CashRegister().Listen(0);
+            Ethernet medium = new Ethernet("127.0.0.1", port, null);
+            DataCollection article = new DataCollection();
+            article.Add("Index", 7);
+            article.Add("Name", "Lemonade");
+            new DeviceProtocol(medium, null).Send('W', "I#00", article);
+            ReportCriteriaUC criteriaUC = new ReportCriteriaUC { ShowReportType = true };
+
+            ControlsDataExchange exchange = new ControlsDataExchange(null, new DBDataExchange(Path.Combine(dbPath, "a.db")), "R#02", new PacketsXMLReader().getPacketsDictionary(), true, null, medium, new ErrorCodesXMLReader("en").getErrorCodes(), null, null);
+            string html = File.ReadAllText(Receive(exchange, DataStorageTypeDef.DEVICE, criteriaUC.getDataCollection(), "general"));
+            ServiceApp.Properties.Settings.Default.DBPath = "";
+            medium.Close();
+
+            Assert.Contains("<td>Lemonade</td>", html);
+            Assert.Contains("<th>Name</th>", html);
+        }
+
         [Fact]
         public void SequenceEightMakesTheReportFromTheFileWithEveryTemplate()
         {
             string dbPath = ReportFolderUnderDBPath();
             string file = Path.Combine(dbPath, "ejournal.txt");
             File.WriteAllText(file, "Name\tAmount\nWater\t250\nBread & butter\t399\n");
-            DataCollection criteria = new DataCollection();
-            criteria.Add("start", "1");
-            criteria.Add("stop", "2");
-            criteria.Add("type", 0);
-            criteria.Add("sequence", 8);
-            criteria.Add("file", file);
-            ControlsDataExchange exchange = new ControlsDataExchange(null, null, "P#01", new Dictionary<string, Packet>(), true, null, null, null, null, null);
+            ReportCriteriaUC criteriaUC = new ReportCriteriaUC { ShowReportNumRanges = true, ShowReportSequence = true };
+            Find<NumericUpDown>(criteriaUC, "numFrom").Value = 1;
+            Find<NumericUpDown>(criteriaUC, "numTo").Value = 2;
+            Find<NumericUpDown>(criteriaUC, "sequence").Value = 8;
+            Find<TextBox>(criteriaUC, "file").Text = file;
+            ControlsDataExchange exchange = new ControlsDataExchange(null, null, "R#01", new PacketsXMLReader().getPacketsDictionary(), true, null, null, null, null, null);
 
             foreach (string template in Templates)
             {
-                ReceivedPacketsToXmlConverter converter = new ReceivedPacketsToXmlConverter(template, "Journal", new Dictionary<string, Packet>(), "1", "2");
-                exchange.DoDataExchange(this, new DataExchangeIO(DataStorageTypeDef.IPARAM_FILE, criteria), new DataExchangeIO(DataStorageTypeDef.CR_TXT, converter), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
-                string path = converter.finalizeAndGetReportPath();
+                string path = Receive(exchange, DataStorageTypeDef.IPARAM_FILE, criteriaUC.getDataCollection(), template);
 
                 Assert.Equal(Path.Combine(dbPath, "report", template + ".html"), path);
                 string html = File.ReadAllText(path);
-                foreach (string text in new[] { "Journal", "Water", "250", "Bread &amp; butter", "399" }) Assert.Contains(text, html);
+                foreach (string text in new[] { "Journal", "1 - 2", "Water", "250", "Bread &amp; butter", "399" }) Assert.Contains(text, html);
                 Assert.Contains(template == "periodicalReport" || template == "raportTowarow" || template == "e_copy_report" ? "css/report.css" : "css/general.css", html);
             }
             ServiceApp.Properties.Settings.Default.DBPath = "";
