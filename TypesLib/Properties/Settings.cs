@@ -218,5 +218,78 @@ namespace ServiceApp.Properties
             get { return (string)this["LastPacketId"]; }
             set { this["LastPacketId"] = value; }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string EthernetHost
+        {
+            get { return (string)this["EthernetHost"]; }
+            set { this["EthernetHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("9100")]
+        public int EthernetPort
+        {
+            get { return (int)this["EthernetPort"]; }
+            set { this["EthernetPort"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string HubHost
+        {
+            get { return (string)this["HubHost"]; }
+            set { this["HubHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("9101")]
+        public int HubPort
+        {
+            get { return (int)this["HubPort"]; }
+            set { this["HubPort"] = value; }
+        }
+
+        // The SFTP server of the Bill export and import (ClassExportToCsv). SftpFolder has no
+        // default here: ClassExportToCsv then uses its own folder.
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.8")]
+        public string SftpHost
+        {
+            get { return (string)this["SftpHost"]; }
+            set { this["SftpHost"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("22")]
+        public int SftpPort
+        {
+            get { return (int)this["SftpPort"]; }
+            set { this["SftpPort"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_SFTP_USER")]
+        public string SftpUser
+        {
+            get { return (string)this["SftpUser"]; }
+            set { this["SftpUser"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("YOUR_SFTP_PASSWORD")]
+        public string SftpPassword
+        {
+            get { return (string)this["SftpPassword"]; }
+            set { this["SftpPassword"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public string SftpFolder
+        {
+            get { return (string)this["SftpFolder"]; }
+            set { this["SftpFolder"] = value; }
+        }
     }
 }

@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
+using PacketService;
+using ServiceApp.DatabaseAccess;
 using Xunit;
 
 namespace ServiceApp.Tests
@@ -51,6 +55,70 @@ namespace ServiceApp.Tests
             Assert.Equal(new[] { "db6.db", "db5.db", "db4.db", "db3.db", "db2.db" }, reloaded.ConvertAll(o => ((DBNamePathTouple)o).DbPath));
             reloaded.Reverse();
             Assert.Equal(known, KeepFiveNewest(reloaded.ToArray()));
+        }
+
+        [Fact]
+        public void DbUpdaterGivesAnOlderDatabaseTheColumnsOfTheCurrentPacketsAndKeepsItsRows()
+        {
+            // An earlier version's article table had only the index and the name.
+            string path = Path.Combine(Path.GetTempPath(), "older_" + Guid.NewGuid().ToString("N") + ".db");
+            DBDataExchange db = new DBDataExchange(path);
+            Execute(db, "CREATE TABLE Table_PLU (\"Index\" INTEGER, Name TEXT)");
+            Execute(db, "INSERT INTO Table_PLU VALUES (7, 'Bread')");
+
+            new dbUpdater(new DBNamePathTouple { DbPath = path }, db);
+
+            Packet articles = new PacketsXMLReader().getPacketsDictionary()["I#00"];
+            List<string> columns = new List<string>();
+            using (DbCommand cmd = db.DbConnection.CreateCommand())
+            {
+                cmd.CommandText = "PRAGMA table_info(Table_PLU)";
+                using (DbDataReader r = cmd.ExecuteReader())
+                    while (r.Read()) columns.Add(r["name"].ToString());
+            }
+            Assert.Equal(articles.Fields.ConvertAll(f => f.Name), columns.GetRange(0, articles.Fields.Count));
+
+            var rows = db.ReadAllFromDB("Table_PLU", articles);
+            Assert.Single(rows);
+            Assert.Equal(7, rows[0].Get("Index").Value);
+            Assert.Equal("Bread", rows[0].Get("Name").Value);
+            db.DbConnection.Close();
+            File.Delete(path);
+        }
+
+        static void Execute(DBDataExchange db, string sql)
+        {
+            using (DbCommand cmd = db.DbConnection.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void PortScanerFindsTheStandInAtItsSpeedAndFinishesOnAMissingPort()
+        {
+            const string tty = "/dev/ttyS91";
+            var device = new CashRegisterStub.CashRegister();
+            File.Delete(tty);
+            Process socat = device.ListenOnSerial(tty, 19200, device.Listen(0));
+            try
+            {
+                string foundPort = null;
+                int foundSpeed = 0, finished = 0;
+                new PortScaner(tty, (port, speed) => { foundPort = port; foundSpeed = speed; }, () => finished++).Wait();
+                Assert.Equal(tty, foundPort);
+                Assert.Equal(19200, foundSpeed);
+
+                foundPort = null;
+                new PortScaner("/dev/ttyS92", (port, speed) => foundPort = port, () => finished++).Wait();
+                Assert.Null(foundPort);
+                Assert.Equal(2, finished);
+            }
+            finally
+            {
+                Process.Start("kill", "-TERM " + socat.Id).WaitForExit();
+            }
         }
 
         // MainWindow's sort and trim of the recent list (DatabasesComboBox_SelectionChanged).

@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CashRegisterCommTools;
+using ComponentsLib;
+using ComponentsLib.DesignUserControls;
+using EditForms.Forms;
+using PacketService;
+using ServiceApp.DatabaseAccess;
+using TypesLib;
+using Xunit;
+
+namespace ServiceApp.Tests
+{
+    public class ScreensFromMainWindowTests : IDisposable
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+        DBDataExchange db;
+        Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
+        List<Form> hosts = new List<Form>();
+
+        public ScreensFromMainWindowTests()
+        {
+            db = new DBDataExchange(path);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in hosts) f.Dispose();
+            db.DbConnection.Close();
+            File.Delete(path);
+        }
+
+        /// <summary>
+        /// As MainWindow.CreateEditForm: the screen is created by name (EditForms, else
+        /// ComponentsLib.DesignUserControls), its exchanged controls gathered (masters first, one
+        /// level down, hidden ones inside a TableLayoutPanel left out), and, with a database, it is
+        /// filled from there unless a master fills it.
+        /// </summary>
+        ControlsDataExchange CreateEditForm(string formName, string packetId, bool useDB, out Control screen)
+        {
+            Type type = typeof(UC_BaseEditForm).Assembly.GetType("ServiceApp.EditForms." + formName);
+            if (type == null) type = typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName);
+            List<ControlInformation> list = new List<ControlInformation>();
+            UC_BaseEditForm form = null;
+            if (type != null)
+            {
+                screen = form = (UC_BaseEditForm)Activator.CreateInstance(type);
+                form.CurrentPacket = packetId;
+            }
+            else
+            {
+                screen = (SuperUserCtrl)Activator.CreateInstance(typeof(SuperUserCtrl).Assembly.GetType("ComponentsLib.DesignUserControls." + formName));
+                if (packetId == "J#00") ((KeyBoardUC)screen).regenerate(true);
+                if (formName == "HelpUC" && !ServiceApp.Properties.Settings.Default.ShowStartupHelp) ((HelpUC)screen).markCheckbox();
+                list.Insert(0, new ControlInformation(screen));
+            }
+            Form host = new Form();
+            hosts.Add(host);
+            host.Controls.Add(screen);
+            host.Show();
+            foreach (Control c in screen.Controls)
+                foreach (Control ctrl in c is TableLayoutPanel ? c.Controls.Cast<Control>() : new[] { c })
+                    if (ctrl is SuperUserCtrl && ((SuperUserCtrl)ctrl).IsMasterDataSource) list.Insert(0, new ControlInformation(ctrl));
+                    else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add(new ControlInformation(ctrl));
+            if (!useDB) return null;
+
+            ControlsDataExchange exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, form, null);
+            if (!exchange.ControlsWithMasterDataSource)
+                Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
+            return exchange;
+        }
+
+        static void Exchange(ControlsDataExchange exchange, DataStorageTypeDef source, DataStorageTypeDef destination, TransmisionDataOperationType operation)
+        {
+            exchange.DoDataExchange(null, new DataExchangeIO(source), new DataExchangeIO(destination, null), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
+        }
+
+        /// <summary>
+        /// MainWindow's save of a screen without a master: the packet's rows replaced when it
+        /// overwrites, the screen written, then read back.
+        /// </summary>
+        static void Save(ControlsDataExchange exchange)
+        {
+            if (exchange.DefaultPacketDefForExchange.OverwriteData)
+                Exchange(exchange, DataStorageTypeDef.ALL_PARENT_POSITIONS, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.REMOVE_ALL);
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.WRITE);
+            Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
+        }
+
+        List<DataCollection> Rows(string packetId)
+        {
+            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
+        }
+
+        static DataCollection Record(params object[] nameValues)
+        {
+            DataCollection dc = new DataCollection();
+            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
+            return dc;
+        }
+
+        [Fact]
+        public void HelpPageCheckBoxIsTheShowStartupHelpSetting()
+        {
+            var settings = ServiceApp.Properties.Settings.Default;
+            bool saved = settings.ShowStartupHelp;
+            try
+            {
+                Control help;
+                settings.ShowStartupHelp = false;
+                CreateEditForm("HelpUC", "", false, out help);
+                CheckBox box = help.Controls.OfType<CheckBox>().Single();
+                Assert.True(box.Checked);
+
+                box.Checked = false;
+                Assert.True(settings.ShowStartupHelp);
+                CreateEditForm("HelpUC", "", false, out help);
+                Assert.False(help.Controls.OfType<CheckBox>().Single().Checked);
+            }
+            finally
+            {
+                settings.ShowStartupHelp = saved;
+                settings.Save();
+            }
+        }
+
+        [Fact]
+        public void KeyboardOfTheDeviceIsSavedPerKeyReopenedAndPrintedInPlace()
+        {
+            GlobalSettings.selectedDeviceKeyboardFilename = new DevicesXMLReader().getDevices().First().KeyboardFilename;
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("KeyBoardUC", "J#00", true, out screen);
+            Func<Control, int, TextBox> key = (keyboard, number) => keyboard.Controls.OfType<GroupBox>().Single(g => g.Text == number.ToString()).Controls.OfType<TextBox>().Single();
+            key(screen, 3).Text = "PLU 12";
+            key(screen, 8).Text = "Cash";
+            Save(exchange);
+            Assert.Equal(Enumerable.Range(1, 24), Rows("J#00").Select(r => (int)r.Get("KeyNumber").Value));
+
+            key(screen, 3).Text = "";
+            key(screen, 8).Text = "Card";
+            Save(exchange);
+            CreateEditForm("KeyBoardUC", "J#00", true, out screen);
+            Assert.Equal(new[] { "", "Card" }, new[] { key(screen, 3).Text, key(screen, 8).Text });
+            Assert.Equal(24, Rows("J#00").Count);
+
+            // Key 8 is the second key of the second row.
+            KeyBoardUC keyboardUC = (KeyBoardUC)screen;
+            keyboardUC.calculateButtons();
+            KeyBoardUC.PrintButton printed = keyboardUC.listOfPrintButtons.Single(b => b.Assignment != "");
+            Assert.Equal(new object[] { 8, "Card", 100, 60 }, new object[] { printed.KeyNumber, printed.Assignment, printed.X, printed.Y });
+        }
+
+        [Theory]
+        [InlineData("A#17")]
+        [InlineData("A#08")]
+        public void SystemSettingsKeepBothContrastsInOneRecord(string packetId)
+        {
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("SystemSettingsUC", packetId, true, out screen);
+            ((SystemSettingsUC)screen).numericUpDownContrast1.Value = 55;
+            ((SystemSettingsUC)screen).numericUpDownContrast2.Value = 70;
+            Save(exchange);
+            ((SystemSettingsUC)screen).numericUpDownContrast1.Value = 65;
+            Save(exchange);
+
+            CreateEditForm("SystemSettingsUC", packetId, true, out screen);
+            Assert.Equal(65, (int)((SystemSettingsUC)screen).numericUpDownContrast1.Value);
+            Assert.Equal(70, (int)((SystemSettingsUC)screen).numericUpDownContrast2.Value);
+            Assert.Single(Rows(packetId));
+        }
+
+        [Theory]
+        [InlineData("UC_Edit_PLU", "I#00", 15)]
+        [InlineData("UC_Edit_PLU_small", "I#04", 6)]
+        public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns(string formName, string packetId, int fields)
+        {
+            foreach (DataCollection article in new[] {
+                Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 1),
+                Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1) })
+                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], article, false, DBDataExchange.InsertChekMode.NO_CHECK);
+
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm(formName, packetId, true, out screen);
+            Assert.True(exchange.ControlsWithMasterDataSource);
+            UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
+            Assert.Equal(fields, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
+
+            // The picked article fills the fields, and the grid's Save writes them back.
+            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[1].Cells[0];
+            UC_MaskedTextBox name = (UC_MaskedTextBox)screen.Controls.Find("uC_Name", true).Single();
+            Assert.Equal("Bread", name.Value);
+            name.Value = "Rye bread";
+            ((Button)grid.Controls.Find("buttonSave", true).Single()).PerformClick();
+            Assert.Equal(new[] { "Water", "Rye bread" }, Rows(packetId).OrderBy(r => r.Get("Index").Value).Select(r => r.Get("Name").Value));
+            Assert.Equal("B", Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("PTU").Value);
+
+            grid.prepareDataForPrint();
+            Assert.Equal(new[] { "Index", "Name", "EAN", "Price", "VAT rate" }, grid.visibleColumns);
+            Assert.Equal(new[] { "2", "Rye bread", "590002", "3.20", "B" }, grid.listOfPLU[1]);
+            using (Bitmap page = new Bitmap(400, 200))
+            using (Graphics graphics = Graphics.FromImage(page))
+                Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
+        }
+
+        [Fact]
+        public void ArticlePrintGoesOnPagesUntilEveryRowIsPrinted()
+        {
+            List<string> columns = new List<string> { "Index", "Name", "Price" };
+            List<string[]> rows = Enumerable.Range(1, 25).Select(i => new[] { i.ToString(), "Article " + i, "1.00" }).ToList();
+            using (Bitmap page = new Bitmap(400, 200))
+            using (Graphics graphics = Graphics.FromImage(page))
+            {
+                List<int> pageStarts = new List<int>();
+                for (int next = 0; next < rows.Count; next = PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), rows, columns, next))
+                    pageStarts.Add(next);
+                Assert.True(pageStarts.Count > 1);
+                Assert.Equal(pageStarts.Distinct(), pageStarts);
+            }
+        }
+    }
+}
