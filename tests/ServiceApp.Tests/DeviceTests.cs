@@ -2,16 +2,26 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
 using CashRegisterCommTools;
 using CashRegisterStub;
 using CommunicationMedium;
+using ComponentsLib;
+using EditForms.Forms;
+using PacketService;
+using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
+using Settings = ServiceApp.Properties.Settings;
 
 namespace ServiceApp.Tests
 {
     /// <summary>
-    /// The stand-in cash register on TCP and, through a socat pseudo-terminal, on a serial port.
+    /// The stand-in cash register on TCP and, through a socat pseudo-terminal, on a serial port
+    /// that Mono lists.
     /// </summary>
     public class DeviceFixture : IDisposable
     {
@@ -34,49 +44,241 @@ namespace ServiceApp.Tests
         }
     }
 
-    public class DeviceTests : IClassFixture<DeviceFixture>
+    public class DeviceTests : IClassFixture<DeviceFixture>, IDisposable
     {
         DeviceFixture fixture;
+        Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
+        List<ErrorCode> errors = new ErrorCodesXMLReader("en").getErrorCodes();
+        List<DBDataExchange> dbs = new List<DBDataExchange>();
+        List<ICommunicationMedium> media = new List<ICommunicationMedium>();
 
         public DeviceTests(DeviceFixture fixture)
         {
             this.fixture = fixture;
         }
 
-        [Fact]
-        public void ProtocolWritesAndReadsBack()
+        public void Dispose()
         {
-            DeviceProtocol p = new DeviceProtocol(new Ethernet("127.0.0.1", fixture.Port, null), null);
-            DataCollection r = new DataCollection();
-            r.Add("Index", 1);
-            r.Add("Name", "Water");
-            Assert.Empty(p.Send('W', "T#01", r));
-            List<DataCollection> back = p.Send('R', "T#01", new DataCollection());
-            Assert.Equal("Water", back[0].Get("Name").Value);
-            var ex = Assert.Throws<ClassGlobalException>(() => p.Send('X', "T#01", new DataCollection { new DataCollection.DataField("Index", 5) }));
-            Assert.Equal(ClassGlobalException.ExceptionType.FCAE, ex.ExType);
+            foreach (ICommunicationMedium medium in media) medium.Close();
+            foreach (DBDataExchange db in dbs) db.DbConnection.Close();
+        }
+
+        static DataCollection Record(params object[] nameValues)
+        {
+            DataCollection dc = new DataCollection();
+            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
+            return dc;
+        }
+
+        DBDataExchange NewDatabase(string id = null, params DataCollection[] rows)
+        {
+            DBDataExchange db = new DBDataExchange(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
+            dbs.Add(db);
+            foreach (DataCollection row in rows)
+                db.FirstAddOrUpdateInDB(packets[id].DbTablename, packets[id], row, packets[id].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+            return db;
+        }
+
+        List<DataCollection> Rows(DBDataExchange db, string id)
+        {
+            return db.ReadAllFromDB(packets[id].DbTablename, packets[id]);
+        }
+
+        /// <summary>
+        /// The medium as ApplyCommMediaSettings builds it from the settings.
+        /// </summary>
+        ICommunicationMedium Medium(CommunicationSettings settings)
+        {
+            ICommunicationMedium medium = null;
+            switch (settings.getValue("TYPE"))
+            {
+                case "SERIAL_PORT":
+                    medium = new SerialPortDevice(settings.getValue("PORT"), Convert.ToInt32(settings.getValue("BAUD_RATE")), settings.getValue("FLOW"));
+                    break;
+                case "ETHERNET":
+                    medium = new Ethernet(settings.getValue("HOST"), Convert.ToInt32(settings.getValue("PORT")), null);
+                    break;
+                case "HUB":
+                    HubDevice hub = new HubDevice(Convert.ToInt32(settings.getValue("ID")), true, settings.getValue("CHANNEL"), settings.getValue("LINK"));
+                    hub.Open();
+                    medium = hub;
+                    break;
+            }
+            media.Add(medium);
+            return medium;
+        }
+
+        ICommunicationMedium Tcp()
+        {
+            CommunicationSettings settings = new CommunicationSettings();
+            settings.setEthernetDefaults("TCP/IP");
+            settings.setValue("PORT", fixture.Port.ToString());
+            return Medium(settings);
+        }
+
+        ControlsDataExchange Exchange(DBDataExchange db, string id, ICommunicationMedium medium, List<ControlInformation> controls = null, UC_BaseEditForm form = null)
+        {
+            return new ControlsDataExchange(controls, db, id, packets, true, null, medium, errors, form, null);
+        }
+
+        static void DX(ControlsDataExchange exchange, DataExchangeIO source, DataExchangeIO destination, DataExchangeType type = DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType operation = TransmisionDataOperationType.WRITE)
+        {
+            exchange.DoDataExchange(null, source, destination, type, operation);
+        }
+
+        static DataExchangeIO IO(DataStorageTypeDef type, object data = null)
+        {
+            return new DataExchangeIO(type, data);
+        }
+
+        void Receive(DBDataExchange db, string id, ICommunicationMedium medium)
+        {
+            DX(Exchange(db, id, medium), IO(DataStorageTypeDef.DEVICE), IO(DataStorageTypeDef.DATABASE));
+        }
+
+        /// <summary>
+        /// Opens the discount descriptions screen (A#30) as CreateEditForm does and gives its exchange.
+        /// </summary>
+        ControlsDataExchange OpenDiscountDescribe(DBDataExchange db, ICommunicationMedium medium, out UC_BaseEditForm screen)
+        {
+            screen = (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms.UC_DiscountDescribe"));
+            screen.CurrentPacket = "A#30";
+            List<ControlInformation> controls = screen.Controls.OfType<SuperUserCtrl>().Select(c => new ControlInformation(c)).ToList();
+            ControlsDataExchange exchange = Exchange(db, "A#30", medium, controls, screen);
+            DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.PARENT));
+            return exchange;
         }
 
         [Fact]
-        public void SerialWorks()
+        public void SendsAScreenOverTcpAndReceivesItIntoAFreshDatabase()
         {
-            DeviceProtocol p = new DeviceProtocol(new SerialPortDevice(DeviceFixture.Tty, DeviceFixture.BaudRate, ""), null);
-            DataCollection r = new DataCollection();
-            r.Add("Index", 1);
-            Assert.Empty(p.Send('S', "T#02", r));
-            Assert.Single(p.Send('R', "T#02", new DataCollection()));
+            UC_BaseEditForm screen;
+            ControlsDataExchange exchange = OpenDiscountDescribe(NewDatabase(), Tcp(), out screen);
+            foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
+                control.SetValues(Record("Action", "Rabat", "Value", "10", "Describe", "Staff"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+
+            // Send, as SendFromPCToDevice_Click does it for a screen without a master.
+            DX(exchange, IO(DataStorageTypeDef.PARENT), IO(DataStorageTypeDef.DATABASE));
+            DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+            DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.PARENT));
+
+            DBDataExchange fresh = NewDatabase();
+            Receive(fresh, "A#30", Tcp());
+            Assert.Equal("Rabat 10 Staff", string.Join(" ", Rows(fresh, "A#30").Single().Select(f => f.Value)));
+        }
+
+        [Fact]
+        public void DeletesOneRecordAndAWholePacketInTheDevice()
+        {
+            DataCollection water = Record("Index", 1, "Lp", 1, "Name", "l");
+            DataCollection kg = Record("Index", 2, "Lp", 2, "Name", "kg");
+            ControlsDataExchange both = Exchange(NewDatabase("I#01", water, kg), "I#01", Tcp());
+            DX(both, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+
+            // REMOVE_ALL sends X for each record the database holds, by its key.
+            DX(Exchange(NewDatabase("I#01", kg), "I#01", Tcp()), IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), operation: TransmisionDataOperationType.REMOVE_ALL);
+            DBDataExchange back = NewDatabase();
+            Receive(back, "I#01", Tcp());
+            Assert.Equal(new object[] { 1, 1, "l" }, Rows(back, "I#01").Single().Select(f => f.Value));
+
+            // With DB_WRITE_PCONTROLS, or for a packet kept as one whole, X removes the packet.
+            DX(both, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+            DX(both, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), DataExchangeType.DB_WRITE_PCONTROLS, TransmisionDataOperationType.REMOVE_ALL);
+            DataCollection list = Record("Index", 1, "Code", "590001", "UnitIndex", 1, "Name", "Water", "Task", 0);
+            ControlsDataExchange asOne = Exchange(NewDatabase("A#42", list), "A#42", Tcp());
+            DX(asOne, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+            DX(asOne, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), operation: TransmisionDataOperationType.REMOVE_ALL);
+            back = NewDatabase();
+            DX(Exchange(back, "", Tcp()), IO(DataStorageTypeDef.DEVICE, new[] { "I#01", "A#42" }), IO(DataStorageTypeDef.DATABASE));
+            Assert.Empty(Rows(back, "I#01"));
+            Assert.Empty(Rows(back, "A#42"));
+        }
+
+        [Fact]
+        public void ErrorsReachTheUserAsTheExceptionsTheMainWindowCatches()
+        {
+            DBDataExchange db = NewDatabase("H#02", Record("DescriptionIndex", 9, "DescriptionTitle", "t", "Description", "d"));
+            ClassGlobalException ex = Assert.Throws<ClassGlobalException>(() =>
+                DX(Exchange(db, "H#02", Tcp()), IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), operation: TransmisionDataOperationType.REMOVE_ALL));
+            Assert.Equal(ClassGlobalException.ExceptionType.FCAE, ex.ExType);
+            Assert.Equal("Record not found", ex.ExMessgae);
+
+            ex = Assert.Throws<ClassGlobalException>(() => Receive(db, "H#02", null));
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            ex = Assert.Throws<ClassGlobalException>(() => Receive(db, "H#02", new Ethernet(Settings.Default.EthernetHost, port, null)));
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+        }
+
+        [Fact]
+        public void SendsAndReceivesABatchOverTheSerialPort()
+        {
+            CommunicationSettings settings = new CommunicationSettings();
+            settings.setSerialPortDefaults(DeviceFixture.Tty);
+            settings.setValue("BAUD_RATE", DeviceFixture.BaudRate.ToString());
+            DBDataExchange db = NewDatabase("A#04", Record("UniqueNo", "U1", "ProducerNo", "P1", "Option", "", "Mac", "m"));
+            db.FirstAddOrUpdateInDB("Table_H", packets["H"], Record("DeptID", 3, "Name", "Bakery", "Price", "1.20", "PTU", "A", "Halo", 5), false, DBDataExchange.InsertChekMode.NO_CHECK);
+            string[] batch = { "A#04", "H" };
+            DX(Exchange(db, "", Medium(settings)), IO(DataStorageTypeDef.DATABASE, batch), IO(DataStorageTypeDef.DEVICE));
+
+            DBDataExchange back = NewDatabase();
+            DX(Exchange(back, "", Medium(settings)), IO(DataStorageTypeDef.DEVICE, batch), IO(DataStorageTypeDef.DATABASE));
+            Assert.Equal("U1 P1  m", string.Join(" ", Rows(back, "A#04").Single().Select(f => f.Value)));
+            Assert.Equal(new object[] { 3, "Bakery", "1.20", "A", 5 }, Rows(back, "H").Single().Select(f => f.Value));
+        }
+
+        [Fact]
+        public void ScannerFindsTheDeviceOnItsPortWithItsBaudRate()
+        {
+            Device model = new Device { Name = "Nano", Version = "2" };
+            using (DeviceScannerForm scanner = new DeviceScannerForm(packets, DeviceType.CashRegister))
+            {
+                scanner.AvailableSetDeviceList(new List<object> { model });
+                scanner.Show();
+                ListBox found = scanner.Controls.OfType<ListBox>().Single();
+                Stopwatch wait = Stopwatch.StartNew();
+                while (!found.Items.Cast<object>().Any(d => d.ToString().StartsWith(DeviceFixture.Tty)) && wait.ElapsedMilliseconds < 20000) Application.DoEvents();
+                found.SelectedItem = found.Items.Cast<DeviceScannerForm.FoundDevice>().Single(d => d.PortName == DeviceFixture.Tty);
+                ((Button)scanner.AcceptButton).PerformClick();
+                Assert.Same(model, scanner.SelectedDevice.ScanDevice);
+                Assert.Equal(DeviceFixture.BaudRate, scanner.SelectedDevice.BaudRate);
+            }
+        }
+
+        [Fact]
+        public void HubIsFoundWhereTheSettingsPointAndCarriesTheExchange()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            Settings.Default.HubPort = ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+            Assert.False(HubDevice.IsCommHubExist());
+
+            Settings.Default.HubPort = new CashRegister().Listen(0);
+            Assert.True(HubDevice.IsCommHubExist());
+            CommunicationSettings settings = new CommunicationSettings();
+            settings.setHubDefaults();
+            DX(Exchange(NewDatabase("H#01", Record("DescriptionIndex", 1, "DescriptionTitle", "a", "Description", "b")), "H#01", Medium(settings)), IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+            DBDataExchange back = NewDatabase();
+            Receive(back, "H#01", Medium(settings));
+            Assert.Equal(new object[] { 1, "a", "b" }, Rows(back, "H#01").Single().Select(f => f.Value));
         }
 
         [Fact]
         public void SettingsStringRoundTrips()
         {
-            CommunicationSettings s = new CommunicationSettings();
-            s.LoadSettings("");
-            Assert.Null(s.getValue("TYPE"));
-            s.setEthernetDefaults("TCP/IP");
-            CommunicationSettings t = new CommunicationSettings();
-            t.LoadSettings(s.GetSettings());
-            Assert.Equal(s.GetSettings(), t.GetSettings());
+            CommunicationSettings settings = new CommunicationSettings();
+            settings.LoadSettings("");
+            Assert.Null(settings.getValue("TYPE"));
+            settings.setSerialPortDefaults("/dev/ttyS1");
+            settings.setValue("FLOW", "Checked");
+            CommunicationSettings loaded = new CommunicationSettings();
+            loaded.LoadSettings(settings.GetSettings());
+            Assert.Equal("SERIAL_PORT /dev/ttyS1 9600 Checked", string.Join(" ", new[] { "TYPE", "PORT", "BAUD_RATE", "FLOW" }.Select(loaded.getValue)));
         }
     }
 }
