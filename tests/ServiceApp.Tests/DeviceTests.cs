@@ -25,7 +25,8 @@ namespace ServiceApp.Tests
     /// </summary>
     public class DeviceFixture : IDisposable
     {
-        public const string Tty = "/dev/ttyS90";
+        // Named by this test run, so runs side by side on one machine keep to their own port.
+        public static readonly string Tty = "/dev/ttyS" + Process.GetCurrentProcess().Id;
         public const int BaudRate = 19200;
         public CashRegister Device = new CashRegister();
         public int Port;
@@ -235,18 +236,17 @@ namespace ServiceApp.Tests
         public void ScannerFindsTheDeviceOnItsPortWithItsBaudRate()
         {
             Device model = new Device { Name = "Nano", Version = "2" };
-            using (DeviceScannerForm scanner = new DeviceScannerForm(packets, DeviceType.CashRegister))
-            {
-                scanner.AvailableSetDeviceList(new List<object> { model });
-                scanner.Show();
-                ListBox found = scanner.Controls.OfType<ListBox>().Single();
-                Stopwatch wait = Stopwatch.StartNew();
-                while (!found.Items.Cast<object>().Any(d => d.ToString().StartsWith(DeviceFixture.Tty)) && wait.ElapsedMilliseconds < 20000) Application.DoEvents();
-                found.SelectedItem = found.Items.Cast<DeviceScannerForm.FoundDevice>().Single(d => d.PortName == DeviceFixture.Tty);
-                ((Button)scanner.AcceptButton).PerformClick();
-                Assert.Same(model, scanner.SelectedDevice.ScanDevice);
-                Assert.Equal(DeviceFixture.BaudRate, scanner.SelectedDevice.BaudRate);
-            }
+            DeviceScannerForm scanner = new DeviceScannerForm(packets, DeviceType.CashRegister);
+            scanner.AvailableSetDeviceList(new List<object> { model });
+            scanner.Show();
+            ListBox found = scanner.Controls.OfType<ListBox>().Single();
+            Stopwatch wait = Stopwatch.StartNew();
+            while (!found.Items.Cast<object>().Any(d => d.ToString().StartsWith(DeviceFixture.Tty)) && wait.ElapsedMilliseconds < 20000) Application.DoEvents();
+            found.SelectedItem = found.Items.Cast<DeviceScannerForm.FoundDevice>().Single(d => d.PortName == DeviceFixture.Tty);
+            ((Button)scanner.AcceptButton).PerformClick();
+            scanner.Close();
+            Assert.Same(model, scanner.SelectedDevice.ScanDevice);
+            Assert.Equal(DeviceFixture.BaudRate, scanner.SelectedDevice.BaudRate);
         }
 
         [Fact]
