@@ -7,10 +7,6 @@ using PacketService;
 
 namespace ServiceApp
 {
-    public delegate void FindDeviceDelegate(string portName, int baudRate);
-
-    public delegate void FinishSearchingDelegate();
-
     /// <summary>
     /// Looks for the device on every serial port, a PortScaner each, and lists the ports where it
     /// answered with their baud rate. The user picks one and the device model; SelectedDevice
