@@ -185,32 +185,36 @@ namespace ServiceApp.DatabaseAccess
         /// <summary>
         /// Updates the row with the record's key values, or adds it when there is none; a single
         /// row table keeps its one row. Fields the packet does not define are left out; key fields
-        /// missing in the record take their defaults.
+        /// missing in the record take their defaults. An INT index of 0 marks a new entry (as the
+        /// imports set it): such a record is added, not matched.
         /// </summary>
         public void AddOrUpdateInDB(DataHandle handle, DataCollection row)
         {
             List<PacketField> fields = handle.PacketDefinition.Fields.Where(f => f.Key || row.ContainsKey(f.Name)).ToList();
-            using (SQLiteCommand update = Command(""))
-            {
-                List<string> sets = new List<string>();
-                foreach (PacketField f in fields.Where(f => !f.Key))
+            List<PacketField> keyFields = handle.PacketDefinition.Fields.Where(f => f.Key).ToList();
+            bool newEntry = !handle.SingleRow && keyFields.Count == 1 && keyFields[0].Type == "INT" && Equals(KeysOf(handle.PacketDefinition, row)[0].Value, 0);
+            if (!newEntry)
+                using (SQLiteCommand update = Command(""))
                 {
-                    sets.Add(Quote(f.Name) + " = @s" + sets.Count);
-                    update.Parameters.AddWithValue("@s" + (sets.Count - 1), ToFieldType(f, row.Get(f.Name).Value));
+                    List<string> sets = new List<string>();
+                    foreach (PacketField f in fields.Where(f => !f.Key))
+                    {
+                        sets.Add(Quote(f.Name) + " = @s" + sets.Count);
+                        update.Parameters.AddWithValue("@s" + (sets.Count - 1), ToFieldType(f, row.Get(f.Name).Value));
+                    }
+                    List<string> conditions = new List<string>();
+                    if (!handle.SingleRow) Where(update, KeysOf(handle.PacketDefinition, row), handle.PacketDefinition.Fields, conditions);
+                    if (sets.Count == 0)
+                    {
+                        if (Exists(handle.TableName, handle.PacketDefinition, row)) return;
+                    }
+                    else
+                    {
+                        update.CommandText = "UPDATE " + Quote(handle.TableName) + " SET " + string.Join(", ", sets)
+                            + (conditions.Count > 0 ? " WHERE " + string.Join(" AND ", conditions) : "");
+                        if (update.ExecuteNonQuery() > 0) return;
+                    }
                 }
-                List<string> conditions = new List<string>();
-                if (!handle.SingleRow) Where(update, KeysOf(handle.PacketDefinition, row), handle.PacketDefinition.Fields, conditions);
-                if (sets.Count == 0)
-                {
-                    if (Exists(handle.TableName, handle.PacketDefinition, row)) return;
-                }
-                else
-                {
-                    update.CommandText = "UPDATE " + Quote(handle.TableName) + " SET " + string.Join(", ", sets)
-                        + (conditions.Count > 0 ? " WHERE " + string.Join(" AND ", conditions) : "");
-                    if (update.ExecuteNonQuery() > 0) return;
-                }
-            }
             using (SQLiteCommand insert = Command("INSERT INTO " + Quote(handle.TableName) + " (" + string.Join(", ", fields.Select(f => Quote(f.Name)))
                 + ") VALUES (" + string.Join(", ", fields.Select((f, i) => "@v" + i)) + ")"))
             {
