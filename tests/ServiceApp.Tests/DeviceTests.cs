@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -34,6 +36,13 @@ namespace ServiceApp.Tests
 
         public DeviceFixture()
         {
+            // Under Mono, a Save by an earlier test empties the settings it never read: the
+            // device's and the hub's addresses go back to their defaults.
+            foreach (string name in new[] { "EthernetHost", "EthernetPort", "HubHost", "HubPort" })
+            {
+                SettingsProperty setting = Settings.Default.Properties[name];
+                Settings.Default[name] = TypeDescriptor.GetConverter(setting.PropertyType).ConvertFromInvariantString((string)setting.DefaultValue);
+            }
             Port = Device.Listen(0);
             File.Delete(Tty);
             socat = Device.ListenOnSerial(Tty, BaudRate, Port);
