@@ -70,7 +70,7 @@ namespace ServiceApp.DatabaseAccess
             }
             foreach (PacketField f in packetDefinition.Fields.Where(f => !columns.Contains(f.Name)).ToList())
             {
-                string column = Quote(f.Name) + (f.Type == "INT" ? " INTEGER" : " TEXT");
+                string column = Quote(f.Name) + (f.Type == "TEXT" ? " TEXT" : " INTEGER");
                 string sql = columns.Count == 0 ? "CREATE TABLE " + Quote(tableName) + " (" + column + ")"
                     : "ALTER TABLE " + Quote(tableName) + " ADD COLUMN " + column;
                 using (SQLiteCommand cmd = Command(sql)) cmd.ExecuteNonQuery();
@@ -79,13 +79,14 @@ namespace ServiceApp.DatabaseAccess
         }
 
         /// <summary>
-        /// The value as the field's type: a boxed int for INT, a string for TEXT. An empty or
+        /// The value as the field's type: a boxed int for INT, a bool for BOOL, a string for TEXT. An empty or
         /// missing value takes the field's default.
         /// </summary>
         public static object ToFieldType(PacketField field, object value)
         {
-            if (value == null || value is DBNull || (field.Type == "INT" && value.ToString().Trim() == ""))
-                value = field.Default ?? (field.Type == "INT" ? "0" : "");
+            if (value == null || value is DBNull || (field.Type != "TEXT" && value.ToString().Trim() == ""))
+                value = field.Default ?? (field.Type == "TEXT" ? "" : "0");
+            if (field.Type == "BOOL") return value is bool ? value : value.ToString() == "1" || value.ToString().Equals("True", StringComparison.OrdinalIgnoreCase);
             if (field.Type != "INT") return value.ToString();
             if (value is bool) return (bool)value ? 1 : 0;
             if (!(value is string)) return Convert.ToInt32(value);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace PacketService
 {
     /// <summary>
-    /// One field of a packet: its name, its type ("INT" or "TEXT"), whether it is a key field and its default.
+    /// One field of a packet: its name, its type ("INT", "BOOL" or "TEXT"), whether it is a key field and its default.
     /// </summary>
     public class PacketField
     {

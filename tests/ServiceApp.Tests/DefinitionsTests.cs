@@ -57,7 +57,7 @@ namespace ServiceApp.Tests
 
             foreach (Packet p in Packets.Values)
             {
-                Assert.All(p.Fields, f => Assert.Contains(f.Type, new[] { "INT", "TEXT" }));
+                Assert.All(p.Fields, f => Assert.Contains(f.Type, new[] { "INT", "BOOL", "TEXT" }));
                 int keys = p.Fields.TakeWhile(f => f.Key).Count();
                 Assert.True(p.Fields.Skip(keys).All(f => !f.Key), p.PacketID + ": key fields come first");
             }
