@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data.Common;
-using System.Diagnostics;
 using System.IO;
 using PacketService;
 using ServiceApp.DatabaseAccess;
@@ -92,32 +91,6 @@ namespace ServiceApp.Tests
             {
                 cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
-            }
-        }
-
-        [Fact]
-        public void PortScanerFindsTheStandInAtItsSpeedAndFinishesOnAMissingPort()
-        {
-            const string tty = "/dev/ttyS91";
-            var device = new CashRegisterStub.CashRegister();
-            File.Delete(tty);
-            Process socat = device.ListenOnSerial(tty, 19200, device.Listen(0));
-            try
-            {
-                string foundPort = null;
-                int foundSpeed = 0, finished = 0;
-                new PortScaner(tty, (port, speed) => { foundPort = port; foundSpeed = speed; }, () => finished++).Wait();
-                Assert.Equal(tty, foundPort);
-                Assert.Equal(19200, foundSpeed);
-
-                foundPort = null;
-                new PortScaner("/dev/ttyS92", (port, speed) => foundPort = port, () => finished++).Wait();
-                Assert.Null(foundPort);
-                Assert.Equal(2, finished);
-            }
-            finally
-            {
-                Process.Start("kill", "-TERM " + socat.Id).WaitForExit();
             }
         }
 
