@@ -24,14 +24,18 @@ namespace ServiceApp
 
     /// <summary>
     /// A combo box of titled entries with images. SelectionChanged is raised, with the chosen
-    /// item as sender, when the user picks an entry or code sets SelectedItem to a known title;
-    /// never for null, "" or an unknown title, for Clear or AddItem, or while its own handler runs.
+    /// item as sender, when the user picks an entry or code sets SelectedItem to a known title
+    /// other than the one chosen last; never for null, "" or an unknown title, for Clear or
+    /// AddItem, or while its own handler runs. Clear keeps the title chosen last, so choosing it
+    /// again in a rebuilt list (as the database handler does, also when it is called directly)
+    /// is no change.
     /// </summary>
     public partial class UserControlComboBox : UserControl
     {
         private readonly List<UserControlComboBoxItem> items = new List<UserControlComboBoxItem>();
         private bool settingInCode;
         private bool raising;
+        private string chosenTitle;
 
         public event EventHandler SelectionChanged;
 
@@ -66,7 +70,9 @@ namespace ServiceApp
                 settingInCode = true;
                 comboBox.SelectedIndex = index;
                 settingInCode = false;
-                if (index >= 0)
+                bool changed = index >= 0 && items[index].Title != chosenTitle;
+                chosenTitle = index >= 0 ? items[index].Title : null;
+                if (changed)
                     Raise(items[index]);
             }
         }
@@ -97,8 +103,10 @@ namespace ServiceApp
 
         private void comboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (!settingInCode && comboBox.SelectedIndex >= 0)
-                Raise(items[comboBox.SelectedIndex]);
+            if (settingInCode || comboBox.SelectedIndex < 0)
+                return;
+            chosenTitle = items[comboBox.SelectedIndex].Title;
+            Raise(items[comboBox.SelectedIndex]);
         }
 
         private void Raise(UserControlComboBoxItem item)
