@@ -1,56 +1,48 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using CashRegisterCommTools;
 using ComponentsLib.DesignUserControls;
+using PacketService;
 using TypesLib;
 using Xunit;
 
 namespace ServiceApp.Tests
 {
-    public class ArticlesListTests
+    public class ArticlesListTests : TestScreens
     {
-        static DataCollection Record(params object[] nameValues)
+        public ArticlesListTests() : base(new PacketsXMLReader().getPacketsDictionary())
         {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
-        }
-
-        static GlobalDbDataAccess Serve(Dictionary<string, List<DataCollection>> tables)
-        {
-            return (ref DbDataCallbackHandle h, string packetId, DataCollection filter, string where, bool first, string orderBy, string[] columns) =>
-            {
-                if (first) h.Handle = 0;
-                int i = (int)h.Handle;
-                List<DataCollection> rows = tables[packetId];
-                if (i >= rows.Count) return null;
-                h.Handle = i + 1;
-                return rows[i];
-            };
         }
 
         [Fact]
-        public void ShowsGroupsAndArticlesAndGivesBackTheAssignmentsItWasGiven()
+        public void ShowsGroupsAndArticlesAndItsAssignmentsAreSavedAndReopened()
         {
             GlobalSettings.selectedDeviceName = "Nano 2";
-            var tables = new Dictionary<string, List<DataCollection>>
-            {
-                { "H#00", new List<DataCollection> { Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food") } },
-                { "I#04", new List<DataCollection> { Record("Name", "Water", "EAN", "590001") } },
-            };
+            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
+            Put("I#04", Record("EAN", "590001", "Name", "Water"));
             var list = new ArticlesList();
-            list.SetGlobalProviders(Serve(tables), null, null, null);
-
-            var articles = list.Controls.Find("articlesListBox", true).OfType<ListBox>().Single();
-            Assert.Equal(new[] { "590001.Water" }, articles.Items.Cast<object>().Select(o => o.ToString()));
-            var grid = list.Controls.Find("dataGridView1", true).OfType<DataGridView>().Single();
-            Assert.Equal(2, ((System.Collections.IList)grid.DataSource).Count);
+            ControlsDataExchange exchange = Open(list, "A#42");
+            Assert.Equal(new[] { "590001.Water" }, Find<ListBox>(list, "articlesListBox").Items.Cast<object>().Select(o => o.ToString()));
+            Assert.Equal(2, ((System.Collections.IList)Find<DataGridView>(list, "dataGridView1").DataSource).Count);
 
             list.SetValues(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
-            DataCollection back = list.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
-            foreach (string name in new[] { "Task", "UnitIndex", "Index", "Code", "Name" })
-                Assert.Equal(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water").Get(name).Value.ToString(), back.Get(name).Value.ToString());
-            Assert.Null(list.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false));
+            list.SetValues(Record("Task", 0, "UnitIndex", 8, "Index", 1, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false);
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
+            Assert.Equal(2, Rows("A#42").Count);
+
+            var reopened = new ArticlesList();
+            Open(reopened, "A#42");
+            var back = new List<DataCollection>();
+            for (DataCollection r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true); r != null; r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false)) back.Add(r);
+            Assert.Equal(new[] { "1 7 2 590001 Water", "0 8 1 590001 Water" },
+                back.Select(r => string.Join(" ", new[] { "Task", "UnitIndex", "Index", "Code", "Name" }.Select(n => r.Get(n).Value))));
+            Assert.IsType<int>(back[0].Get("Task").Value);
+
+            exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "A#42"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
+            Assert.Empty(Rows("A#42"));
+            Assert.Equal(2, Rows("H#00").Count);
         }
     }
 }

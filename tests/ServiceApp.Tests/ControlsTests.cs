@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,19 +8,13 @@ using EditForms.Forms;
 using EditForms.Universal_UC;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 
 namespace ServiceApp.Tests
 {
     public class ControlsTests
     {
         const DataExchangeType Db = DataExchangeType.CR_BETWEEN_DEVICE_AND_DB;
-
-        static DataCollection Record(params object[] nameValues)
-        {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
-        }
 
         // The value a single-value control gives: once, then null.
         static object ReadOnce(SuperUserCtrl ctrl)

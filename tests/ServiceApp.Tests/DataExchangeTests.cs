@@ -1,27 +1,19 @@
 using System;
-using System.Collections.Generic;
 using System.Data.Common;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using ComponentsLib.DesignUserControls.UniversalUC;
-using EditForms.Forms;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
 
 namespace ServiceApp.Tests
 {
-    public class DataExchangeTests : IDisposable
+    public class DataExchangeTests : TestScreens
     {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
-        DBDataExchange db;
-        List<Form> hosts = new List<Form>();
-
         static Packet Def(string id, string table, bool singleRow, params string[] fields)
         {
             // fields: "Name:INT" or "Name:TEXT", a leading '*' marks a key field
@@ -34,7 +26,7 @@ namespace ServiceApp.Tests
             };
         }
 
-        Dictionary<string, Packet> packets = new[]
+        public DataExchangeTests() : base(new[]
         {
             Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
             Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
@@ -42,71 +34,13 @@ namespace ServiceApp.Tests
             Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
             Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
             Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
-        }.ToDictionary(p => p.PacketID);
-
-        static DataCollection Record(params object[] nameValues)
+        }.ToDictionary(p => p.PacketID))
         {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
-        }
-
-        public DataExchangeTests()
-        {
-            db = new DBDataExchange(path);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in hosts) f.Dispose();
-            db.DbConnection.Close();
-            File.Delete(path);
-        }
-
-        /// <summary>
-        /// Shows the screen and gathers its controls as MainWindow.CreateEditForm does (masters
-        /// first, one level down, hidden ones inside a TableLayoutPanel left out), then loads it
-        /// from the database when no control is a master.
-        /// </summary>
-        ControlsDataExchange Open(Control screen, string packetId)
-        {
-            Form host = new Form();
-            hosts.Add(host);
-            host.Controls.Add(screen);
-            host.Show();
-            var list = new List<ControlInformation>();
-            if (screen is SuperUserCtrl) list.Add(new ControlInformation(screen));
-            foreach (Control c in screen.Controls)
-            {
-                IEnumerable<Control> level = c is TableLayoutPanel ? c.Controls.Cast<Control>().Where(x => x.Visible || (x as SuperUserCtrl)?.IsMasterDataSource == true) : new[] { c };
-                foreach (SuperUserCtrl s in level.OfType<SuperUserCtrl>())
-                    if (s.IsMasterDataSource) list.Insert(0, new ControlInformation(s)); else list.Add(new ControlInformation(s));
-            }
-            var exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as UC_BaseEditForm, null);
-            if (!exchange.ControlsWithMasterDataSource)
-                Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.DATABASE), new DataExchangeIO(DataStorageTypeDef.PARENT, null));
-            return exchange;
-        }
-
-        static void Exchange(ControlsDataExchange exchange, DataExchangeIO source, DataExchangeIO destination, TransmisionDataOperationType operation = TransmisionDataOperationType.WRITE)
-        {
-            exchange.DoDataExchange(null, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
         }
 
         static void Save(ControlsDataExchange exchange)
         {
-            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.PARENT, null), new DataExchangeIO(DataStorageTypeDef.DATABASE));
-        }
-
-        List<DataCollection> Rows(string packetId)
-        {
-            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
-        }
-
-        void Put(string packetId, params DataCollection[] rows)
-        {
-            foreach (DataCollection row in rows)
-                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], row, packets[packetId].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
         }
 
         /// <summary>
@@ -118,19 +52,6 @@ namespace ServiceApp.Tests
             {
                 return multicastCallback(this, source, destination, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
             }
-        }
-
-        static UC_BaseEditForm Screen(string name, string packetId, string device = "Nano 2")
-        {
-            GlobalSettings.selectedDeviceName = device;
-            GlobalSettings.packetId = packetId;
-            ServiceApp.Properties.Settings.Default.Language = "PL";
-            return (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + name));
-        }
-
-        static T Find<T>(Control screen, string name) where T : Control
-        {
-            return (T)screen.Controls.Find(name, true).Single();
         }
 
         static void Click(UC_Grid grid, string button)
@@ -264,35 +185,6 @@ namespace ServiceApp.Tests
             name.Value = "Fruit";
             probe.Send(new DataExchangeIO(DataStorageTypeDef.PARENT, null, "H#00"), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#00"), TransmisionDataOperationType.WRITE);
             Assert.Equal("Drinks Fruit", string.Join(" ", Rows("H#00").Select(r => r.Get("Name").Value)));
-        }
-
-        [Fact]
-        public void ArticlesListAssignmentsAreSavedAndReopened()
-        {
-            GlobalSettings.selectedDeviceName = "Nano 2";
-            Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
-            Put("I#04", Record("EAN", "590001", "Name", "Water"));
-            var list = new ArticlesList();
-            ControlsDataExchange exchange = Open(list, "H#01");
-            Assert.Equal(new[] { "590001.Water" }, list.Controls.Find("articlesListBox", true).OfType<ListBox>().Single().Items.Cast<object>().Select(o => o.ToString()));
-
-            list.SetValues(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
-            list.SetValues(Record("Task", 0, "UnitIndex", 8, "Index", 1, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false);
-            Save(exchange);
-            Save(exchange);
-            Assert.Equal(2, Rows("H#01").Count);
-
-            var reopened = new ArticlesList();
-            Open(reopened, "H#01");
-            var back = new List<DataCollection>();
-            for (DataCollection r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true); r != null; r = reopened.GetValues(DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, false)) back.Add(r);
-            Assert.Equal(new[] { "1 7 2 590001 Water", "0 8 1 590001 Water" },
-                back.Select(r => string.Join(" ", new[] { "Task", "UnitIndex", "Index", "Code", "Name" }.Select(n => r.Get(n).Value))));
-            Assert.IsType<int>(back[0].Get("Task").Value);
-
-            Exchange(exchange, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "H#01"), TransmisionDataOperationType.REMOVE_ALL);
-            Assert.Empty(Rows("H#01"));
-            Assert.Equal(2, Rows("H#00").Count);
         }
 
         [Fact]

@@ -11,6 +11,7 @@ using EditForms.Forms;
 using PacketService;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 
 namespace ServiceApp.Tests
 {
@@ -30,14 +31,6 @@ namespace ServiceApp.Tests
         static string Title(Device d)
         {
             return d.Version != "" ? d.Name + " " + d.Version : d.Name;
-        }
-
-        // As MainWindow.CreateEditForm finds a screen: in EditForms, else in ComponentsLib.
-        static Type ScreenType(string formName)
-        {
-            return typeof(UC_BaseEditForm).Assembly.GetType("ServiceApp.EditForms." + formName)
-                ?? typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName)
-                ?? typeof(SuperUserCtrl).Assembly.GetType("ComponentsLib.DesignUserControls." + formName);
         }
 
         static object Member(object o, string name)

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -10,21 +9,12 @@ using EditForms.Forms;
 using EditForms.Properties;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 
 namespace ServiceApp.Tests
 {
     public class EditFormsScreensTests
     {
-        // The way MainWindow.CreateEditForm makes a screen from its menu entry.
-        static UC_BaseEditForm Open(string name, string device = "Nano 2", string packetId = "x#00", string language = "PL")
-        {
-            GlobalSettings.selectedDeviceName = device;
-            GlobalSettings.packetId = packetId;
-            ServiceApp.Properties.Settings.Default.Language = language;
-            Type type = typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + name);
-            return (UC_BaseEditForm)Activator.CreateInstance(type);
-        }
-
         static IEnumerable<Control> Leaves(Control parent)
         {
             foreach (Control c in parent.Controls)
@@ -32,11 +22,6 @@ namespace ServiceApp.Tests
                 if (c is SuperUserCtrl || c.Controls.Count == 0) yield return c;
                 else foreach (Control d in Leaves(c)) yield return d;
             }
-        }
-
-        static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
         }
 
         static Rectangle InForm(Control c, Control form)
@@ -68,7 +53,7 @@ namespace ServiceApp.Tests
         [InlineData("UC_test", 2)]
         public void OpensByNameWithItsLabelsAndBoundFieldsPlaced(string name, int boundFields)
         {
-            UC_BaseEditForm form = Open(name);
+            UC_BaseEditForm form = Screen(name);
             form.PerformLayout();
             List<Control> shown = Leaves(form).Where(c => c.Visible).ToList();
 
@@ -86,24 +71,17 @@ namespace ServiceApp.Tests
             return Find<UC_Grid>(form, "uC_Grid1").GridTableColumnDefinition.Select(c => c.ColumnTextName).ToArray();
         }
 
-        static DataCollection Record(string name, object value)
-        {
-            DataCollection dc = new DataCollection();
-            dc.Add(name, value);
-            return dc;
-        }
-
         [Fact]
         public void GridCaptionsStayPolishForPLAndComeFromTheResourcesOtherwise()
         {
-            UC_BaseEditForm plu = Open("UC_PLU_List", language: "PL");
-            UC_BaseEditForm linked = Open("UC_LinkedCodes", packetId: "h#01", language: "PL");
+            UC_BaseEditForm plu = Screen("UC_PLU_List", language: "PL");
+            UC_BaseEditForm linked = Screen("UC_LinkedCodes", "h#01", language: "PL");
             Assert.Equal(new[] { "Lp", "Nazwa" }, Captions(plu));
             Assert.Equal(new[] { "Kod podstawowy", "Kod dowiązany", "Cena domyślna", "Krotność ilości", "Typ powiązania" }, Captions(linked));
             Assert.Equal("1 Kod dowiązany;2 Towar dowiązany", Find<UC_DbComboBox>(linked, "uC_DbComboBox1").CustomItemsNames);
 
-            plu = Open("UC_PLU_List", language: "EN");
-            linked = Open("UC_LinkedCodes", packetId: "h#01", language: "EN");
+            plu = Screen("UC_PLU_List", language: "EN");
+            linked = Screen("UC_LinkedCodes", "h#01", language: "EN");
             Assert.Equal(new[] { Resources.Lp, Resources.Nazwa }, Captions(plu));
             Assert.Equal(new[] { Resources.EAN, Resources.LinkedEAN, Resources.DefaultPrice, Resources.QuantityMultiplier, Resources.LinkedType }, Captions(linked));
             Assert.Equal(Resources.LinkedType1, Find<UC_DbComboBox>(linked, "uC_DbComboBox1").CustomItemsNames);
@@ -114,7 +92,7 @@ namespace ServiceApp.Tests
         [InlineData("h#01", true)]
         public void LinkedCodesShowTheLinkTypeOnlyForH01(string packetId, bool linkType)
         {
-            UC_BaseEditForm form = Open("UC_LinkedCodes", packetId: packetId);
+            UC_BaseEditForm form = Screen("UC_LinkedCodes", packetId);
             UC_Grid grid = Find<UC_Grid>(form, "uC_Grid1");
             Assert.Equal(packetId, grid.GridDsTableName);
             Assert.Equal(linkType, Find<Label>(form, "label5").Visible);
@@ -128,7 +106,7 @@ namespace ServiceApp.Tests
         [InlineData("Sento LAN E 2.0", false)]
         public void FtpOptionFiveShowsForListedModelsAndOnlineOnes(string device, bool shown)
         {
-            UC_BaseEditForm form = Open("UC_FTPManagerOptions", device);
+            UC_BaseEditForm form = Screen("UC_FTPManagerOptions", device: device);
             Assert.Equal(shown, Find<UC_CheckBox>(form, "uC_CheckBox8").Visible);
             Assert.Equal(shown, Find<Label>(form, "label13").Visible);
         }
@@ -138,7 +116,7 @@ namespace ServiceApp.Tests
         [InlineData("Nano 2", true)]
         public void HttpWifiFieldsAreGreyedOutOnLinkGreece(string device, bool enabled)
         {
-            UC_BaseEditForm form = Open("UC_HTTPSettings", device);
+            UC_BaseEditForm form = Screen("UC_HTTPSettings", device: device);
             foreach (string name in new[] { "label1", "label5", "uC_MaskedTextBox4", "uC_MaskedTextBox5" })
                 Assert.Equal(enabled, form.Controls.Find(name, true).Single().Enabled);
             Assert.True(Find<UC_MaskedTextBox>(form, "uC_MaskedTextBox2").Enabled);
@@ -151,7 +129,7 @@ namespace ServiceApp.Tests
         [InlineData("Sento Online 210", "q#02", "label9 uC_CheckBox6 label13 label16 uC_CheckBox10 uC_CheckBox11 label12 uC_CheckBox12 label17 uC_CheckBox13 label18", "")]
         public void PaymentFormShowsTheFlagsOfItsModelAndPacket(string device, string packetId, string shown, string table)
         {
-            UC_BaseEditForm form = Open("UC_PaymentForm", device, packetId);
+            UC_BaseEditForm form = Screen("UC_PaymentForm", packetId, device);
             string[] ruled = { "label9", "uC_CheckBox6", "label13", "label14", "label15", "uC_CheckBox8", "uC_CheckBox9", "label16", "uC_CheckBox10",
                 "uC_CheckBox11", "label12", "uC_CheckBox12", "label17", "uC_CheckBox13", "label18" };
             Assert.Equal(shown.Split(' '), ruled.Where(n => form.Controls.Find(n, true).Single().Visible));
@@ -171,7 +149,7 @@ namespace ServiceApp.Tests
         [InlineData("Sento Online 210", "q#02", "Brak;Karta;Czek;Bon;Kredyt;Przelew;Konto klienta;Bazowa waluta obca (eur);Gotówka;Waluta;Mobilna;Voucher;Inna", "0;1;2;3;4;5;6;7;8;9;10;11;12")]
         public void PaymentKindsFollowPacketQ02AndTheModel(string device, string packetId, string names, string values)
         {
-            UC_DbComboBox kind = Find<UC_DbComboBox>(Open("UC_PaymentForm", device, packetId), "uC_DbComboBox1");
+            UC_DbComboBox kind = Find<UC_DbComboBox>(Screen("UC_PaymentForm", packetId, device), "uC_DbComboBox1");
             Assert.Equal(names ?? Resources.PaymentKind, kind.CustomItemsNames);
             Assert.Equal(values, kind.CustomItemsValues);
         }
@@ -179,7 +157,7 @@ namespace ServiceApp.Tests
         [Fact]
         public void PaymentFlagElevenFollowsTheMobileKind()
         {
-            UC_BaseEditForm form = Open("UC_PaymentForm", "Nano 2", "q#02");
+            UC_BaseEditForm form = Screen("UC_PaymentForm", "q#02");
             UC_DbComboBox kind = Find<UC_DbComboBox>(form, "uC_DbComboBox1");
             kind.SetValues(Record("Kind", "9"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             Assert.Equal("Mobilna", kind.getTextValue());
@@ -193,7 +171,7 @@ namespace ServiceApp.Tests
         [Fact]
         public void FiscalizationBoxBlanksTheRequestNumberAndLocksItWhileTicked()
         {
-            UC_BaseEditForm form = Open("UC_Fiscalization");
+            UC_BaseEditForm form = Screen("UC_Fiscalization");
             CheckBox box = Find<CheckBox>(form, "checkBox1");
             UC_MaskedTextBox reqNumber = Find<UC_MaskedTextBox>(form, "uC_MaskedTextBox4");
             Assert.Equal("ReqNumber", reqNumber.ConnectionWithField);
@@ -212,7 +190,7 @@ namespace ServiceApp.Tests
         {
             // The networks of stubs/wifi_networks.txt, printed by the netsh stand-in.
             string[] scanned = { "00:11:22:33:44:01", "00:11:22:33:44:02", "00:11:22:33:44:03" };
-            UC_BaseEditForm form = Open("UC_WifiConfigurationBssid");
+            UC_BaseEditForm form = Screen("UC_WifiConfigurationBssid");
             for (int n = 1; n <= 10; n++)
                 Assert.Equal(scanned, Find<ComboBox>(form, "comboBox" + n).Items.Cast<string>());
 

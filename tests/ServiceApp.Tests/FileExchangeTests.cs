@@ -7,18 +7,12 @@ using PacketService;
 using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 
 namespace ServiceApp.Tests
 {
     public class FileExchangeTests
     {
-        static DataCollection Record(params object[] nameValues)
-        {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
-        }
-
         static string Text(DBDataExchange db, Packet packet)
         {
             List<string> rows = new List<string>();
@@ -45,12 +39,7 @@ namespace ServiceApp.Tests
                 { "A#35", new[] { Record("URLAddres", "http://x", "Port", "80", "AESKey", "k", "Ssid", "net", "Password", "w", "Active", 1) } },
             };
             DBDataExchange db = new DBDataExchange(Path.Combine(dir, "source.db"));
-            foreach (var table in known)
-            {
-                Packet packet = packets[table.Key];
-                DBDataExchange.DataHandle handle = db.FirstAddOrUpdateInDB(packet.DbTablename, packet, table.Value[0], packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                foreach (DataCollection row in table.Value.Skip(1)) db.AddOrUpdateInDB(handle, row);
-            }
+            foreach (var table in known) Put(db, packets[table.Key], table.Value);
             string[] ids = known.Keys.ToArray();
             string[] expected = ids.Select(id => Text(db, packets[id])).ToArray();
 

@@ -10,6 +10,7 @@ using ServiceApp.DatabaseAccess;
 using ServiceApp.Properties;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 using MessageBox = System.Windows.MessageBox;
 
 namespace ServiceApp.Tests
@@ -46,20 +47,6 @@ namespace ServiceApp.Tests
             return path;
         }
 
-        void Write(string packetId, params DataCollection[] rows)
-        {
-            Packet p = packets[packetId];
-            DBDataExchange.DataHandle h = db.FirstAddOrUpdateInDB(p.DbTablename, p, rows[0], p.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-            foreach (DataCollection row in rows.Skip(1)) db.AddOrUpdateInDB(h, row);
-        }
-
-        static DataCollection Row(params object[] nameValues)
-        {
-            DataCollection row = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) row.Add((string)nameValues[i], nameValues[i + 1]);
-            return row;
-        }
-
         List<string> Read(string packetId, params string[] columns)
         {
             List<string> rows = new List<string>();
@@ -82,7 +69,7 @@ namespace ServiceApp.Tests
                 "[PLU.DB]", "header",
                 "Mleko;5900001;2,50;A;2;0;;0;;;1;0;;;;2;0;7;;;11;3",
                 "Chleb;5900004;3,20;B;2;0;;0;;;1;0;;;;1;0;8;;;12;3");
-            Write("I#01", Row("Index", 5, "Name", "old"));
+            Put(db, packets["I#01"], Record("Index", 5, "Name", "old"));
 
             TableEntry[] tables = ClassTango98Import.GetAvaibleTablesToImport(file);
 
@@ -132,13 +119,13 @@ namespace ServiceApp.Tests
 
         void WriteArticles()
         {
-            Write("0", Row("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"));
-            Write("I#01", Row("Index", 1, "Name", "szt"), Row("Index", 2, "Name", "kg"));
-            Write("I#00",
-                Row("Index", 1, "Name", "Mleko", "EAN", "5900001", "Price", "2,50", "PTU", "A", "Unit", 1, "Department", 1, "IsDeposit", "False"),
-                Row("Index", 2, "Name", "Butelka", "EAN", "5900002", "Price", "0,50", "PTU", "z", "Unit", 2, "Department", 2, "IsDeposit", "True"),
-                Row("Index", 3, "Name", "Sok", "EAN", "5900003", "Price", "4,00", "PTU", "E", "Unit", 1, "Department", 1, "IsDeposit", "False"),
-                Row("Index", 4, "Name", "Woda", "EAN", "5900004", "Price", "1,00", "PTU", "F", "Unit", 9, "Department", 1, "IsDeposit", "False"));
+            Put(db, packets["0"], Record("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"));
+            Put(db, packets["I#01"], Record("Index", 1, "Name", "szt"), Record("Index", 2, "Name", "kg"));
+            Put(db, packets["I#00"],
+                Record("Index", 1, "Name", "Mleko", "EAN", "5900001", "Price", "2,50", "PTU", "A", "Unit", 1, "Department", 1, "IsDeposit", "False"),
+                Record("Index", 2, "Name", "Butelka", "EAN", "5900002", "Price", "0,50", "PTU", "z", "Unit", 2, "Department", 2, "IsDeposit", "True"),
+                Record("Index", 3, "Name", "Sok", "EAN", "5900003", "Price", "4,00", "PTU", "E", "Unit", 1, "Department", 1, "IsDeposit", "False"),
+                Record("Index", 4, "Name", "Woda", "EAN", "5900004", "Price", "1,00", "PTU", "F", "Unit", 9, "Department", 1, "IsDeposit", "False"));
         }
 
         ControlsDataExchange Exchange()

@@ -11,6 +11,7 @@ using PacketService;
 using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
+using static ServiceApp.Tests.TestScreens;
 
 namespace ServiceApp.Tests
 {
@@ -28,11 +29,6 @@ namespace ServiceApp.Tests
             foreach (string name in new[] { "report.css", "general.css" }) File.Copy(Path.Combine(data, "css", name), Path.Combine(dbPath, "report", "css", name));
             ServiceApp.Properties.Settings.Default.DBPath = dbPath;
             return dbPath;
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control
-        {
-            return parent.Controls.Find(name, true).OfType<T>().Single();
         }
 
         static ReportCriteriaUC ShownCriteria(Form form, bool dates, bool numbers, bool type, bool sequence)

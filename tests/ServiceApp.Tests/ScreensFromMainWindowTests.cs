@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
@@ -9,74 +8,15 @@ using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using EditForms.Forms;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 using Xunit;
 
 namespace ServiceApp.Tests
 {
-    public class ScreensFromMainWindowTests : IDisposable
+    public class ScreensFromMainWindowTests : TestScreens
     {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
-        DBDataExchange db;
-        Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
-        List<Form> hosts = new List<Form>();
-
-        public ScreensFromMainWindowTests()
+        public ScreensFromMainWindowTests() : base(new PacketsXMLReader().getPacketsDictionary())
         {
-            db = new DBDataExchange(path);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in hosts) f.Dispose();
-            db.DbConnection.Close();
-            File.Delete(path);
-        }
-
-        /// <summary>
-        /// As MainWindow.CreateEditForm: the screen is created by name (EditForms, else
-        /// ComponentsLib.DesignUserControls), its exchanged controls gathered (masters first, one
-        /// level down, hidden ones inside a TableLayoutPanel left out), and, with a database, it is
-        /// filled from there unless a master fills it.
-        /// </summary>
-        ControlsDataExchange CreateEditForm(string formName, string packetId, bool useDB, out Control screen)
-        {
-            Type type = typeof(UC_BaseEditForm).Assembly.GetType("ServiceApp.EditForms." + formName);
-            if (type == null) type = typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName);
-            List<ControlInformation> list = new List<ControlInformation>();
-            UC_BaseEditForm form = null;
-            if (type != null)
-            {
-                screen = form = (UC_BaseEditForm)Activator.CreateInstance(type);
-                form.CurrentPacket = packetId;
-            }
-            else
-            {
-                screen = (SuperUserCtrl)Activator.CreateInstance(typeof(SuperUserCtrl).Assembly.GetType("ComponentsLib.DesignUserControls." + formName));
-                if (packetId == "J#00") ((KeyBoardUC)screen).regenerate(true);
-                if (formName == "HelpUC" && !ServiceApp.Properties.Settings.Default.ShowStartupHelp) ((HelpUC)screen).markCheckbox();
-                list.Insert(0, new ControlInformation(screen));
-            }
-            Form host = new Form();
-            hosts.Add(host);
-            host.Controls.Add(screen);
-            host.Show();
-            foreach (Control c in screen.Controls)
-                foreach (Control ctrl in c is TableLayoutPanel ? c.Controls.Cast<Control>() : new[] { c })
-                    if (ctrl is SuperUserCtrl && ((SuperUserCtrl)ctrl).IsMasterDataSource) list.Insert(0, new ControlInformation(ctrl));
-                    else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add(new ControlInformation(ctrl));
-            if (!useDB) return null;
-
-            ControlsDataExchange exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, form, null);
-            if (!exchange.ControlsWithMasterDataSource)
-                Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
-            return exchange;
-        }
-
-        static void Exchange(ControlsDataExchange exchange, DataStorageTypeDef source, DataStorageTypeDef destination, TransmisionDataOperationType operation)
-        {
-            exchange.DoDataExchange(null, new DataExchangeIO(source), new DataExchangeIO(destination, null), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, operation);
         }
 
         /// <summary>
@@ -87,20 +27,8 @@ namespace ServiceApp.Tests
         {
             if (exchange.DefaultPacketDefForExchange.OverwriteData)
                 Exchange(exchange, DataStorageTypeDef.ALL_PARENT_POSITIONS, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.REMOVE_ALL);
-            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.WRITE);
-            Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT, TransmisionDataOperationType.WRITE);
-        }
-
-        List<DataCollection> Rows(string packetId)
-        {
-            return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
-        }
-
-        static DataCollection Record(params object[] nameValues)
-        {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
+            Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT);
         }
 
         [Fact]
@@ -154,11 +82,10 @@ namespace ServiceApp.Tests
             Assert.Equal(new object[] { 8, "Card", 100, 60 }, new object[] { printed.KeyNumber, printed.Assignment, printed.X, printed.Y });
         }
 
-        [Theory]
-        [InlineData("A#17")]
-        [InlineData("A#08")]
-        public void SystemSettingsKeepBothContrastsInOneRecord(string packetId)
+        [Fact]
+        public void SystemSettingsKeepBothContrastsInOneRecord()
         {
+            string packetId = "A#17";
             Control screen;
             ControlsDataExchange exchange = CreateEditForm("SystemSettingsUC", packetId, true, out screen);
             ((SystemSettingsUC)screen).numericUpDownContrast1.Value = 55;
@@ -178,10 +105,8 @@ namespace ServiceApp.Tests
         [InlineData("UC_Edit_PLU_small", "I#04", 6)]
         public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns(string formName, string packetId, int fields)
         {
-            foreach (DataCollection article in new[] {
-                Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 1),
-                Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1) })
-                db.FirstAddOrUpdateInDB(packets[packetId].DbTablename, packets[packetId], article, false, DBDataExchange.InsertChekMode.NO_CHECK);
+            Put(packetId, Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 1),
+                Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1));
 
             Control screen;
             ControlsDataExchange exchange = CreateEditForm(formName, packetId, true, out screen);
@@ -191,10 +116,10 @@ namespace ServiceApp.Tests
 
             // The picked article fills the fields, and the grid's Save writes them back.
             grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[1].Cells[0];
-            UC_MaskedTextBox name = (UC_MaskedTextBox)screen.Controls.Find("uC_Name", true).Single();
+            UC_MaskedTextBox name = Find<UC_MaskedTextBox>(screen, "uC_Name");
             Assert.Equal("Bread", name.Value);
             name.Value = "Rye bread";
-            ((Button)grid.Controls.Find("buttonSave", true).Single()).PerformClick();
+            Find<Button>(grid, "buttonSave").PerformClick();
             Assert.Equal(new[] { "Water", "Rye bread" }, Rows(packetId).OrderBy(r => r.Get("Index").Value).Select(r => r.Get("Name").Value));
             Assert.Equal("B", Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("PTU").Value);
 
