@@ -78,16 +78,13 @@ namespace ComponentsLib.DesignUserControls
 
         public override DataCollection GetValues(DataExchangeType exchangeType, bool firstRead)
         {
-            if (!firstRead) return null;
-            DataCollection dc = new DataCollection();
-            dc.Add(ConnectionWithField, Value);
-            return dc;
+            return FieldExchange.Read(this, firstRead, Value);
         }
 
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null || !values.ContainsKey(ConnectionWithField)) return false;
-            object v = values.Get(ConnectionWithField).Value;
+            object v;
+            if (!FieldExchange.TryGet(this, values, out v)) return false;
             Value = v == null ? "" : v.ToString();
             valueSet = true;
             return true;

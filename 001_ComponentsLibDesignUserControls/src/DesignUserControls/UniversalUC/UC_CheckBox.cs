@@ -34,16 +34,14 @@ namespace ComponentsLib.DesignUserControls.UniversalUC
         /// </summary>
         public override DataCollection GetValues(DataExchangeType exchangeType, bool firstRead)
         {
-            if (!firstRead) return null;
-            DataCollection dc = new DataCollection();
-            dc.Add(ConnectionWithField, IsChecked ? (BitSetMask == 0 ? 1 : (int)BitSetMask) : 0);
-            return dc;
+            return FieldExchange.Read(this, firstRead, IsChecked ? (BitSetMask == 0 ? 1 : (int)BitSetMask) : 0);
         }
 
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null || !values.ContainsKey(ConnectionWithField)) return false;
-            long v = Convert.ToInt64(values.Get(ConnectionWithField).Value);
+            object value;
+            if (!FieldExchange.TryGet(this, values, out value)) return false;
+            long v = Convert.ToInt64(value);
             IsChecked = BitSetMask == 0 ? v != 0 : (v & BitSetMask) != 0;
             return true;
         }

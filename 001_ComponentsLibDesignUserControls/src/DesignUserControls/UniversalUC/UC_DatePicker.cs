@@ -36,10 +36,7 @@ namespace ComponentsLib.DesignUserControls.UniversalUC
 
         public override DataCollection GetValues(DataExchangeType exchangeType, bool firstRead)
         {
-            if (!firstRead) return null;
-            DataCollection dc = new DataCollection();
-            dc.Add(ConnectionWithField, dateTimePicker1.Value.ToString(DateMask, CultureInfo.InvariantCulture));
-            return dc;
+            return FieldExchange.Read(this, firstRead, dateTimePicker1.Value.ToString(DateMask, CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -47,9 +44,10 @@ namespace ComponentsLib.DesignUserControls.UniversalUC
         /// </summary>
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null || !values.ContainsKey(ConnectionWithField)) return false;
+            object value;
+            if (!FieldExchange.TryGet(this, values, out value)) return false;
             DateTime date;
-            if (!DateTime.TryParseExact(Convert.ToString(values.Get(ConnectionWithField).Value, CultureInfo.InvariantCulture), DateMask, CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) return false;
+            if (!DateTime.TryParseExact(Convert.ToString(value, CultureInfo.InvariantCulture), DateMask, CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) return false;
             dateTimePicker1.Value = date;
             return true;
         }

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using ComponentsLib;
+using ComponentsLib.DesignUserControls;
 using TypesLib;
 
 namespace EditForms.Universal_UC
@@ -27,19 +28,18 @@ namespace EditForms.Universal_UC
 
         public override DataCollection GetValues(DataExchangeType exchangeType, bool firstRead)
         {
-            if (!firstRead || exchangeType == DataExchangeType.BufferWrite) return null;
+            if (exchangeType == DataExchangeType.BufferWrite) return null;
             int mask = 0;
             for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 if (checkedListBox1.GetItemChecked(i)) mask |= 1 << i;
-            DataCollection dc = new DataCollection();
-            dc.Add(ConnectionWithField, mask);
-            return dc;
+            return FieldExchange.Read(this, firstRead, mask);
         }
 
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null || !values.ContainsKey(ConnectionWithField)) return false;
-            int mask = (int)values.Get(ConnectionWithField).Value;
+            object value;
+            if (!FieldExchange.TryGet(this, values, out value)) return false;
+            int mask = (int)value;
             for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 checkedListBox1.SetItemChecked(i, (mask & (1 << i)) != 0);
             return true;
