@@ -54,16 +54,6 @@ namespace ServiceApp.Tests
             }
         }
 
-        static void Click(UC_Grid grid, string button)
-        {
-            Find<Button>(grid, button).PerformClick();
-        }
-
-        static void Pick(UC_Grid grid, int row)
-        {
-            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[row].Cells[0];
-        }
-
         static string Shown(UC_Grid grid)
         {
             return string.Join("|", grid.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))));

@@ -115,11 +115,11 @@ namespace ServiceApp.Tests
             Assert.Equal(fields, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
 
             // The picked article fills the fields, and the grid's Save writes them back.
-            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[1].Cells[0];
+            Pick(grid, 1);
             UC_MaskedTextBox name = Find<UC_MaskedTextBox>(screen, "uC_Name");
             Assert.Equal("Bread", name.Value);
             name.Value = "Rye bread";
-            Find<Button>(grid, "buttonSave").PerformClick();
+            Click(grid, "buttonSave");
             Assert.Equal(new[] { "Water", "Rye bread" }, Rows(packetId).OrderBy(r => r.Get("Index").Value).Select(r => r.Get("Name").Value));
             Assert.Equal("B", Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("PTU").Value);
 

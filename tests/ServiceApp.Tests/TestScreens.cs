@@ -65,6 +65,16 @@ namespace ServiceApp.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        protected static void Click(UC_Grid grid, string button)
+        {
+            Find<Button>(grid, button).PerformClick();
+        }
+
+        protected static void Pick(UC_Grid grid, int row)
+        {
+            grid.dataGridView1.CurrentCell = grid.dataGridView1.Rows[row].Cells[0];
+        }
+
         // As MainWindow.CreateEditForm finds a screen: in EditForms, else in ComponentsLib.
         public static Type ScreenType(string formName)
         {
