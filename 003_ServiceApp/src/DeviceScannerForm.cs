@@ -27,7 +27,7 @@ namespace ServiceApp
         }
 
         ListBox foundList = new ListBox { Dock = DockStyle.Fill };
-        ComboBox deviceList = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
+        ComboBox deviceList = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList, FormattingEnabled = true };
         Label status = new Label { Dock = DockStyle.Top, Text = "Searching..." };
         List<PortScaner> scanners = new List<PortScaner>();
         int searching;

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CashRegisterCommTools;
 using PacketService;
 using ServiceApp.DatabaseAccess;
 using Xunit;
@@ -83,6 +86,17 @@ namespace ServiceApp.Tests
             Assert.Equal("Bread", rows[0].Get("Name").Value);
             db.DbConnection.Close();
             File.Delete(path);
+        }
+
+        [Fact]
+        public void DeviceScannerListsTheModelsByTheTitlesOfTheMainWindow()
+        {
+            using (DeviceScannerForm scanner = new DeviceScannerForm(new Dictionary<string, Packet>(), DeviceType.CashRegister))
+            {
+                scanner.AvailableSetDeviceList(new List<object> { new Device { Name = "Nano", Version = "2.0" }, new Device { Name = "One", Version = "" } });
+                ComboBox models = scanner.Controls.OfType<ComboBox>().Single();
+                Assert.Equal(new[] { "Nano 2.0", "One" }, models.Items.Cast<object>().Select(models.GetItemText));
+            }
         }
 
         static void Execute(DBDataExchange db, string sql)
