@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using PacketService;
 using ServiceApp.DatabaseAccess;
 using TypesLib;
@@ -24,7 +26,7 @@ namespace CashRegisterCommTools
                 }
                 else if (operation == TransmisionDataOperationType.REMOVE_ALL)
                 {
-                    foreach (DataCollection row in ReadPacketRows(packet))
+                    foreach (DataCollection row in db.ReadAllFromDB(toDbTableName(id), packet))
                     {
                         DataCollection key = new DataCollection();
                         foreach (PacketField field in packet.Fields.Where(f => f.Key))
@@ -34,7 +36,7 @@ namespace CashRegisterCommTools
                 }
                 else
                 {
-                    foreach (DataCollection row in ReadPacketRows(packet))
+                    foreach (DataCollection row in db.ReadAllFromDB(toDbTableName(id), packet))
                         device.Send(packet.SingleRowTable ? 'S' : 'W', id, row);
                 }
             }
@@ -59,24 +61,29 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
+        /// A device's error (its message from errorcodes.xml) or a medium that is missing or
+        /// cannot open is shown here: Delete in device and the batch buttons have no catch for it.
+        /// </summary>
+        static bool Told(Func<bool> exchange)
+        {
+            try
+            {
+                return exchange();
+            }
+            catch (ClassGlobalException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// The packets of a device exchange: the batch's ids on either side, else the packet
         /// named on either side, else the screen's packet.
         /// </summary>
         IEnumerable<string> DevicePacketIds(DataExchangeIO source, DataExchangeIO destination)
         {
             return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId };
-        }
-
-        /// <summary>
-        /// All the packet's rows in the database, its own fields only (packets may share a table).
-        /// </summary>
-        List<DataCollection> ReadPacketRows(Packet packet)
-        {
-            List<DataCollection> rows = new List<DataCollection>();
-            DBDataExchange.DataHandle handle = db.PrepareReadFromDB(toDbTableName(packet.PacketID), packet, packet.Fields.Select(f => f.Name).ToArray());
-            for (DataCollection row = db.ReadFromDB(handle); row != null; row = db.ReadFromDB(handle)) rows.Add(row);
-            db.CloseReadHandle(handle);
-            return rows;
         }
     }
 }

@@ -26,10 +26,7 @@ namespace CashRegisterCommTools
                 string path;
                 if (!paths.TryGetValue(id, out path)) continue;
                 Packet packet = packets[id];
-                List<DataCollection> rows = new List<DataCollection>();
-                DBDataExchange.DataHandle handle = db.PrepareReadFromDB(toDbTableName(id), packet, null);
-                for (DataCollection row = db.ReadFromDB(handle); row != null; row = db.ReadFromDB(handle)) rows.Add(row);
-                db.CloseReadHandle(handle);
+                List<DataCollection> rows = db.ReadAllFromDB(toDbTableName(id), packet);
 
                 StringBuilder text = new StringBuilder();
                 if (packet.InpExp_Model == "FTP_MODEL")

@@ -23,11 +23,8 @@ namespace CashRegisterCommTools
         DBDataExchange db;
         string packetId;
         Dictionary<string, Packet> packets;
-        Dispatcher dispatcher;
         ICommunicationMedium medium;
         List<ErrorCode> errorCodes;
-        UC_BaseEditForm form;
-        object owner;
 
         public ControlsDataExchange(List<ControlInformation> controls, DBDataExchange db, string packetId, Dictionary<string, Packet> packets, bool active, Dispatcher dispatcher, ICommunicationMedium medium, List<ErrorCode> errorCodes, UC_BaseEditForm form, object owner)
         {
@@ -35,11 +32,8 @@ namespace CashRegisterCommTools
             this.db = db;
             this.packetId = packetId;
             this.packets = packets;
-            this.dispatcher = dispatcher;
             this.medium = medium;
             this.errorCodes = errorCodes;
-            this.form = form;
-            this.owner = owner;
             foreach (SuperUserCtrl control in Exchanged())
                 control.SetGlobalProviders(DbDataAccess, Multicast, null, null);
         }
@@ -52,13 +46,13 @@ namespace CashRegisterCommTools
                     if (source.StorageType == DataStorageTypeDef.PARENT) return ParentToDatabase(source, destination, exchangeType, operation);
                     if (source.StorageType == DataStorageTypeDef.ALL_PARENT_POSITIONS) return RemoveAllInDatabase(source, destination, exchangeType, operation);
                     if (source.StorageType == DataStorageTypeDef.DEVICE && source.Data is Dictionary<string, string>) return FilesToDatabase(source, destination, exchangeType, operation);
-                    if (source.StorageType == DataStorageTypeDef.DEVICE) return DeviceToDatabase(source, destination, exchangeType, operation);
+                    if (source.StorageType == DataStorageTypeDef.DEVICE) return Told(() => DeviceToDatabase(source, destination, exchangeType, operation));
                     break;
                 case DataStorageTypeDef.PARENT:
                     if (source.StorageType == DataStorageTypeDef.DATABASE) return DatabaseToParent(source, destination, exchangeType, operation);
                     break;
                 case DataStorageTypeDef.DEVICE:
-                    if (source.StorageType == DataStorageTypeDef.DATABASE) return DatabaseToDevice(source, destination, exchangeType, operation);
+                    if (source.StorageType == DataStorageTypeDef.DATABASE) return Told(() => DatabaseToDevice(source, destination, exchangeType, operation));
                     break;
                 case DataStorageTypeDef.CR_TXT:
                     if (source.StorageType == DataStorageTypeDef.DEVICE) return DeviceToReport(source, destination, exchangeType, operation);

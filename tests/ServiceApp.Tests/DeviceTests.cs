@@ -204,24 +204,42 @@ namespace ServiceApp.Tests
             Assert.Empty(Rows(back, "A#42"));
         }
 
-        [Fact]
-        public void ErrorsReachTheUserAsTheExceptionsTheMainWindowCatches()
+        /// <summary>
+        /// The messages the action shows (the text of Mono's message box), each box closed as the
+        /// user would.
+        /// </summary>
+        static List<string> Shown(Action action)
         {
-            DBDataExchange db = NewDatabase("H#02", Record("DescriptionIndex", 9, "DescriptionTitle", "t", "Description", "d"));
-            ClassGlobalException ex = Assert.Throws<ClassGlobalException>(() =>
-                DX(Exchange(db, "H#02", Tcp()), IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), operation: TransmisionDataOperationType.REMOVE_ALL));
-            Assert.Equal(ClassGlobalException.ExceptionType.FCAE, ex.ExType);
-            Assert.Equal("Record not found", ex.ExMessgae);
+            List<string> shown = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    shown.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return shown;
+        }
 
-            ex = Assert.Throws<ClassGlobalException>(() => Receive(db, "H#02", null));
-            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+        [Fact]
+        public void DeviceAndMediumErrorsAreShownToTheUserNotThrown()
+        {
+            // Delete in device and the batch buttons have no catch in the main window.
+            DBDataExchange db = NewDatabase("H#02", Record("DescriptionIndex", 9, "DescriptionTitle", "t", "Description", "d"));
+            Func<ICommunicationMedium, bool> delete = medium => Exchange(db, "H#02", medium).DoDataExchange(null, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
+            Assert.Equal(new[] { "Record not found" }, Shown(() => Assert.False(delete(Tcp()))));
+            Assert.Single(Shown(() => Assert.False(delete(null))));
 
             TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
             closed.Start();
             int port = ((IPEndPoint)closed.LocalEndpoint).Port;
             closed.Stop();
-            ex = Assert.Throws<ClassGlobalException>(() => Receive(db, "H#02", new Ethernet(Settings.Default.EthernetHost, port, null)));
-            Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+            Assert.Single(Shown(() => DX(Exchange(NewDatabase(), "", new Ethernet(Settings.Default.EthernetHost, port, null)), IO(DataStorageTypeDef.DEVICE, new[] { "H#02" }), IO(DataStorageTypeDef.DATABASE))));
         }
 
         [Fact]
