@@ -1,3 +1,4 @@
+using System.IO;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -26,7 +27,10 @@ namespace CashRegisterCommTools
         bool FileToReport(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
             ReceivedPacketsToXmlConverter converter = (ReceivedPacketsToXmlConverter)destination.Data;
-            foreach (DataCollection line in ReadTextTable(((DataCollection)source.Data).Get("file").Value.ToString(), null))
+            string file = ((DataCollection)source.Data).Get("file").Value.ToString();
+            // A file that is not there is a criterion to correct: GC, which Receive shows as such.
+            if (!File.Exists(file)) throw new ClassGlobalException(ClassGlobalException.ExceptionType.GC, file);
+            foreach (DataCollection line in ReadTextTable(file, null))
                 converter.addLine(line);
             return true;
         }

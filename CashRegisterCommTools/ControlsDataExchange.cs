@@ -55,7 +55,7 @@ namespace CashRegisterCommTools
                     if (source.StorageType == DataStorageTypeDef.DATABASE) return Told(() => DatabaseToDevice(source, destination, exchangeType, operation));
                     break;
                 case DataStorageTypeDef.CR_TXT:
-                    if (source.StorageType == DataStorageTypeDef.DEVICE) return DeviceToReport(source, destination, exchangeType, operation);
+                    if (source.StorageType == DataStorageTypeDef.DEVICE) return Told(() => DeviceToReport(source, destination, exchangeType, operation));
                     if (source.StorageType == DataStorageTypeDef.IPARAM_FILE) return FileToReport(source, destination, exchangeType, operation);
                     break;
                 case DataStorageTypeDef.FILE_SYSTEM:

@@ -234,6 +234,7 @@ namespace ServiceApp.Tests
             Func<ICommunicationMedium, bool> delete = medium => Exchange(db, "H#02", medium).DoDataExchange(null, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
             Assert.Equal(new[] { "Record not found" }, Shown(() => Assert.False(delete(Tcp()))));
             Assert.Single(Shown(() => Assert.False(delete(null))));
+            Assert.Single(Shown(() => DX(Exchange(db, "R#02", null), IO(DataStorageTypeDef.DEVICE, new DataCollection()), IO(DataStorageTypeDef.CR_TXT, new ReceivedPacketsToXmlConverter("general", "", packets, "", "")))));
 
             TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
             closed.Start();

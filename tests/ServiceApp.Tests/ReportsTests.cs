@@ -121,6 +121,10 @@ namespace ServiceApp.Tests
                 foreach (string text in new[] { "Journal", "1 - 2", "Water", "250", "Bread &amp; butter", "399" }) Assert.Contains(text, html);
                 Assert.Contains(template == "periodicalReport" || template == "raportTowarow" || template == "e_copy_report" ? "css/report.css" : "css/general.css", html);
             }
+
+            // A file that is not there comes back as GC, which Receive shows (it catches no IOException).
+            Find<TextBox>(criteriaUC, "file").Text = file + ".missing";
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, Assert.Throws<ClassGlobalException>(() => Receive(exchange, DataStorageTypeDef.IPARAM_FILE, criteriaUC.getDataCollection(), "general")).ExType);
             ServiceApp.Properties.Settings.Default.DBPath = "";
         }
     }
