@@ -23,7 +23,6 @@ namespace ServiceApp.DatabaseAccess
             public string TableName;
             public Packet PacketDefinition;
             public bool SingleRow;
-            public InsertChekMode Mode;
             internal SQLiteCommand Command;
             internal SQLiteDataReader Reader;
             internal List<PacketField> Fields;
@@ -178,7 +177,7 @@ namespace ServiceApp.DatabaseAccess
         public DataHandle FirstAddOrUpdateInDB(string tableName, Packet packetDefinition, DataCollection row, bool singleRow, InsertChekMode mode)
         {
             EnsureTable(tableName, packetDefinition);
-            DataHandle handle = new DataHandle { TableName = tableName, PacketDefinition = packetDefinition, SingleRow = singleRow, Mode = mode };
+            DataHandle handle = new DataHandle { TableName = tableName, PacketDefinition = packetDefinition, SingleRow = singleRow };
             AddOrUpdateInDB(handle, row);
             return handle;
         }
