@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -48,14 +47,8 @@ namespace CashRegisterCommTools
             DeviceProtocol device = new DeviceProtocol(medium, errorCodes);
             foreach (string id in DevicePacketIds(source, destination))
             {
-                Packet packet = packets[id];
-                DBDataExchange.DataHandle handle = null;
                 // The database types the device's text by the packet's fields.
-                foreach (DataCollection row in device.Send('R', id, new DataCollection()))
-                {
-                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(id), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                    else db.AddOrUpdateInDB(handle, row);
-                }
+                WriteRows(packets[id], device.Send('R', id, new DataCollection()));
             }
             return true;
         }

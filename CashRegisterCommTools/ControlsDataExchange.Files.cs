@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -80,12 +79,7 @@ namespace CashRegisterCommTools
                         }
                     }
                 }
-                DBDataExchange.DataHandle handle = null;
-                foreach (DataCollection row in rows)
-                {
-                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(task.Key), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                    else db.AddOrUpdateInDB(handle, row);
-                }
+                WriteRows(packet, rows);
             }
             return true;
         }

@@ -265,15 +265,21 @@ namespace CashRegisterCommTools
         bool ParentToDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
             foreach (Packet packet in ControlPackets(source, destination))
-            {
-                DBDataExchange.DataHandle handle = null;
-                foreach (DataCollection row in Gather(packet, exchangeType, null))
-                {
-                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(packet.PacketID), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                    else db.AddOrUpdateInDB(handle, row);
-                }
-            }
+                WriteRows(packet, Gather(packet, exchangeType, null));
             return true;
+        }
+
+        /// <summary>
+        /// Adds or updates the packet's rows in its table.
+        /// </summary>
+        void WriteRows(Packet packet, IEnumerable<DataCollection> rows)
+        {
+            DBDataExchange.DataHandle handle = null;
+            foreach (DataCollection row in rows)
+            {
+                if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(packet.PacketID), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+                else db.AddOrUpdateInDB(handle, row);
+            }
         }
 
         bool RemoveAllInDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
