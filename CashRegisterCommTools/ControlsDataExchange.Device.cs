@@ -73,11 +73,13 @@ namespace CashRegisterCommTools
 
         /// <summary>
         /// The packets of a device exchange: the batch's ids on either side, else the packet
-        /// named on either side, else the screen's packet.
+        /// named on either side, else the screen's packet and those its controls use besides
+        /// (UC_RatesExtend keeps rate A in A#24).
         /// </summary>
         IEnumerable<string> DevicePacketIds(DataExchangeIO source, DataExchangeIO destination)
         {
-            return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId };
+            return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId }
+                .Concat(ControlPackets(source, destination).Select(p => p.PacketID)).Distinct();
         }
     }
 }

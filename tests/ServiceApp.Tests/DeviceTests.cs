@@ -147,14 +147,14 @@ namespace ServiceApp.Tests
         }
 
         /// <summary>
-        /// Opens the discount descriptions screen (A#30) as CreateEditForm does and gives its exchange.
+        /// Opens a screen of the menu as CreateEditForm does and gives its exchange.
         /// </summary>
-        ControlsDataExchange OpenDiscountDescribe(DBDataExchange db, ICommunicationMedium medium, out UC_BaseEditForm screen)
+        ControlsDataExchange OpenScreen(string formName, string id, DBDataExchange db, ICommunicationMedium medium, out UC_BaseEditForm screen)
         {
-            screen = (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms.UC_DiscountDescribe"));
-            screen.CurrentPacket = "A#30";
+            screen = (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName));
+            screen.CurrentPacket = id;
             List<ControlInformation> controls = screen.Controls.OfType<SuperUserCtrl>().Select(c => new ControlInformation(c)).ToList();
-            ControlsDataExchange exchange = Exchange(db, "A#30", medium, controls, screen);
+            ControlsDataExchange exchange = Exchange(db, id, medium, controls, screen);
             DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.PARENT));
             return exchange;
         }
@@ -163,7 +163,7 @@ namespace ServiceApp.Tests
         public void SendsAScreenOverTcpAndReceivesItIntoAFreshDatabase()
         {
             UC_BaseEditForm screen;
-            ControlsDataExchange exchange = OpenDiscountDescribe(NewDatabase(), Tcp(), out screen);
+            ControlsDataExchange exchange = OpenScreen("UC_DiscountDescribe", "A#30", NewDatabase(), Tcp(), out screen);
             foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
                 control.SetValues(Record("Action", "Rabat", "Value", "10", "Describe", "Staff"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
 
@@ -175,6 +175,23 @@ namespace ServiceApp.Tests
             DBDataExchange fresh = NewDatabase();
             Receive(fresh, "A#30", Tcp());
             Assert.Equal("Rabat 10 Staff", string.Join(" ", Rows(fresh, "A#30").Single().Select(f => f.Value)));
+        }
+
+        [Fact]
+        public void SendingAScreenSendsEveryPacketItsControlsUse()
+        {
+            // UC_RatesExtend (menu packet 0#01) keeps rate A in A#24.
+            UC_BaseEditForm screen;
+            ControlsDataExchange exchange = OpenScreen("UC_RatesExtend", "0#01", NewDatabase(), Tcp(), out screen);
+            foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
+                control.SetValues(Record("A", "23", "B", "8"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            DX(exchange, IO(DataStorageTypeDef.PARENT), IO(DataStorageTypeDef.DATABASE));
+            DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.DEVICE));
+
+            DBDataExchange fresh = NewDatabase();
+            DX(Exchange(fresh, "", Tcp()), IO(DataStorageTypeDef.DEVICE, new[] { "0#01", "A#24" }), IO(DataStorageTypeDef.DATABASE));
+            Assert.Equal("8", Rows(fresh, "0#01").Single().Get("B").Value);
+            Assert.Equal("23", Rows(fresh, "A#24").Single().Get("A").Value);
         }
 
         [Fact]
