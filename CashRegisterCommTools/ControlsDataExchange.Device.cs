@@ -1,7 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -24,7 +25,7 @@ namespace CashRegisterCommTools
                 }
                 else if (operation == TransmisionDataOperationType.REMOVE_ALL)
                 {
-                    foreach (DataCollection row in ReadPacketRows(packet))
+                    foreach (DataCollection row in db.ReadAllFromDB(toDbTableName(id), packet))
                     {
                         DataCollection key = new DataCollection();
                         foreach (PacketField field in packet.Fields.Where(f => f.Key))
@@ -34,7 +35,7 @@ namespace CashRegisterCommTools
                 }
                 else
                 {
-                    foreach (DataCollection row in ReadPacketRows(packet))
+                    foreach (DataCollection row in db.ReadAllFromDB(toDbTableName(id), packet))
                         device.Send(packet.SingleRowTable ? 'S' : 'W', id, row);
                 }
             }
@@ -46,37 +47,39 @@ namespace CashRegisterCommTools
             DeviceProtocol device = new DeviceProtocol(medium, errorCodes);
             foreach (string id in DevicePacketIds(source, destination))
             {
-                Packet packet = packets[id];
-                DBDataExchange.DataHandle handle = null;
                 // The database types the device's text by the packet's fields.
-                foreach (DataCollection row in device.Send('R', id, new DataCollection()))
-                {
-                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(id), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                    else db.AddOrUpdateInDB(handle, row);
-                }
+                WriteRows(packets[id], device.Send('R', id, new DataCollection()));
             }
             return true;
         }
 
         /// <summary>
-        /// The packets of a device exchange: the batch's ids on either side, else the packet
-        /// named on either side, else the screen's packet.
+        /// A device's error (its message from errorcodes.xml) or a medium that is missing or
+        /// cannot open is shown here: Delete in device and the batch buttons have no catch for it,
+        /// and the catches of Send and Receive show texts of their own.
         /// </summary>
-        IEnumerable<string> DevicePacketIds(DataExchangeIO source, DataExchangeIO destination)
+        static bool Told(Func<bool> exchange)
         {
-            return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId };
+            try
+            {
+                return exchange();
+            }
+            catch (ClassGlobalException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
         }
 
         /// <summary>
-        /// All the packet's rows in the database, its own fields only (packets may share a table).
+        /// The packets of a device exchange: the batch's ids on either side, else the packet
+        /// named on either side, else the screen's packet and those its controls use besides
+        /// (UC_RatesExtend keeps rate A in A#24).
         /// </summary>
-        List<DataCollection> ReadPacketRows(Packet packet)
+        IEnumerable<string> DevicePacketIds(DataExchangeIO source, DataExchangeIO destination)
         {
-            List<DataCollection> rows = new List<DataCollection>();
-            DBDataExchange.DataHandle handle = db.PrepareReadFromDB(toDbTableName(packet.PacketID), packet, packet.Fields.Select(f => f.Name).ToArray());
-            for (DataCollection row = db.ReadFromDB(handle); row != null; row = db.ReadFromDB(handle)) rows.Add(row);
-            db.CloseReadHandle(handle);
-            return rows;
+            return source.Data as string[] ?? destination.Data as string[] ?? new[] { destination.PacketId ?? source.PacketId ?? packetId }
+                .Concat(ControlPackets(source, destination).Select(p => p.PacketID)).Distinct();
         }
     }
 }

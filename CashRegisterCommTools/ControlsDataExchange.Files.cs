@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using PacketService;
-using ServiceApp.DatabaseAccess;
 using TypesLib;
 
 namespace CashRegisterCommTools
@@ -26,10 +25,7 @@ namespace CashRegisterCommTools
                 string path;
                 if (!paths.TryGetValue(id, out path)) continue;
                 Packet packet = packets[id];
-                List<DataCollection> rows = new List<DataCollection>();
-                DBDataExchange.DataHandle handle = db.PrepareReadFromDB(toDbTableName(id), packet, null);
-                for (DataCollection row = db.ReadFromDB(handle); row != null; row = db.ReadFromDB(handle)) rows.Add(row);
-                db.CloseReadHandle(handle);
+                List<DataCollection> rows = db.ReadAllFromDB(toDbTableName(id), packet);
 
                 StringBuilder text = new StringBuilder();
                 if (packet.InpExp_Model == "FTP_MODEL")
@@ -83,12 +79,7 @@ namespace CashRegisterCommTools
                         }
                     }
                 }
-                DBDataExchange.DataHandle handle = null;
-                foreach (DataCollection row in rows)
-                {
-                    if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(task.Key), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-                    else db.AddOrUpdateInDB(handle, row);
-                }
+                WriteRows(packet, rows);
             }
             return true;
         }
