@@ -105,7 +105,7 @@ namespace ServiceApp.Tests
         [InlineData("UC_Edit_PLU_small", "I#04", 6)]
         public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns(string formName, string packetId, int fields)
         {
-            Put(packetId, Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 1),
+            Put(packetId, Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 3),
                 Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1));
 
             Control screen;
@@ -114,7 +114,8 @@ namespace ServiceApp.Tests
             UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
             Assert.Equal(fields, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
 
-            // The picked article fills the fields, and the grid's Save writes them back.
+            // The picked article fills the fields, those the grid does not show too, and the grid's
+            // Save writes them back.
             Pick(grid, 1);
             UC_MaskedTextBox name = Find<UC_MaskedTextBox>(screen, "uC_Name");
             Assert.Equal("Bread", name.Value);
@@ -122,6 +123,7 @@ namespace ServiceApp.Tests
             Click(grid, "buttonSave");
             Assert.Equal(new[] { "Water", "Rye bread" }, Rows(packetId).OrderBy(r => r.Get("Index").Value).Select(r => r.Get("Name").Value));
             Assert.Equal("B", Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("PTU").Value);
+            Assert.Equal(3, Rows(packetId).Single(r => (int)r.Get("Index").Value == 2).Get("Unit").Value);
 
             grid.prepareDataForPrint();
             Assert.Equal(new[] { "Index", "Name", "EAN", "Price", "VAT rate" }, grid.visibleColumns);

@@ -45,13 +45,13 @@ namespace ComponentsLib.DesignUserControls
             buttonRemove.Click += (s, e) => Send(() =>
             {
                 if (dataGridView1.CurrentRow == null) return;
-                multicastCallback(this, new DataExchangeIO(DataStorageTypeDef.Collection, RowValues(dataGridView1.CurrentRow), MasterPacket),
+                multicastCallback(this, new DataExchangeIO(DataStorageTypeDef.Collection, (DataCollection)dataGridView1.CurrentRow.Tag, MasterPacket),
                     new DataExchangeIO(DataStorageTypeDef.DATABASE, null, MasterPacket), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
             });
             panel.Controls.AddRange(new Control[] { buttonAdd, buttonSave, buttonRemove });
             Controls.Add(panel);
             dataGridView1.BringToFront();
-            dataGridView1.SelectionChanged += (s, e) => { if (!loading && dataGridView1.CurrentRow != null) Pick(RowValues(dataGridView1.CurrentRow)); };
+            dataGridView1.SelectionChanged += (s, e) => { if (!loading && dataGridView1.CurrentRow != null) Pick((DataCollection)dataGridView1.CurrentRow.Tag); };
         }
 
         /// <summary>
@@ -82,31 +82,23 @@ namespace ComponentsLib.DesignUserControls
                 new DataExchangeIO(DataStorageTypeDef.PARENT, null, MasterPacket), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
         }
 
-        private DataCollection RowValues(DataGridViewRow row)
-        {
-            DataCollection dc = new DataCollection();
-            foreach (TableColumnDefinition def in gridTableColumnDefinition)
-                if (!def.ColumnNotExistInDB) dc.Add(def.ColumnDBName, row.Cells[def.Column.Index].Value);
-            return dc;
-        }
-
         /// <summary>
-        /// Lists the packet's rows with the grid's columns and condition, sorted by the key column;
-        /// no row stays picked.
+        /// Lists the packet's rows with the grid's condition, sorted by the key column; each grid
+        /// row keeps its whole record, which a pick puts into the screen. No row stays picked.
         /// </summary>
         public void LoadMasterRows()
         {
             loading = true;
             dataGridView1.Rows.Clear();
-            string[] columns = gridTableColumnDefinition.Where(d => !d.ColumnNotExistInDB).Select(d => d.ColumnDBName).ToArray();
             TableColumnDefinition key = gridTableColumnDefinition.FirstOrDefault(d => d.MarkAsPrimaryKey);
             string orderBy = key == null ? "" : key.InSortCastAsNumeric ? "CAST(\"" + key.ColumnDBName + "\" AS INTEGER)" : key.ColumnDBName;
             DbDataCallbackHandle handle = new DbDataCallbackHandle();
             DataCollection row;
             bool first = true;
-            while ((row = dbaCallback(ref handle, MasterPacket, null, StandardQueryWhereConditionAddon ?? "", first, orderBy, columns)) != null)
+            while ((row = dbaCallback(ref handle, MasterPacket, null, StandardQueryWhereConditionAddon ?? "", first, orderBy, null)) != null)
             {
                 SetValues(row, DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, first);
+                dataGridView1.Rows[dataGridView1.Rows.Count - 1].Tag = row;
                 first = false;
             }
             dataGridView1.ClearSelection();
