@@ -40,6 +40,10 @@ namespace ServiceApp.Tests
             Assert.False(box.IsValid());
             box.Value = "";
             Assert.False(box.IsValid());
+            // A screen that disables a required field (UC_Fiscalization's request number) does not need it.
+            box.Enabled = false;
+            Assert.True(box.IsValid());
+            box.Enabled = true;
             box.CantBeBlank = false;
             Assert.True(box.IsValid());
         }

@@ -64,6 +64,10 @@ namespace ServiceApp.Tests
             foreach (Label a in shown.OfType<Label>())
                 foreach (Control b in shown.Where(b => b != a))
                     Assert.False(InForm(a, form).IntersectsWith(InForm(b, form)), a.Name + " overlaps " + b.Name);
+            // Each bound control shows all of its own parts (UC_ExternDiscount's list of days).
+            foreach (SuperUserCtrl c in shown.OfType<SuperUserCtrl>())
+                foreach (Control part in c.Controls.Cast<Control>().Where(p => p.Visible))
+                    Assert.True(c.ClientRectangle.Contains(part.Bounds), c.Name + " cuts off " + part.Name);
         }
 
         static string[] Captions(Control form)

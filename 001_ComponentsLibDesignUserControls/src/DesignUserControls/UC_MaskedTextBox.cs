@@ -62,11 +62,12 @@ namespace ComponentsLib.DesignUserControls
         public bool ValueOnlyForStartPacket { get; set; }
 
         /// <summary>
-        /// False for an empty required value, or a value that RegexValidator does not match.
+        /// False for an empty required value (a disabled field is not required), or a value that
+        /// RegexValidator does not match.
         /// </summary>
         public bool IsValid()
         {
-            if (Value == "") return !CantBeBlank;
+            if (Value == "") return !CantBeBlank || !Enabled;
             return string.IsNullOrEmpty(RegexValidator) || Regex.IsMatch(Value, RegexValidator);
         }
 
