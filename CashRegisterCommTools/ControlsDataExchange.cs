@@ -176,9 +176,10 @@ namespace CashRegisterCommTools
             }
             List<DataCollection> records = Gather(packet, exchangeType, sender);
             if (records.Count == 0) return false;
-            CheckRules(table, packet, records[0]);
-            db.FirstAddOrUpdateInDB(table, packet, records[0], packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
-            pickedRows[packet.PacketID] = records[0];
+            DataCollection record = records[records.Count - 1];
+            CheckRules(table, packet, record);
+            db.FirstAddOrUpdateInDB(table, packet, record, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+            pickedRows[packet.PacketID] = record;
             return true;
         }
 
@@ -248,7 +249,8 @@ namespace CashRegisterCommTools
                     common.Add(f.Name, held != null && held.Value is int && f.Value is int ? (int)held.Value | (int)f.Value : f.Value);
                 }
             }
-            if (common.Count > 0) rows.Insert(0, common);
+            // Last, so that the edited record is written over the rows a list control still shows.
+            if (common.Count > 0) rows.Add(common);
             return rows;
         }
 

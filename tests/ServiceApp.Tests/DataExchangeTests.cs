@@ -31,6 +31,7 @@ namespace ServiceApp.Tests
             Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
             Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
             Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
+            Def("A#80", "Table_A#80", false, "*Name:TEXT", "Mac:TEXT", "Ip:TEXT", "Maska:TEXT", "Gateway:TEXT", "Wireless:TEXT", "Active:TEXT"),
             Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
             Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
             Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
@@ -88,6 +89,19 @@ namespace ServiceApp.Tests
             Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
             var ex = Assert.Throws<ClassGlobalException>(() => Save(exchange));
             Assert.Equal(ClassGlobalException.ExceptionType.GC, ex.ExType);
+        }
+
+        [Fact]
+        public void NetworkInterfaceEditedInTheFieldsIsSavedOverTheRowTheListShows()
+        {
+            Put("A#80", Record("Name", "eth0", "Mac", "m0", "Ip", "ip0", "Maska", "mask", "Gateway", "gw", "Wireless", "0", "Active", "1"),
+                Record("Name", "wlan0", "Mac", "m1", "Ip", "ip1", "Maska", "mask", "Gateway", "gw", "Wireless", "1", "Active", "1"));
+            var screen = Screen("UC_NetworkInterfaces", "A#80");
+            ControlsDataExchange exchange = Open(screen, "A#80");
+            Assert.Equal("wlan0", Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox1").Value);
+            Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox3").Value = "ip2";
+            Save(exchange);
+            Assert.Equal("eth0 ip0|wlan0 ip2", string.Join("|", Rows("A#80").Select(r => r.Get("Name").Value + " " + r.Get("Ip").Value)));
         }
 
         [Fact]
