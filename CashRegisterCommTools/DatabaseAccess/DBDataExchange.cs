@@ -121,6 +121,8 @@ namespace ServiceApp.DatabaseAccess
             EnsureTable(tableName, packetDefinition);
             DataHandle handle = new DataHandle { TableName = tableName, PacketDefinition = packetDefinition };
             handle.Fields = packetDefinition.Fields.Where(f => columns == null || columns.Contains(f.Name)).ToList();
+            // A packet without fields (UC_EthernetServices' template) has no table: it reads no row.
+            if (handle.Fields.Count == 0) return handle;
             handle.Command = Command("");
             List<string> conditions = new List<string>();
             Where(handle.Command, filter, packetDefinition.Fields, conditions);

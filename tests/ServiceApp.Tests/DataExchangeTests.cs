@@ -31,6 +31,7 @@ namespace ServiceApp.Tests
             Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
             Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
             Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
+            Def("A#32", "Table_A#32", true),
             Def("A#80", "Table_A#80", false, "*Name:TEXT", "Mac:TEXT", "Ip:TEXT", "Maska:TEXT", "Gateway:TEXT", "Wireless:TEXT", "Active:TEXT"),
             Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
             Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
@@ -83,7 +84,7 @@ namespace ServiceApp.Tests
             Assert.Equal("Ethernet", Find<UC_DbComboBox>(reopened, "uC_DbComboBox2").getTextValue());
 
             // The template screen binds no field: it writes nothing.
-            Save(Open(Screen("UC_EthernetServices", "A#50"), "A#50"));
+            Save(Open(Screen("UC_EthernetServices", "A#32"), "A#32"));
             Assert.Equal(17, Rows("A#50").Single().Get("Options").Value);
 
             Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
