@@ -50,12 +50,17 @@ namespace CashRegisterCommTools
             return true;
         }
 
+        /// <summary>
+        /// Every file is read before any packet is written, so a settings file that is not there
+        /// (GC, shown as for a report's file) leaves the database as it was.
+        /// </summary>
         bool FilesToDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
+            Dictionary<Packet, List<DataCollection>> read = new Dictionary<Packet, List<DataCollection>>();
             foreach (KeyValuePair<string, string> task in (Dictionary<string, string>)source.Data)
             {
                 Packet packet = packets[task.Key];
-                List<DataCollection> rows = new List<DataCollection>();
+                List<DataCollection> rows = read[packet] = new List<DataCollection>();
                 if (packet.InpExp_Model == "FTP_MODEL")
                 {
                     string[] files = Directory.GetFiles(Path.GetDirectoryName(task.Value), Path.GetFileName(task.Value));
@@ -64,6 +69,7 @@ namespace CashRegisterCommTools
                 }
                 else if (packet.InpExp_Model == "INI_TAXI_MODEL")
                 {
+                    if (!File.Exists(task.Value)) throw new ClassGlobalException(ClassGlobalException.ExceptionType.GC, task.Value);
                     string section = null;
                     DataCollection row = null;
                     foreach (string line in File.ReadAllLines(task.Value))
@@ -79,8 +85,8 @@ namespace CashRegisterCommTools
                         }
                     }
                 }
-                WriteRows(packet, rows);
             }
+            foreach (KeyValuePair<Packet, List<DataCollection>> rows in read) WriteRows(rows.Key, rows.Value);
             return true;
         }
 

@@ -250,13 +250,15 @@ namespace ServiceApp
             // Wczyanie definicji dostępnych mediów komunikacyjnych
             LoadAvaliableComMedia();
 
+            // The error codes are read before the last database's data exchange is built.
+            ErrorCodesXMLReader errorCodesReader = new ErrorCodesXMLReader(GlobalSettings.language);
+            errors = errorCodesReader.getErrorCodes();
+
             LoadApplicationSettings();
 
             LoadStartupHelp();
 
             LoadTooltip();
-            ErrorCodesXMLReader errorCodesReader = new ErrorCodesXMLReader(GlobalSettings.language);
-            errors = errorCodesReader.getErrorCodes();
             keyboardUC = new ComponentsLib.DesignUserControls.KeyBoardUC();
 
             
@@ -583,13 +585,15 @@ namespace ServiceApp
                 }
 
 
-                // A cancelled dialog leaves no database open, and later actions that need one show
-                // the "choose database" prompt.
+                // A cancelled dialog leaves no database open: the help page replaces the screen
+                // that was shown on it, and later actions that need one show the "choose
+                // database" prompt.
                 if (newDBItem == null)
                 {
                     DatabasesComboBox.SelectedItem = null;
                     GlobalSettings.defaultDBlocationAndName = null;
                     dbDataExchange = null;
+                    LoadStartupHelp();
                     return;
                 }
                 newDBItem.DbUsed = DateTime.Now;
@@ -974,7 +978,7 @@ namespace ServiceApp
             this.UserControlArea.RenderSize = PanelUserControlArea.RenderSize;
 
             // Offline, every device and output button is disabled. Online, a report allows only
-            // receive, save and print.
+            // receive; save and print follow once a report is received.
             if (ServiceApp.Properties.Settings.Default.GlobalOffline)
             {
                 SendFromPCToDevice.IsEnabled = false;
@@ -988,8 +992,8 @@ namespace ServiceApp
                 SendFromPCToDevice.IsEnabled = false;
                 ReceiveFromFiscalDevice.IsEnabled = true;
                 DeleteInDevice.IsEnabled = false;
-                SaveButton.IsEnabled = true;
-                PrintButton.IsEnabled = true;
+                SaveButton.IsEnabled = false;
+                PrintButton.IsEnabled = false;
             }
         }
 
@@ -1539,27 +1543,35 @@ namespace ServiceApp
             }
             catch (TypesLib.ClassGlobalException ex)
             {
-                switch (ex.ExType)
-                {
-                    case TypesLib.ClassGlobalException.ExceptionType.DBAE:
-                        MessageBox.Show(EditForms.Properties.Resources.ItemExists);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.FCAE:
-                        MessageBox.Show(EditForms.Properties.Resources.WarnAddInEdit);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.GC:
-                        MessageBox.Show(EditForms.Properties.Resources.FieldsValidatingFail);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_NAME:
-                        MessageBox.Show(EditForms.Properties.Resources.DuplicateName);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_INDEX:
-                        MessageBox.Show(EditForms.Properties.Resources.DuplicateIndex);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.PLU_LIMIT:
-                        MessageBox.Show(ex.ExMessgae);
-                        break;
-                }
+                ShowExchangeError(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows the message of a refused exchange (Send, Save and the batch tasks).
+        /// </summary>
+        private void ShowExchangeError(TypesLib.ClassGlobalException ex)
+        {
+            switch (ex.ExType)
+            {
+                case TypesLib.ClassGlobalException.ExceptionType.DBAE:
+                    MessageBox.Show(EditForms.Properties.Resources.ItemExists);
+                    break;
+                case TypesLib.ClassGlobalException.ExceptionType.FCAE:
+                    MessageBox.Show(EditForms.Properties.Resources.WarnAddInEdit);
+                    break;
+                case TypesLib.ClassGlobalException.ExceptionType.GC:
+                    MessageBox.Show(EditForms.Properties.Resources.FieldsValidatingFail);
+                    break;
+                case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_NAME:
+                    MessageBox.Show(EditForms.Properties.Resources.DuplicateName);
+                    break;
+                case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_INDEX:
+                    MessageBox.Show(EditForms.Properties.Resources.DuplicateIndex);
+                    break;
+                case TypesLib.ClassGlobalException.ExceptionType.PLU_LIMIT:
+                    MessageBox.Show(ex.ExMessgae);
+                    break;
             }
         }
 
@@ -1599,6 +1611,7 @@ namespace ServiceApp
                         // The report path is taken only after DoDataExchange has filled the
                         // converter, so the converter must not be finalized earlier.
                         report.Navigate(new Uri(converter.finalizeAndGetReportPath()).ToString());
+                        SaveButton.IsEnabled = PrintButton.IsEnabled = true;
 
                     }
                     catch (NullReferenceException ex)
@@ -1755,7 +1768,7 @@ namespace ServiceApp
                     report.save();
                 }
 
-                else
+                else try
                 {
                     // The keyboard packet is left out here so it goes through the master-source
                     // branch below.
@@ -1785,6 +1798,10 @@ namespace ServiceApp
                             return;
                         }
                     }
+                }
+                catch (TypesLib.ClassGlobalException ex)
+                {
+                    ShowExchangeError(ex);
                 }
             }
         }
@@ -1979,73 +1996,87 @@ namespace ServiceApp
                 if (!bachAccepted(taskListToExecute, taskType, ref fsDestOrSrcForTasks))
                     return false;
 
-                // Batch work can start before any form has opened, so a data exchange with no
-                // controls and no packet is built on demand.
-                if (dataExchange == null)
-                {
-                    dataExchange = new ControlsDataExchange(null, dbDataExchange, "", AvailablePackets, true, this.Dispatcher, commMedium, errors, null, this);
-                }
+                BuildDataExchangeOnDemand();
 
-                switch (taskType)
+                try
                 {
-                    case BatchTaksType.READ_FROM_DEVICE:
-                    case BatchTaksType.IMPORT_FROM_FILE:
+                    switch (taskType)
+                    {
+                        case BatchTaksType.READ_FROM_DEVICE:
+                        case BatchTaksType.IMPORT_FROM_FILE:
                         
-                        // All deletions run before the single combined read, so each packet's old
-                        // rows are gone before any new data arrives.
-                        for (int i = 0; i < taskListToExecute.Count; i++)
-                        {
-                            if (dropTable)
-                            {
-                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.ALL_PARENT_POSITIONS), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.REMOVE_ALL);
-                            }
-                        }
-
-                        if (taskType == BatchTaksType.IMPORT_FROM_FILE)
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, fsDestOrSrcForTasks), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
-                        else
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
-
-                        // DefaultPacketDefForExchange is read here on a data exchange that may
-                        // have been built with an empty packet ID.
-                        if (!dataExchange.ControlsWithMasterDataSource || dataExchange.DefaultPacketDefForExchange.InDeviceTableRowsAsOneData)
-                        {
-                            for (int i = 0; i < taskListToExecute.Count; i++)
-                            {
-                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.PARENT, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
-                            }
-                        }
-                        break;
-                    case BatchTaksType.WRITE_TO_DEVICE:
-
-                    case BatchTaksType.EXPORT_TO_FILE:
-
-                        // Before writing out, every selected packet's form data is put into the
-                        // database, with optional clearing, because the device or file is filled
-                        // from the database.
-                        if (!dataExchange.ControlsWithMasterDataSource || dataExchange.DefaultPacketDefForExchange.InDeviceTableRowsAsOneData)
-                        {
+                            // All deletions run before the single combined read, so each packet's old
+                            // rows are gone before any new data arrives.
                             for (int i = 0; i < taskListToExecute.Count; i++)
                             {
                                 if (dropTable)
                                 {
                                     dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.ALL_PARENT_POSITIONS), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.REMOVE_ALL);
                                 }
-
-                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.PARENT), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
                             }
-                        }
 
-                        if (taskType == BatchTaksType.EXPORT_TO_FILE)
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.FILE_SYSTEM, fsDestOrSrcForTasks), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
-                        else
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
-                        break;
+                            if (taskType == BatchTaksType.IMPORT_FROM_FILE)
+                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, fsDestOrSrcForTasks), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                            else
+                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
 
+                            // DefaultPacketDefForExchange is read here on a data exchange that may
+                            // have been built with an empty packet ID.
+                            if (!dataExchange.ControlsWithMasterDataSource || dataExchange.DefaultPacketDefForExchange.InDeviceTableRowsAsOneData)
+                            {
+                                for (int i = 0; i < taskListToExecute.Count; i++)
+                                {
+                                    dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.PARENT, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                                }
+                            }
+                            break;
+                        case BatchTaksType.WRITE_TO_DEVICE:
+
+                        case BatchTaksType.EXPORT_TO_FILE:
+
+                            // Before writing out, every selected packet's form data is put into the
+                            // database, with optional clearing, because the device or file is filled
+                            // from the database.
+                            if (!dataExchange.ControlsWithMasterDataSource || dataExchange.DefaultPacketDefForExchange.InDeviceTableRowsAsOneData)
+                            {
+                                for (int i = 0; i < taskListToExecute.Count; i++)
+                                {
+                                    if (dropTable)
+                                    {
+                                        dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.ALL_PARENT_POSITIONS), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.REMOVE_ALL);
+                                    }
+
+                                    dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.PARENT), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, null, taskListToExecute[i]), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                                }
+                            }
+
+                            if (taskType == BatchTaksType.EXPORT_TO_FILE)
+                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.FILE_SYSTEM, fsDestOrSrcForTasks), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                            else
+                                dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DATABASE, taskListToExecute.ToArray()), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                            break;
+
+                    }
+                }
+                catch (TypesLib.ClassGlobalException ex)
+                {
+                    ShowExchangeError(ex);
                 }
             }
 
             return anyChecked;
+        }
+
+        /// <summary>
+        /// Batch work and the export can start before any form has opened, so a data exchange with
+        /// no controls and no packet is built on demand.
+        /// </summary>
+        private void BuildDataExchangeOnDemand()
+        {
+            if (dataExchange == null)
+            {
+                dataExchange = new ControlsDataExchange(null, dbDataExchange, "", AvailablePackets, true, this.Dispatcher, commMedium, errors, null, this);
+            }
         }
 
         //Metoda sprawdza konfigurację dla poszczególnych eksportów i importów i pyta się gdzie wykonać zadanie i poprzez przekazanie adresów folderów i plików do właściwych FSDataSource-ów.
@@ -2266,6 +2297,7 @@ namespace ServiceApp
 
         private void Export_Click_1(object sender, RoutedEventArgs e)
         {
+            BuildDataExchangeOnDemand();
             ExportChoose exportChoose = new ExportChoose();
             System.Windows.Forms.DialogResult chooseResult = exportChoose.ShowDialog();
             System.Windows.Forms.SaveFileDialog saveDlg = new System.Windows.Forms.SaveFileDialog();

@@ -5,7 +5,9 @@ namespace CommunicationMedium
 {
     /// <summary>
     /// Edits the settings of one medium: a box per value (a check box for FLOW); OK writes them
-    /// into the settings given to LoadSettings, Cancel leaves them as they were.
+    /// into the settings given to LoadSettings, Cancel leaves them as they were. The values the
+    /// main window reads as numbers (BAUD_RATE, ID, the TCP/IP PORT) must be numbers: until they
+    /// are, OK says so and the dialog stays open.
     /// </summary>
     public class CommunicationSettingsForm : Form
     {
@@ -50,6 +52,14 @@ namespace CommunicationMedium
 
         void ok_Click(object sender, System.EventArgs e)
         {
+            int number;
+            foreach (KeyValuePair<string, Control> editor in editors)
+                if ((editor.Key == "BAUD_RATE" || editor.Key == "ID" || editor.Key == "PORT" && settings.getValue("TYPE") == "ETHERNET") && !int.TryParse(editor.Value.Text, out number))
+                {
+                    MessageBox.Show(EditForms.Properties.Resources.FieldsValidatingFail, editor.Key);
+                    DialogResult = DialogResult.None;
+                    return;
+                }
             foreach (KeyValuePair<string, Control> editor in editors)
             {
                 CheckBox flow = editor.Value as CheckBox;

@@ -6,14 +6,46 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
+using ComponentsLib.DesignUserControls;
 using PacketService;
 using ServiceApp.DatabaseAccess;
+using TypesLib;
 using Xunit;
 
 namespace ServiceApp.Tests
 {
-    public class MainWindowPartsTests
+    public class MainWindowPartsTests : TestScreens
     {
+        public MainWindowPartsTests() : base(new PacketsXMLReader().getPacketsDictionary())
+        {
+        }
+
+        [Fact]
+        public void SaveWithARefusedFieldIsShownAndLeavesTheDatabaseAsItWas()
+        {
+            Put("A#30", Record("Action", "1", "Value", "5", "Describe", "Loyal"));
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("UC_DiscountDescribe", "A#30", true, out screen);
+            Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox3").Value = "";
+            // save_Click's step; GC is what its catch shows as FieldsValidatingFail.
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, Assert.Throws<ClassGlobalException>(() => Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE)).ExType);
+            Assert.Equal("Loyal", Rows("A#30").Single().Get("Describe").Value);
+        }
+
+        [Fact]
+        public void ImportWithAMissingSettingsFileIsShownBeforeAnyPacketIsWritten()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "import" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "DUH00.txt"), "Index\tName\n1\tDrinks\n");
+            // The paths as bachAccepted names them for IN, on the exchange RunBatchTasks builds.
+            var paths = new Dictionary<string, string> { { "H#00", dir + "\\DUH00*.txt" }, { "A#33", Path.Combine(dir, "taxi.ini") } };
+            var exchange = new ControlsDataExchange(null, db, "", packets, true, null, null, null, null, null);
+            Assert.Equal(ClassGlobalException.ExceptionType.GC, Assert.Throws<ClassGlobalException>(() => exchange.DoDataExchange(this, new DataExchangeIO(DataStorageTypeDef.DEVICE, paths),
+                new DataExchangeIO(DataStorageTypeDef.DATABASE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE)).ExType);
+            Assert.Empty(Rows("H#00"));
+        }
+
         [Fact]
         public void RecentDatabaseEntryRoundTripsThroughTheSettings()
         {
