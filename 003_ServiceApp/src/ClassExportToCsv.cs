@@ -267,15 +267,15 @@ namespace ServiceApp
         /// <returns>Map with how to write rates in CSV.</returns>
         private static Dictionary<string, string> GetPtuCharToVal(DBDataExchange dataBase, Dictionary<string, Packet> packetsDefinition, ControlsDataExchange dataExchange)
         {
-            // Packet "0" holds one row with rate columns A to G; only the first row is read. If
-            // the table is empty, readData is null and the Get calls below throw.
+            // The VAT rates screen keeps rates B to G in the one row of packet 0#01 and rate A in
+            // that of A#24. If either table is empty, the reads below throw.
             var pTuCharToVal = new Dictionary<string, string>();
-            var packetIdWithPtu = "0"; //PLU PTU
+            var packetIdWithPtu = "0#01"; //PLU PTU
             var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdWithPtu), packetsDefinition[packetIdWithPtu], null);
             var readData = dataBase.ReadFromDB(handle);
             dataBase.CloseReadHandle(handle);
 
-            pTuCharToVal.Add("A", DbRateValToExportFormat(readData.Get("A")));
+            pTuCharToVal.Add("A", DbRateValToExportFormat(dataBase.ReadAllFromDB(dataExchange.toDbTableName("A#24"), packetsDefinition["A#24"])[0].Get("A")));
             pTuCharToVal.Add("B", DbRateValToExportFormat(readData.Get("B")));
             pTuCharToVal.Add("C", DbRateValToExportFormat(readData.Get("C")));
             pTuCharToVal.Add("D", DbRateValToExportFormat(readData.Get("D")));

@@ -4,7 +4,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using CashRegisterCommTools;
+using ComponentsLib;
 using PacketService;
 using ServiceApp.DatabaseAccess;
 using ServiceApp.Properties;
@@ -15,7 +17,7 @@ using MessageBox = System.Windows.MessageBox;
 
 namespace ServiceApp.Tests
 {
-    public class ImportExportTests : IDisposable
+    public class ImportExportTests : TestScreens
     {
         static ImportExportTests()
         {
@@ -23,20 +25,17 @@ namespace ServiceApp.Tests
         }
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "importexport" + Guid.NewGuid().ToString("N"));
-        readonly Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
-        readonly DBDataExchange db;
         readonly BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true };
 
-        public ImportExportTests()
+        public ImportExportTests() : base(new PacketsXMLReader().getPacketsDictionary())
         {
             Directory.CreateDirectory(dir);
-            db = new DBDataExchange(Path.Combine(dir, "test.db"));
             MessageBox.Shown.Clear();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            db.DbConnection.Close();
+            base.Dispose();
             Directory.Delete(dir, true);
         }
 
@@ -117,9 +116,14 @@ namespace ServiceApp.Tests
             Assert.Empty(MessageBox.Shown);
         }
 
+        // The rates are entered and saved in the VAT rates screen as the main window saves it.
         void WriteArticles()
         {
-            Put(db, packets["0"], Record("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"));
+            Control screen;
+            ControlsDataExchange rates = CreateEditForm("UC_RatesExtend", "0#01", true, out screen);
+            foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
+                control.SetValues(Record("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            Exchange(rates, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
             Put(db, packets["I#01"], Record("Index", 1, "Name", "szt"), Record("Index", 2, "Name", "kg"));
             Put(db, packets["I#00"],
                 Record("Index", 1, "Name", "Mleko", "EAN", "5900001", "Price", "2,50", "PTU", "A", "Unit", 1, "Department", 1, "IsDeposit", "False"),

@@ -30,7 +30,7 @@ namespace ServiceApp.Tests
             db = new DBDataExchange(path);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (Form f in hosts) f.Dispose();
             db.DbConnection.Close();
