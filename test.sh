@@ -9,9 +9,11 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null
 fi
 # The SFTP tests' server: Debian's sshd on 127.0.0.1:2222 with the user sftptest (password
-# sftptest); ImportExportTests point the Sftp* settings at it.
+# sftptest) and the folder /bill_nserwis of the Bill export; ImportExportTests point the Sftp*
+# settings at it.
 id sftptest >/dev/null 2>&1 || useradd -m sftptest
 echo sftptest:sftptest | chpasswd
+install -d -o sftptest /bill_nserwis
 mkdir -p /run/sshd
 ssh-keygen -A
 if ! { [ -f /run/sshd-sftptest.pid ] && kill -0 "$(cat /run/sshd-sftptest.pid)" 2>/dev/null; }; then

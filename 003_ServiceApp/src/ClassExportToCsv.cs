@@ -39,12 +39,12 @@ namespace ServiceApp
         // ReSharper disable ConvertToConstant.Local
         // ReSharper disable InconsistentNaming
 
-        // The server comes from the Sftp* settings; with no SftpFolder set, the folder is this one.
+        // The server comes from the Sftp* settings.
         private static string Host { get { return Settings.Default.SftpHost; } }
         private static int Port { get { return Settings.Default.SftpPort; } }
         private static string Username { get { return Settings.Default.SftpUser; } }
         private static string Password { get { return Settings.Default.SftpPassword; } }
-        private static string Workingdirectory { get { return Settings.Default.SftpFolder ?? "/bill_nserwis"; } }
+        private const string Workingdirectory = "/bill_nserwis";
 
         // ReSharper restore InconsistentNaming
         // ReSharper restore ConvertToConstant.Local

@@ -251,8 +251,7 @@ namespace ServiceApp.Properties
             set { this["HubPort"] = value; }
         }
 
-        // The SFTP server of the Bill export and import (ClassExportToCsv). SftpFolder has no
-        // default here: ClassExportToCsv then uses its own folder.
+        // The SFTP server of the Bill export and import (ClassExportToCsv).
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.8")]
         public string SftpHost
@@ -283,13 +282,6 @@ namespace ServiceApp.Properties
         {
             get { return (string)this["SftpPassword"]; }
             set { this["SftpPassword"] = value; }
-        }
-
-        [global::System.Configuration.UserScopedSettingAttribute()]
-        public string SftpFolder
-        {
-            get { return (string)this["SftpFolder"]; }
-            set { this["SftpFolder"] = value; }
         }
     }
 }

@@ -171,7 +171,6 @@ namespace ServiceApp.Tests
             Settings.Default.SftpPort = 2222;
             Settings.Default.SftpUser = "sftptest";
             Settings.Default.SftpPassword = "sftptest";
-            Settings.Default.SftpFolder = "/home/sftptest";
             WriteArticles();
             string uniqueNo = "AB" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string local = Path.Combine(dir, uniqueNo + ".download");
@@ -179,11 +178,12 @@ namespace ServiceApp.Tests
             // As MainWindow does: the file is named by the register's unique number, without .csv.
             ClassExportToCsv.DoExport(Path.Combine(dir, uniqueNo), db, packets, Exchange(), ClassExportToCsv.ExportToCvsFormat.BILL);
 
-            Assert.True(ClassExportToCsv.DownloadFromSftp("/home/sftptest/" + uniqueNo + ".csv", local));
+            // The path of the wizard's step 8.
+            Assert.True(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/" + uniqueNo + ".csv", local));
             Assert.Equal(new[] { "1;5900001;Mleko;A;szt;2,50;0;0;0", "2;5900002;Butelka;z;kg;0,50;0;0;0", "3;5900003;Sok;E;szt;4,00;0;0;0", "4;5900004;Woda;F;szt;1,00;0;0;0" },
                 Lines(local));
             MessageBox.Shown.Clear();
-            Assert.False(ClassExportToCsv.DownloadFromSftp("/home/sftptest/none" + uniqueNo + ".csv", local));
+            Assert.False(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/none" + uniqueNo + ".csv", local));
             Assert.Equal(new[] { "Plik nie istnieje lub brak dostępu do serwera" }, MessageBox.Shown);
         }
     }
