@@ -4,7 +4,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using CashRegisterCommTools;
+using ComponentsLib;
 using PacketService;
 using ServiceApp.DatabaseAccess;
 using ServiceApp.Properties;
@@ -15,7 +17,7 @@ using MessageBox = System.Windows.MessageBox;
 
 namespace ServiceApp.Tests
 {
-    public class ImportExportTests : IDisposable
+    public class ImportExportTests : TestScreens
     {
         static ImportExportTests()
         {
@@ -23,20 +25,17 @@ namespace ServiceApp.Tests
         }
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "importexport" + Guid.NewGuid().ToString("N"));
-        readonly Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
-        readonly DBDataExchange db;
         readonly BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true };
 
-        public ImportExportTests()
+        public ImportExportTests() : base(new PacketsXMLReader().getPacketsDictionary())
         {
             Directory.CreateDirectory(dir);
-            db = new DBDataExchange(Path.Combine(dir, "test.db"));
             MessageBox.Shown.Clear();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            db.DbConnection.Close();
+            base.Dispose();
             Directory.Delete(dir, true);
         }
 
@@ -117,9 +116,14 @@ namespace ServiceApp.Tests
             Assert.Empty(MessageBox.Shown);
         }
 
+        // The rates are entered and saved in the VAT rates screen as the main window saves it.
         void WriteArticles()
         {
-            Put(db, packets["0"], Record("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"));
+            Control screen;
+            ControlsDataExchange rates = CreateEditForm("UC_RatesExtend", "0#01", true, out screen);
+            foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
+                control.SetValues(Record("A", "23", "B", "8", "C", "5", "D", "0", "E", "Zwolniona", "F", "Nieużywana", "G", "7"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            Exchange(rates, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
             Put(db, packets["I#01"], Record("Index", 1, "Name", "szt"), Record("Index", 2, "Name", "kg"));
             Put(db, packets["I#00"],
                 Record("Index", 1, "Name", "Mleko", "EAN", "5900001", "Price", "2,50", "PTU", "A", "Unit", 1, "Department", 1, "IsDeposit", "False"),
@@ -167,7 +171,6 @@ namespace ServiceApp.Tests
             Settings.Default.SftpPort = 2222;
             Settings.Default.SftpUser = "sftptest";
             Settings.Default.SftpPassword = "sftptest";
-            Settings.Default.SftpFolder = "/home/sftptest";
             WriteArticles();
             string uniqueNo = "AB" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string local = Path.Combine(dir, uniqueNo + ".download");
@@ -175,11 +178,12 @@ namespace ServiceApp.Tests
             // As MainWindow does: the file is named by the register's unique number, without .csv.
             ClassExportToCsv.DoExport(Path.Combine(dir, uniqueNo), db, packets, Exchange(), ClassExportToCsv.ExportToCvsFormat.BILL);
 
-            Assert.True(ClassExportToCsv.DownloadFromSftp("/home/sftptest/" + uniqueNo + ".csv", local));
+            // The path of the wizard's step 8.
+            Assert.True(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/" + uniqueNo + ".csv", local));
             Assert.Equal(new[] { "1;5900001;Mleko;A;szt;2,50;0;0;0", "2;5900002;Butelka;z;kg;0,50;0;0;0", "3;5900003;Sok;E;szt;4,00;0;0;0", "4;5900004;Woda;F;szt;1,00;0;0;0" },
                 Lines(local));
             MessageBox.Shown.Clear();
-            Assert.False(ClassExportToCsv.DownloadFromSftp("/home/sftptest/none" + uniqueNo + ".csv", local));
+            Assert.False(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/none" + uniqueNo + ".csv", local));
             Assert.Equal(new[] { "Plik nie istnieje lub brak dostępu do serwera" }, MessageBox.Shown);
         }
     }
