@@ -132,6 +132,7 @@ namespace ServiceApp.Tests
                 Record("Index", 4, "Name", "Woda", "EAN", "5900004", "Price", "1,00", "PTU", "F", "Unit", 9, "Department", 1, "IsDeposit", "False"));
         }
 
+        // The data exchange Export_Click_1 builds on demand when no screen with a database is shown.
         ControlsDataExchange Exchange()
         {
             return new ControlsDataExchange(null, db, "", packets, true, null, null, null, null, null);
