@@ -190,7 +190,8 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
-        /// A list packet takes no second row with the same key values or the same name.
+        /// A list packet takes no second row with the same key values, nor with the same name
+        /// when the settings ask for unique names.
         /// </summary>
         void CheckRules(string table, Packet packet, DataCollection record)
         {
@@ -200,7 +201,7 @@ namespace CashRegisterCommTools
             if ((picked == null || !SameKeys(packet, picked, record)) && db.Exists(table, packet, record))
                 throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, EditForms.Properties.Resources.DuplicateIndex);
             DataCollection.DataField name = record.Get("Name");
-            if (name == null || name.Value.ToString() == "") return;
+            if (name == null || name.Value.ToString() == "" || !ServiceApp.Properties.Settings.Default.UniquePluName) return;
             DataCollection filter = new DataCollection();
             filter.Add("Name", name.Value);
             if (db.Select(table, packet, filter).Any(r => !SameKeys(packet, r, record)))
@@ -272,7 +273,8 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
-        /// Adds or updates the packet's rows in its table.
+        /// Adds or updates the packet's rows in its table. A master grid of that table lists its
+        /// rows again: the main window gives a screen with a master no database-to-screen step.
         /// </summary>
         void WriteRows(Packet packet, IEnumerable<DataCollection> rows)
         {
@@ -282,12 +284,18 @@ namespace CashRegisterCommTools
                 if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(packet.PacketID), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
                 else db.AddOrUpdateInDB(handle, row);
             }
+            foreach (UC_Grid grid in Exchanged().OfType<UC_Grid>().Where(g => g.IsMasterDataSource && toDbTableName(g.MasterPacket) == toDbTableName(packet.PacketID)))
+                grid.LoadMasterRows();
         }
 
+        /// <summary>
+        /// Empties the tables of the packets the screen's controls write back, or only the given
+        /// one among them; a packet the screen does not hold keeps its rows.
+        /// </summary>
         bool RemoveAllInDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
-            Packet packet = PacketOf(destination.PacketId);
-            if (packet != null) db.DropWholeTableInDB(toDbTableName(packet.PacketID));
+            foreach (Packet packet in ControlPackets(source, destination))
+                db.DropWholeTableInDB(toDbTableName(packet.PacketID));
             return true;
         }
 

@@ -1991,8 +1991,8 @@ namespace ServiceApp
                     case BatchTaksType.READ_FROM_DEVICE:
                     case BatchTaksType.IMPORT_FROM_FILE:
                         
-                        // All deletions run before the single combined read, so each packet's old
-                        // rows are gone before any new data arrives.
+                        // All deletions run before the single combined read, so the old rows of
+                        // each packet the screen holds are gone before any new data arrives.
                         for (int i = 0; i < taskListToExecute.Count; i++)
                         {
                             if (dropTable)

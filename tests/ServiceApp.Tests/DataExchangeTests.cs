@@ -164,7 +164,7 @@ namespace ServiceApp.Tests
         }
 
         [Fact]
-        public void MasterSaveRefusesADuplicateIndexADuplicateNameAndAnEmptyRequiredField()
+        public void MasterSaveRefusesADuplicateIndexAndAnEmptyRequiredField()
         {
             Put("H#00", Record("Index", 1, "Name", "Drinks"), Record("Index", 2, "Name", "Food"));
             var screen = Screen("UC_PLU_List", "H#00");
@@ -179,9 +179,6 @@ namespace ServiceApp.Tests
             index.Value = "2";
             name.Value = "Tea";
             Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, save());
-            index.Value = "3";
-            name.Value = "Food";
-            Assert.Equal(ClassGlobalException.ExceptionType.DUPLICATE_NAME, save());
             index.Value = "";
             Assert.Equal(ClassGlobalException.ExceptionType.GC, save());
 

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
+using CashRegisterStub;
+using CommunicationMedium;
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using EditForms.Forms;
@@ -131,6 +133,91 @@ namespace ServiceApp.Tests
             using (Bitmap page = new Bitmap(400, 200))
             using (Graphics graphics = Graphics.FromImage(page))
                 Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
+        }
+
+        [Fact]
+        public void MasterGridListsTheRowsReceivedFromTheDevice()
+        {
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("UC_PLU_List", "H#00", true, out screen);
+            Ethernet medium = new Ethernet("127.0.0.1", new CashRegister().Listen(0), null);
+            new DeviceProtocol(medium, null).Send('W', "H#00", Record("Index", 4, "Name", "Bakery"));
+            exchange.UpdateCommMedium(medium);
+
+            // ReceiveFromFiscalDevice_Click: a screen with a master gets no database-to-screen step.
+            Exchange(exchange, DataStorageTypeDef.DEVICE, DataStorageTypeDef.DATABASE);
+            medium.Close();
+            DataGridViewRow row = Find<UC_Grid>(screen, "uC_Grid1").dataGridView1.Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("4 Bakery", string.Join(" ", row.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
+        }
+
+        [Fact]
+        public void SendAllCheckedWithDeleteOnReadKeepsThePacketsTheScreenDoesNotHold()
+        {
+            var settings = ServiceApp.Properties.Settings.Default;
+            bool saved = settings.DeleteDbOnRead;
+            Put("H#01", Record("DescriptionIndex", 1, "DescriptionTitle", "Bread", "Description", "Rye"));
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("UC_DiscountDescribe", "A#30", true, out screen);
+            foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
+                control.SetValues(Record("Action", "Rabat", "Value", "10", "Describe", "Staff"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            try
+            {
+                // RunBatchTasks, WRITE_TO_DEVICE and EXPORT_TO_FILE: each ticked packet into the database.
+                settings.DeleteDbOnRead = true;
+                foreach (string id in new[] { "A#30", "H#01" })
+                {
+                    if (settings.DeleteDbOnRead)
+                        exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, id), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
+                    exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.PARENT), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, id), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
+                }
+            }
+            finally
+            {
+                settings.DeleteDbOnRead = saved;
+            }
+            Assert.Equal("Staff", Rows("A#30").Single().Get("Describe").Value);
+            Assert.Equal("Rye", Rows("H#01").Single().Get("Description").Value);
+        }
+
+        [Fact]
+        public void ArticleNamesRepeatUnlessTheSettingsAskForUniqueNames()
+        {
+            var settings = ServiceApp.Properties.Settings.Default;
+            bool saved = settings.UniquePluName;
+            Put("I#00", Record("Index", 1, "Name", "Water", "PTU", "A"));
+            Control screen;
+            CreateEditForm("UC_Edit_PLU", "I#00", true, out screen);
+            UC_Grid grid = ((UC_Edit_PLU)screen).uC_Grid1;
+            Pick(grid, 0);
+            List<string> shown = new List<string>();
+            // The grid shows a refused record in a message box, closed here as the user would.
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    shown.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                settings.UniquePluName = false;
+                Find<UC_MaskedTextBox>(screen, "uC_Index").Value = "2";
+                Click(grid, "buttonAdd");
+                settings.UniquePluName = true;
+                Find<UC_MaskedTextBox>(screen, "uC_Index").Value = "3";
+                Click(grid, "buttonAdd");
+            }
+            finally
+            {
+                timer.Stop();
+                settings.UniquePluName = saved;
+            }
+            Assert.Equal(new object[] { 1, 2 }, Rows("I#00").Select(r => r.Get("Index").Value));
+            Assert.Equal(new[] { EditForms.Properties.Resources.DuplicateName }, shown);
         }
 
         [Fact]

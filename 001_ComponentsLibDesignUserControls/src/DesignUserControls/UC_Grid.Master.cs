@@ -20,7 +20,7 @@ namespace ComponentsLib.DesignUserControls
         /// The packet the grid shows: PacketsForDataExchange, else GridDsTableName (a packet id or
         /// a table name); empty means the screen's packet.
         /// </summary>
-        private string MasterPacket
+        public string MasterPacket
         {
             get { return !string.IsNullOrEmpty(PacketsForDataExchange) ? PacketsForDataExchange : GridDsTableName ?? ""; }
         }
