@@ -135,6 +135,10 @@ namespace EditForms.Forms
                 this.uC_CheckBox9.Visible = true;
             }
 
+            // The mask 1024 flag is shown at opening, so that the screen's exchange takes it in;
+            // the combo box runs GetNameKind when the exchange joins it.
+            this.uC_CheckBox11.Visible = true;
+
             // GetNameKind is handed to the kind combo box so the mask 1024 flag can follow the
             // selected kind.
             this.uC_DbComboBox1.SetIsValid(new isKindPayFormNoDelegate(GetNameKind));
@@ -756,7 +760,7 @@ namespace EditForms.Forms
             // 
             // uC_CheckBox13
             // 
-            this.uC_CheckBox13.BitSetMask = ((long)(0));
+            this.uC_CheckBox13.BitSetMask = ((long)(4096));
             this.uC_CheckBox13.ConnectionWithField = "Flags";
             this.uC_CheckBox13.Description = "";
             this.uC_CheckBox13.ExcludeWhenSending = false;

@@ -134,6 +134,8 @@ namespace ServiceApp.Tests
         public void PaymentFormShowsTheFlagsOfItsModelAndPacket(string device, string packetId, string shown, string table)
         {
             UC_BaseEditForm form = Screen("UC_PaymentForm", packetId, device);
+            // As the exchange joins the kind combo box when the screen opens.
+            Find<UC_DbComboBox>(form, "uC_DbComboBox1").SetGlobalProviders(null, null, null, null);
             string[] ruled = { "label9", "uC_CheckBox6", "label13", "label14", "label15", "uC_CheckBox8", "uC_CheckBox9", "label16", "uC_CheckBox10",
                 "uC_CheckBox11", "label12", "uC_CheckBox12", "label17", "uC_CheckBox13", "label18" };
             Assert.Equal(shown.Split(' '), ruled.Where(n => form.Controls.Find(n, true).Single().Visible));

@@ -76,8 +76,9 @@ namespace ComponentsLib
         }
 
         /// <summary>
-        /// start and stop are the date range when shown, else the number range, else empty; type and
-        /// sequence are 0 when not shown. With sequence 8 the record also holds "file".
+        /// start and stop are the date range when shown, else the number range, else empty; with both
+        /// shown the number range is startNumber and stopNumber. type and sequence are 0 when not
+        /// shown. With sequence 8 the record also holds "file".
         /// </summary>
         public DataCollection getDataCollection()
         {
@@ -96,6 +97,11 @@ namespace ComponentsLib
             {
                 criteria.Add("start", "");
                 criteria.Add("stop", "");
+            }
+            if (showDate && showNum)
+            {
+                criteria.Add("startNumber", ((int)numFrom.Value).ToString());
+                criteria.Add("stopNumber", ((int)numTo.Value).ToString());
             }
             criteria.Add("type", showType ? (int)type.Value : 0);
             criteria.Add("sequence", showSequence ? (int)sequence.Value : 0);

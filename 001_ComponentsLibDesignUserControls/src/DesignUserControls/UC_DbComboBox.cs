@@ -76,7 +76,7 @@ namespace ComponentsLib.DesignUserControls
         public string Translate_PacketTableName { get; set; }
 
         /// <summary>
-        /// The screen's check, run each time the choice changes.
+        /// The screen's check, run each time the choice changes and when the exchange joins the control.
         /// </summary>
         public void SetIsValid(isKindPayFormNoDelegate isValid)
         {
@@ -128,6 +128,7 @@ namespace ComponentsLib.DesignUserControls
         public override void SetGlobalProviders(GlobalDbDataAccess dbaCallback, CallCallback multicastCallback, StoreValueInConfigDB storeValueInConfigDB, GetValueFromConfigDB getValueFromConfigDB)
         {
             base.SetGlobalProviders(dbaCallback, multicastCallback, storeValueInConfigDB, getValueFromConfigDB);
+            if (isValid != null) isValid();
             if (string.IsNullOrEmpty(SourceTableName)) return;
             comboBox1.Items.Clear();
             DbDataCallbackHandle handle = new DbDataCallbackHandle();
