@@ -2005,8 +2005,8 @@ namespace ServiceApp
                         case BatchTaksType.READ_FROM_DEVICE:
                         case BatchTaksType.IMPORT_FROM_FILE:
                         
-                            // All deletions run before the single combined read, so each packet's old
-                            // rows are gone before any new data arrives.
+                            // All deletions are asked for before the single combined read, so each
+                            // packet's old rows give way to the rows that arrive.
                             for (int i = 0; i < taskListToExecute.Count; i++)
                             {
                                 if (dropTable)

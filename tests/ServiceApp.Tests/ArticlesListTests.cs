@@ -40,8 +40,11 @@ namespace ServiceApp.Tests
                 back.Select(r => string.Join(" ", new[] { "Task", "UnitIndex", "Index", "Code", "Name" }.Select(n => r.Get(n).Value))));
             Assert.IsType<int>(back[0].Get("Task").Value);
 
+            // A#42 overwrites: Send removes all its positions, and the screen's rows replace them.
+            list.SetValues(Record("Task", 1, "UnitIndex", 7, "Index", 2, "Code", "590001", "Name", "Water"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, "A#42"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
-            Assert.Empty(Rows("A#42"));
+            Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
+            Assert.Equal(7, Rows("A#42").Single().Get("UnitIndex").Value);
             Assert.Equal(2, Rows("H#00").Count);
         }
     }

@@ -27,7 +27,8 @@ namespace ServiceApp.Tests
             Control screen;
             ControlsDataExchange exchange = CreateEditForm("UC_DiscountDescribe", "A#30", true, out screen);
             Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox3").Value = "";
-            // save_Click's step; GC is what its catch shows as FieldsValidatingFail.
+            // save_Click's steps with DeleteDbOnRead on; GC is what its catch shows as FieldsValidatingFail.
+            Exchange(exchange, DataStorageTypeDef.ALL_PARENT_POSITIONS, DataStorageTypeDef.DATABASE, TransmisionDataOperationType.REMOVE_ALL);
             Assert.Equal(ClassGlobalException.ExceptionType.GC, Assert.Throws<ClassGlobalException>(() => Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE)).ExType);
             Assert.Equal("Loyal", Rows("A#30").Single().Get("Describe").Value);
         }
