@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using CashRegisterCommTools;
 using CustomMessageBox;
-using CustomMessageBox.Properties;
 using ServiceApp.DatabaseAccess;
 using PacketService;
 using Renci.SshNet;

@@ -3,7 +3,6 @@
 using System.Windows;
 using ComponentsLib;
 using CustomMessageBox;
-using CustomMessageBox.Properties;
 using EditForms;
 using Microsoft.Win32;
 using ServiceApp.DatabaseAccess;

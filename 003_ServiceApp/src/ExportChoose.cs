@@ -8,7 +8,7 @@ namespace ServiceApp
     /// 2 = the Bill upload, which needs the target register's unique number, 3 = semicolon-separated
     /// (FORMAT1). OK hands the choice to the main window (MainWindow.ExportCsv, MainWindow.UniqueNo).
     /// </summary>
-    public partial class ExportChoose : Form
+    public class ExportChoose : Form
     {
         RadioButton format0 = new RadioButton { Text = "CSV, fields in quotes, separated by commas", AutoSize = true, Checked = true, Location = new Point(12, 12) };
         RadioButton bill = new RadioButton { Text = "Bill: upload for the register with the unique number:", AutoSize = true, Location = new Point(12, 40) };
@@ -26,16 +26,14 @@ namespace ServiceApp
             Button ok = new Button { Text = "OK", Location = new Point(212, 128), DialogResult = DialogResult.OK };
             Button cancel = new Button { Text = "Cancel", Location = new Point(293, 128), DialogResult = DialogResult.Cancel };
             bill.CheckedChanged += (s, e) => uniqueNo.Enabled = bill.Checked;
-            ok.Click += (s, e) => SetChoice(format0.Checked ? 1 : bill.Checked ? 2 : 3, uniqueNo.Text);
+            ok.Click += (s, e) =>
+            {
+                MainWindow.ExportCsv = format0.Checked ? 1 : bill.Checked ? 2 : 3;
+                MainWindow.UniqueNo = uniqueNo.Text;
+            };
             Controls.AddRange(new Control[] { format0, bill, uniqueNo, format1, ok, cancel });
             AcceptButton = ok;
             CancelButton = cancel;
         }
-
-        /// <summary>
-        /// Stores the choice in MainWindow's static fields; ExportChoose.MainWindow.cs does it once
-        /// MainWindow is in the build.
-        /// </summary>
-        partial void SetChoice(int exportCsv, string uniqueNo);
     }
 }
