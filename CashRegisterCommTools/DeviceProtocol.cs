@@ -6,7 +6,11 @@ using TypesLib;
 namespace CashRegisterCommTools
 {
     /// <summary>
-    /// One command to the device and its answer, over whichever medium is chosen.
+    /// One command to the device and its answer, over whichever medium is chosen. Commands: S
+    /// writes the one record of a single-row packet, W a record of a list packet (an existing one
+    /// with the same first field is replaced), R reads all records, X deletes the record whose key
+    /// is given or, with no field, all of the packet, P asks for a report; L tells the hub which
+    /// device to link to. The device answers ENQ with ACK.
     /// </summary>
     public class DeviceProtocol
     {

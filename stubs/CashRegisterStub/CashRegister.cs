@@ -1,7 +1,7 @@
-// Stands in for the cash register: it speaks the device protocol (DESIGN section 4) over TCP on
-// 127.0.0.1, over a pseudo-terminal that socat links to that listener (the serial port), and as
-// the hub. It keeps the records it is sent, per packet, and answers reads, deletes and reports
-// from them.
+// Stands in for the cash register: it speaks the device protocol of CashRegisterCommTools (Frame
+// and DeviceProtocol) over TCP on 127.0.0.1, over a pseudo-terminal that socat links to a
+// listener (the serial port), and as the hub. It keeps the records it is sent, per packet, and
+// answers reads, deletes and reports from them.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -21,9 +21,10 @@ namespace CashRegisterStub
         int baudRate;
 
         /// <summary>
-        /// Listens on 127.0.0.1 (port 0: any free port) and gives the port.
+        /// Listens on 127.0.0.1 (port 0: any free port) and gives the port; serial: the listener
+        /// that stands behind the pseudo-terminal.
         /// </summary>
-        public int Listen(int port)
+        public int Listen(int port, bool serial = false)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
@@ -32,26 +33,26 @@ namespace CashRegisterStub
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    new Thread(() => Serve(client)) { IsBackground = true }.Start();
+                    new Thread(() => Serve(client, serial)) { IsBackground = true }.Start();
                 }
             }) { IsBackground = true }.Start();
             return ((IPEndPoint)listener.LocalEndpoint).Port;
         }
 
         /// <summary>
-        /// Makes a pseudo-terminal at ttyPath (socat) joined to the listener at port; the device
+        /// Makes a pseudo-terminal at ttyPath (socat) joined to a listener of its own; the device
         /// answers ENQ there only when the port is set to baudRate, as a real one would.
         /// </summary>
-        public Process ListenOnSerial(string ttyPath, int baudRate, int port)
+        public Process ListenOnSerial(string ttyPath, int baudRate)
         {
             this.ttyPath = ttyPath;
             this.baudRate = baudRate;
-            Process socat = Process.Start("socat", "pty,link=" + ttyPath + ",raw,echo=0 tcp:127.0.0.1:" + port);
+            Process socat = Process.Start("socat", "pty,link=" + ttyPath + ",raw,echo=0 tcp:127.0.0.1:" + Listen(0, true));
             for (int i = 0; i < 50 && !File.Exists(ttyPath); i++) Thread.Sleep(100);
             return socat;
         }
 
-        void Serve(TcpClient client)
+        void Serve(TcpClient client, bool serial)
         {
             using (client)
             {
@@ -67,7 +68,7 @@ namespace CashRegisterStub
                     while (true)
                     {
                         int b = read();
-                        if (b == Frame.ENQ && SpeedMatches()) stream.WriteByte(Frame.ACK);
+                        if (b == Frame.ENQ && (!serial || SpeedMatches())) stream.WriteByte(Frame.ACK);
                         if (b != Frame.STX) continue;
 
                         string[] parts = Frame.ReadBody(read);
@@ -139,7 +140,6 @@ namespace CashRegisterStub
 
         bool SpeedMatches()
         {
-            if (ttyPath == null) return true;
             ProcessStartInfo stty = new ProcessStartInfo("stty", "-F " + ttyPath + " speed") { RedirectStandardOutput = true, UseShellExecute = false };
             using (Process p = Process.Start(stty))
                 return p.StandardOutput.ReadToEnd().Trim() == baudRate.ToString();
@@ -153,7 +153,7 @@ namespace CashRegisterStub
             CashRegister device = new CashRegister();
             int port = device.Listen(int.Parse(args[0]));
             if (args.Length > 1) device.Listen(int.Parse(args[1]));
-            if (args.Length > 3) device.ListenOnSerial(args[2], int.Parse(args[3]), port);
+            if (args.Length > 3) device.ListenOnSerial(args[2], int.Parse(args[3]));
             Console.WriteLine("The stand-in cash register listens on 127.0.0.1:" + port + ". Enter ends it.");
             Console.ReadLine();
         }
