@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,29 +15,7 @@ namespace ServiceApp.Tests
 {
     public class DataExchangeTests : TestScreens
     {
-        static Packet Def(string id, string table, bool singleRow, params string[] fields)
-        {
-            // fields: "Name:INT" or "Name:TEXT", a leading '*' marks a key field
-            return new Packet
-            {
-                PacketID = id,
-                DbTablename = table,
-                SingleRowTable = singleRow,
-                Fields = fields.Select(f => new PacketField { Name = f.TrimStart('*').Split(':')[0], Type = f.Split(':')[1], Key = f.StartsWith("*") }).ToList()
-            };
-        }
-
-        public DataExchangeTests() : base(new[]
-        {
-            Def("H#00", "Table_H#00", false, "*Index:INT", "Name:TEXT"),
-            Def("I#04", "Table_PLU", false, "*EAN:TEXT", "Name:TEXT"),
-            Def("H#01", "Table_H#01", false, "*Index:INT", "*Code:TEXT", "UnitIndex:INT", "Task:INT", "Name:TEXT"),
-            Def("A#32", "Table_A#32", true),
-            Def("A#80", "Table_A#80", false, "*Name:TEXT", "Mac:TEXT", "Ip:TEXT", "Maska:TEXT", "Gateway:TEXT", "Wireless:TEXT", "Active:TEXT"),
-            Def("A#50", "Table_A#50", true, "FTPServer:TEXT", "FTPPort:INT", "Login:TEXT", "Password:TEXT", "ServerPath:TEXT", "ConnectionOptions:INT", "Options:INT"),
-            Def("G#01", "Table_G#01", false, "*Index:INT", "Type:INT", "Value:INT", "Name:TEXT", "Days:INT"),
-            Def("h#00", "Table_h#00", false, "*EAN:TEXT", "LinkedEAN:TEXT", "DefaultPrice:TEXT", "QuantityMultiplier:INT"),
-        }.ToDictionary(p => p.PacketID))
+        public DataExchangeTests() : base(new PacketsXMLReader().getPacketsDictionary())
         {
         }
 
@@ -64,8 +43,8 @@ namespace ServiceApp.Tests
         [Fact]
         public void FtpOptionsAreSavedAndReopenedWithTheirBitsAndAnEmptyRequiredFieldIsRefused()
         {
-            var screen = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
-            ControlsDataExchange exchange = Open(screen, "A#50");
+            var screen = Screen("UC_FTPManagerOptions", "A#33", "PS4000 E");
+            ControlsDataExchange exchange = Open(screen, "A#33");
             string[] texts = { "ftp.local", "2121", "user", "secret", "/up" };
             for (int i = 0; i < 5; i++) Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox" + (i + 1)).Value = texts[i];
             Find<UC_CheckBox>(screen, "uC_CheckBox4").IsChecked = true;
@@ -73,19 +52,19 @@ namespace ServiceApp.Tests
             Find<UC_DbComboBox>(screen, "uC_DbComboBox2").SetValues(Record("ConnectionOptions", "1"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             Save(exchange);
             Save(exchange);
-            DataCollection row = Rows("A#50").Single();
+            DataCollection row = Rows("A#33").Single();
             Assert.Equal(17, row.Get("Options").Value);
-            Assert.Equal(2121, row.Get("FTPPort").Value);
+            Assert.Equal("2121", row.Get("FTPPort").Value);
 
-            var reopened = Screen("UC_FTPManagerOptions", "A#50", "PS4000 E");
-            exchange = Open(reopened, "A#50");
+            var reopened = Screen("UC_FTPManagerOptions", "A#33", "PS4000 E");
+            exchange = Open(reopened, "A#33");
             Assert.Equal(texts, Enumerable.Range(1, 5).Select(i => Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox" + i).Value));
             Assert.Equal(new[] { true, false, false, false, true }, Enumerable.Range(4, 5).Select(i => Find<UC_CheckBox>(reopened, "uC_CheckBox" + i).IsChecked));
             Assert.Equal("Ethernet", Find<UC_DbComboBox>(reopened, "uC_DbComboBox2").getTextValue());
 
             // The template screen binds no field: it writes nothing.
             Save(Open(Screen("UC_EthernetServices", "A#32"), "A#32"));
-            Assert.Equal(17, Rows("A#50").Single().Get("Options").Value);
+            Assert.Equal(17, Rows("A#33").Single().Get("Options").Value);
 
             Find<UC_MaskedTextBox>(reopened, "uC_MaskedTextBox1").Value = "";
             var ex = Assert.Throws<ClassGlobalException>(() => Save(exchange));
@@ -137,7 +116,7 @@ namespace ServiceApp.Tests
         [Fact]
         public void LinkedCodesOfH00ListOnlyTheColumnsThePacketHoldsAndSaveThePickedRow()
         {
-            Put("h#00", Record("EAN", "590001", "LinkedEAN", "590002", "DefaultPrice", "1.50", "QuantityMultiplier", 2));
+            Put("h#00", Record("EAN", "590001", "LinkedEAN", "590002", "DefaultPrice", "1.50", "QuantityMultiplier", "2"));
             var screen = Screen("UC_LinkedCodes", "h#00");
             Open(screen, "h#00");
             var grid = Find<UC_Grid>(screen, "uC_Grid1");
@@ -152,7 +131,7 @@ namespace ServiceApp.Tests
         [Fact]
         public void ExternDiscountGridListsItsTableAndTheDaysChangeNoticeIsAccepted()
         {
-            Put("G#01", Record("Index", 1, "Type", 1, "Value", 5, "Name", "Promo", "Days", 3));
+            Put("G#01", Record("Index", 1, "Type", "1", "Value", "5", "Name", "Promo", "Days", 3));
             var screen = Screen("UC_ExternDiscount", "G#01");
             Open(screen, "G#01");
             var grid = Find<UC_Grid>(screen, "uC_Grid1");
@@ -195,19 +174,19 @@ namespace ServiceApp.Tests
         [Fact]
         public void DatabaseUpsertsByKeysKeepsOneRowInASingleRowTableAndRefusesWhatItCannotStore()
         {
-            var one = Def("A#01", "Table_A#01", true, "Options:INT", "Host:TEXT");
-            packets.Add("A#01", one);
-            Put("A#01", Record("Options", "5", "Host", "a"), Record("Options", 3, "Ignored", 1));
-            Assert.Equal("3 a", string.Join(" ", Rows("A#01").Single().Select(f => f.Value)));
+            Put("A#33", Record("Options", "5", "FTPServer", "a"), Record("Options", 3, "Ignored", 1));
+            DataCollection one = Rows("A#33").Single();
+            Assert.Equal("3 a", one.Get("Options").Value + " " + one.Get("FTPServer").Value);
 
             Put("H#00", Record("Index", 1, "Name", "A"), Record("Index", 1, "Name", "B"), Record("Index", "2"));
             Assert.Equal(new object[] { 1, "B", 2, "" }, Rows("H#00").SelectMany(r => r.Select(f => f.Value)));
             db.RemoveFromDB("Table_H#00", packets["H#00"], Record("Index", 1));
             Assert.Equal(2, Rows("H#00").Single().Get("Index").Value);
 
-            packets.Add("B#00", Def("B#00", "Table_B#00", false, "Line1Text:TEXT", "Size:INT"));
-            Put("B#00", Record("Line1Text", "a", "Size", 1), Record("Line1Text", "b", "Size", 1), Record("Line1Text", "a", "Size", 1));
-            Assert.Equal(2, Rows("B#00").Count);
+            // A list packet without key fields is matched on all of them.
+            packets.Add("T#00", new Packet { PacketID = "T#00", DbTablename = "Table_T#00", Fields = new List<PacketField> { new PacketField { Name = "Line1Text", Type = "TEXT" }, new PacketField { Name = "Size", Type = "INT" } } });
+            Put("T#00", Record("Line1Text", "a", "Size", 1), Record("Line1Text", "b", "Size", 1), Record("Line1Text", "a", "Size", 1));
+            Assert.Equal(2, Rows("T#00").Count);
 
             var ex = Assert.Throws<ClassGlobalException>(() => Put("H#00", Record("Index", "x1")));
             Assert.Equal("Index;INT", ex.HelpLink);

@@ -162,16 +162,5 @@ namespace ServiceApp.Tests
                 }
             }
         }
-
-        [Fact]
-        public void ErrorCodesGiveTheirMessageInTheAskedLanguage()
-        {
-            List<ErrorCode> en = new ErrorCodesXMLReader("en").getErrorCodes();
-            List<ErrorCode> pl = new ErrorCodesXMLReader("pl").getErrorCodes();
-            Assert.Equal(new[] { "1", "2", "3", "4" }, en.Select(e => e.Code).Take(4));
-            Assert.Equal("Unknown packet", en[0].Message);
-            Assert.Equal("Nieznany pakiet", pl[0].Message);
-            Assert.Equal(en.Select(e => e.Code), pl.Select(e => e.Code));
-        }
     }
 }

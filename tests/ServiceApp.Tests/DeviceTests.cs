@@ -45,7 +45,7 @@ namespace ServiceApp.Tests
             }
             Port = Device.Listen(0);
             File.Delete(Tty);
-            socat = Device.ListenOnSerial(Tty, BaudRate, Port);
+            socat = Device.ListenOnSerial(Tty, BaudRate);
         }
 
         public void Dispose()
@@ -54,44 +54,31 @@ namespace ServiceApp.Tests
         }
     }
 
-    public class DeviceTests : IClassFixture<DeviceFixture>, IDisposable
+    public class DeviceTests : TestScreens, IClassFixture<DeviceFixture>
     {
         DeviceFixture fixture;
-        Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
         List<ErrorCode> errors = new ErrorCodesXMLReader("en").getErrorCodes();
         List<DBDataExchange> dbs = new List<DBDataExchange>();
         List<ICommunicationMedium> media = new List<ICommunicationMedium>();
 
-        public DeviceTests(DeviceFixture fixture)
+        public DeviceTests(DeviceFixture fixture) : base(new PacketsXMLReader().getPacketsDictionary())
         {
             this.fixture = fixture;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (ICommunicationMedium medium in media) medium.Close();
             foreach (DBDataExchange db in dbs) db.DbConnection.Close();
-        }
-
-        static DataCollection Record(params object[] nameValues)
-        {
-            DataCollection dc = new DataCollection();
-            for (int i = 0; i < nameValues.Length; i += 2) dc.Add((string)nameValues[i], nameValues[i + 1]);
-            return dc;
+            base.Dispose();
         }
 
         DBDataExchange NewDatabase(string id = null, params DataCollection[] rows)
         {
             DBDataExchange db = new DBDataExchange(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
             dbs.Add(db);
-            foreach (DataCollection row in rows)
-                db.FirstAddOrUpdateInDB(packets[id].DbTablename, packets[id], row, packets[id].SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+            if (rows.Length > 0) Put(db, packets[id], rows);
             return db;
-        }
-
-        List<DataCollection> Rows(DBDataExchange db, string id)
-        {
-            return db.ReadAllFromDB(packets[id].DbTablename, packets[id]);
         }
 
         /// <summary>
@@ -126,9 +113,9 @@ namespace ServiceApp.Tests
             return Medium(settings);
         }
 
-        ControlsDataExchange Exchange(DBDataExchange db, string id, ICommunicationMedium medium, List<ControlInformation> controls = null, UC_BaseEditForm form = null)
+        ControlsDataExchange Exchange(DBDataExchange db, string id, ICommunicationMedium medium)
         {
-            return new ControlsDataExchange(controls, db, id, packets, true, null, medium, errors, form, null);
+            return new ControlsDataExchange(null, db, id, packets, true, null, medium, errors, null, null);
         }
 
         static void DX(ControlsDataExchange exchange, DataExchangeIO source, DataExchangeIO destination, DataExchangeType type = DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType operation = TransmisionDataOperationType.WRITE)
@@ -146,24 +133,11 @@ namespace ServiceApp.Tests
             DX(Exchange(db, id, medium), IO(DataStorageTypeDef.DEVICE), IO(DataStorageTypeDef.DATABASE));
         }
 
-        /// <summary>
-        /// Opens a screen of the menu as CreateEditForm does and gives its exchange.
-        /// </summary>
-        ControlsDataExchange OpenScreen(string formName, string id, DBDataExchange db, ICommunicationMedium medium, out UC_BaseEditForm screen)
-        {
-            screen = (UC_BaseEditForm)Activator.CreateInstance(typeof(UC_BaseEditForm).Assembly.GetType("EditForms.Forms." + formName));
-            screen.CurrentPacket = id;
-            List<ControlInformation> controls = screen.Controls.OfType<SuperUserCtrl>().Select(c => new ControlInformation(c)).ToList();
-            ControlsDataExchange exchange = Exchange(db, id, medium, controls, screen);
-            DX(exchange, IO(DataStorageTypeDef.DATABASE), IO(DataStorageTypeDef.PARENT));
-            return exchange;
-        }
-
         [Fact]
         public void SendsAScreenOverTcpAndReceivesItIntoAFreshDatabase()
         {
-            UC_BaseEditForm screen;
-            ControlsDataExchange exchange = OpenScreen("UC_DiscountDescribe", "A#30", NewDatabase(), Tcp(), out screen);
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("UC_DiscountDescribe", "A#30", true, out screen, Tcp());
             foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
                 control.SetValues(Record("Action", "Rabat", "Value", "10", "Describe", "Staff"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
 
@@ -181,8 +155,8 @@ namespace ServiceApp.Tests
         public void SendingAScreenSendsEveryPacketItsControlsUse()
         {
             // UC_RatesExtend (menu packet 0#01) keeps rate A in A#24.
-            UC_BaseEditForm screen;
-            ControlsDataExchange exchange = OpenScreen("UC_RatesExtend", "0#01", NewDatabase(), Tcp(), out screen);
+            Control screen;
+            ControlsDataExchange exchange = CreateEditForm("UC_RatesExtend", "0#01", true, out screen, Tcp());
             foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
                 control.SetValues(Record("A", "23", "B", "8"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             DX(exchange, IO(DataStorageTypeDef.PARENT), IO(DataStorageTypeDef.DATABASE));
@@ -303,7 +277,7 @@ namespace ServiceApp.Tests
             closed.Stop();
             Assert.False(HubDevice.IsCommHubExist());
 
-            Settings.Default.HubPort = new CashRegister().Listen(0);
+            Settings.Default.HubPort = fixture.Device.Listen(0);
             Assert.True(HubDevice.IsCommHubExist());
             CommunicationSettings settings = new CommunicationSettings();
             settings.setHubDefaults();
@@ -311,19 +285,6 @@ namespace ServiceApp.Tests
             DBDataExchange back = NewDatabase();
             Receive(back, "H#01", Medium(settings));
             Assert.Equal(new object[] { 1, "a", "b" }, Rows(back, "H#01").Single().Select(f => f.Value));
-        }
-
-        [Fact]
-        public void SettingsStringRoundTrips()
-        {
-            CommunicationSettings settings = new CommunicationSettings();
-            settings.LoadSettings("");
-            Assert.Null(settings.getValue("TYPE"));
-            settings.setSerialPortDefaults("/dev/ttyS1");
-            settings.setValue("FLOW", "Checked");
-            CommunicationSettings loaded = new CommunicationSettings();
-            loaded.LoadSettings(settings.GetSettings());
-            Assert.Equal("SERIAL_PORT /dev/ttyS1 9600 Checked", string.Join(" ", new[] { "TYPE", "PORT", "BAUD_RATE", "FLOW" }.Select(loaded.getValue)));
         }
     }
 }

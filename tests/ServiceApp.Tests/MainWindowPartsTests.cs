@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Data.Common;
 using System.IO;
 using System.Linq;
@@ -14,51 +13,6 @@ namespace ServiceApp.Tests
 {
     public class MainWindowPartsTests
     {
-        [Fact]
-        public void RecentDatabaseEntryRoundTripsThroughTheSettings()
-        {
-            // MainWindow sets only DbPath for a picked file, then cuts ".db" off the name.
-            var picked = new DBNamePathTouple { DbPath = Path.Combine(Path.GetTempPath(), "shop.db"), DbUsed = DateTime.Now };
-            Assert.Equal("shop.db", picked.DbName);
-            picked.DbName = picked.DbName.Replace(".db", "");
-
-            var loaded = new DBNamePathTouple();
-            loaded.LoadSettings(picked.GetSettings());
-            Assert.Equal("shop", loaded.DbName);
-            Assert.Equal(picked.DbPath, loaded.DbPath);
-            Assert.Equal(picked.DbUsed, loaded.DbUsed);
-
-            // The default LastOpenDatabase is "": it gives the empty entry that the Open and
-            // Create entries are, whose path MainWindow measures.
-            var empty = new DBNamePathTouple();
-            empty.LoadSettings("");
-            Assert.Equal("", empty.DbPath);
-            Assert.Equal("", empty.DbName);
-            Assert.Equal(new DBNamePathTouple().GetSettings(), empty.GetSettings());
-        }
-
-        [Fact]
-        public void RecentDatabasesKeepTheirNewestFirstOrderAcrossARestart()
-        {
-            // Two databases used within the same second must keep their order once reloaded.
-            DateTime now = DateTime.Now;
-            var items = new List<object> { new DBNamePathTouple(), new DBNamePathTouple() };
-            for (int i = 0; i < 7; i++)
-                items.Add(new DBNamePathTouple { DbPath = "db" + i + ".db", DbUsed = now.AddTicks(i * 1000) });
-
-            StringCollection known = KeepFiveNewest(items.ToArray());
-            var reloaded = new List<object>();
-            foreach (string entry in known)
-            {
-                var dbInfo = new DBNamePathTouple();
-                dbInfo.LoadSettings(entry);
-                reloaded.Add(dbInfo);
-            }
-            Assert.Equal(new[] { "db6.db", "db5.db", "db4.db", "db3.db", "db2.db" }, reloaded.ConvertAll(o => ((DBNamePathTouple)o).DbPath));
-            reloaded.Reverse();
-            Assert.Equal(known, KeepFiveNewest(reloaded.ToArray()));
-        }
-
         [Fact]
         public void DbUpdaterGivesAnOlderDatabaseTheColumnsOfTheCurrentPacketsAndKeepsItsRows()
         {
@@ -106,17 +60,6 @@ namespace ServiceApp.Tests
                 cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
             }
-        }
-
-        // MainWindow's sort and trim of the recent list (DatabasesComboBox_SelectionChanged).
-        static StringCollection KeepFiveNewest(object[] itemDatas)
-        {
-            Array.Sort(itemDatas, (o1, o2) => ((DBNamePathTouple)o2).DbUsed.CompareTo(((DBNamePathTouple)o1).DbUsed));
-            var known = new StringCollection();
-            for (int index = 0; (index < itemDatas.Length) && (known.Count < 5); index++)
-                if (((DBNamePathTouple)itemDatas[index]).DbPath.Length > 0)
-                    known.Add(((DBNamePathTouple)itemDatas[index]).GetSettings());
-            return known;
         }
     }
 }

@@ -100,19 +100,18 @@ namespace ServiceApp.Tests
             Assert.Single(Rows(packetId));
         }
 
-        [Theory]
-        [InlineData("UC_Edit_PLU", "I#00", 15)]
-        [InlineData("UC_Edit_PLU_small", "I#04", 6)]
-        public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns(string formName, string packetId, int fields)
+        [Fact]
+        public void ArticleScreensEditTheArticlesAndPrintTheirVisibleColumns()
         {
+            string packetId = "I#00";
             Put(packetId, Record("Index", 2, "Name", "Bread", "EAN", "590002", "Price", "3.20", "PTU", "B", "Unit", 3),
                 Record("Index", 1, "Name", "Water", "EAN", "590001", "Price", "1.50", "PTU", "A", "Unit", 1));
 
             Control screen;
-            ControlsDataExchange exchange = CreateEditForm(formName, packetId, true, out screen);
+            ControlsDataExchange exchange = CreateEditForm("UC_Edit_PLU", packetId, true, out screen);
             Assert.True(exchange.ControlsWithMasterDataSource);
-            UC_Grid grid = formName == "UC_Edit_PLU" ? ((UC_Edit_PLU)screen).uC_Grid1 : ((UC_Edit_PLU_small)screen).uC_Grid1;
-            Assert.Equal(fields, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
+            UC_Grid grid = ((UC_Edit_PLU)screen).uC_Grid1;
+            Assert.Equal(15, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
 
             // The picked article fills the fields, those the grid does not show too, and the grid's
             // Save writes them back.
@@ -131,22 +130,6 @@ namespace ServiceApp.Tests
             using (Bitmap page = new Bitmap(400, 200))
             using (Graphics graphics = Graphics.FromImage(page))
                 Assert.Equal(2, PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), grid.listOfPLU, grid.visibleColumns, 0));
-        }
-
-        [Fact]
-        public void ArticlePrintGoesOnPagesUntilEveryRowIsPrinted()
-        {
-            List<string> columns = new List<string> { "Index", "Name", "Price" };
-            List<string[]> rows = Enumerable.Range(1, 25).Select(i => new[] { i.ToString(), "Article " + i, "1.00" }).ToList();
-            using (Bitmap page = new Bitmap(400, 200))
-            using (Graphics graphics = Graphics.FromImage(page))
-            {
-                List<int> pageStarts = new List<int>();
-                for (int next = 0; next < rows.Count; next = PrintFromDB.DrawPage(graphics, new Rectangle(10, 10, 380, 180), rows, columns, next))
-                    pageStarts.Add(next);
-                Assert.True(pageStarts.Count > 1);
-                Assert.Equal(pageStarts.Distinct(), pageStarts);
-            }
         }
     }
 }

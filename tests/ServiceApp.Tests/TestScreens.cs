@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashRegisterCommTools;
+using CommunicationMedium;
 using ComponentsLib;
 using ComponentsLib.DesignUserControls;
 using EditForms.Forms;
@@ -30,7 +31,7 @@ namespace ServiceApp.Tests
             db = new DBDataExchange(path);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (Form f in hosts) f.Dispose();
             db.DbConnection.Close();
@@ -56,6 +57,11 @@ namespace ServiceApp.Tests
         }
 
         protected List<DataCollection> Rows(string packetId)
+        {
+            return Rows(db, packetId);
+        }
+
+        protected List<DataCollection> Rows(DBDataExchange db, string packetId)
         {
             return db.ReadAllFromDB(packets[packetId].DbTablename, packets[packetId]);
         }
@@ -107,18 +113,18 @@ namespace ServiceApp.Tests
             return (UC_BaseEditForm)Create(name, packetId);
         }
 
-        protected ControlsDataExchange CreateEditForm(string formName, string packetId, bool useDB, out Control screen)
+        protected ControlsDataExchange CreateEditForm(string formName, string packetId, bool useDB, out Control screen, ICommunicationMedium medium = null)
         {
             screen = Create(formName, packetId);
-            return Open(screen, packetId, useDB);
+            return Open(screen, packetId, useDB, medium);
         }
 
         /// <summary>
         /// Shows the screen and gathers its controls as MainWindow.CreateEditForm does (masters
         /// first, one level down, hidden ones inside a TableLayoutPanel left out); with a database
-        /// it is filled from there unless a master fills it.
+        /// it is filled from there unless a master fills it. The medium is the device's, if any.
         /// </summary>
-        protected ControlsDataExchange Open(Control screen, string packetId, bool useDB = true)
+        protected ControlsDataExchange Open(Control screen, string packetId, bool useDB = true, ICommunicationMedium medium = null)
         {
             Form host = new Form();
             hosts.Add(host);
@@ -132,7 +138,7 @@ namespace ServiceApp.Tests
                     else if (ctrl is SuperUserCtrl && (ctrl == c || ctrl.Visible)) list.Add(new ControlInformation(ctrl));
             if (!useDB) return null;
 
-            ControlsDataExchange exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, null, null, screen as UC_BaseEditForm, null);
+            ControlsDataExchange exchange = new ControlsDataExchange(list, db, packetId, packets, true, null, medium, null, screen as UC_BaseEditForm, null);
             if (!exchange.ControlsWithMasterDataSource)
                 Exchange(exchange, DataStorageTypeDef.DATABASE, DataStorageTypeDef.PARENT);
             return exchange;
