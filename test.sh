@@ -27,4 +27,7 @@ export MONO_CONFIG="${TMPDIR:-/tmp}/serviceapp-mono.config"
 # Settings that tests save go to a folder of this run, so no earlier run's values are read back.
 export XDG_DATA_HOME="$PWD/tests/ServiceApp.Tests/bin/user-data"
 rm -rf "$XDG_DATA_HOME"
-xvfb-run -a dotnet test ServiceApp.sln "$@"
+# Xvfb resets when its last client leaves. System.Drawing opens the display briefly to read its
+# DPI, then WinForms opens it for good: under load that second connection falls into the reset,
+# and every WinForms test of the run fails. -noreset keeps the server up as it is.
+xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" dotnet test ServiceApp.sln "$@"
