@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using CashRegisterCommTools;
 using CashRegisterStub;
@@ -33,9 +34,17 @@ namespace ServiceApp.Tests
         public CashRegister Device = new CashRegister();
         public int Port;
         Process socat;
+        FileStream turn;
+
+        [DllImport("libc")]
+        static extern int flock(int fd, int operation);
 
         public DeviceFixture()
         {
+            // The device scanner probes every serial port, another run's pseudo-terminal too: runs
+            // side by side take turns with these tests (an exclusive flock, freed with the run).
+            turn = new FileStream(Path.Combine(Path.GetTempPath(), "serviceapp-serial.lock"), FileMode.OpenOrCreate);
+            flock((int)turn.SafeFileHandle.DangerousGetHandle(), 2);
             // Under Mono, a Save by an earlier test empties the settings it never read: the
             // device's and the hub's addresses go back to their defaults.
             foreach (string name in new[] { "EthernetHost", "EthernetPort", "HubHost", "HubPort" })
@@ -51,6 +60,7 @@ namespace ServiceApp.Tests
         public void Dispose()
         {
             Process.Start("kill", "-TERM " + socat.Id).WaitForExit();
+            turn.Dispose();
         }
     }
 
