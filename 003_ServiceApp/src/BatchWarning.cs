@@ -18,7 +18,7 @@ namespace ServiceApp
             Text = "Warning";
             AutoSize = true;
             AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Dock = DockStyle.Fill };
+            FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoSize = true, Dock = DockStyle.Fill };
             string where = fileTask ? (inOrOut == "IN" ? "imported from files" : "exported to files") : (inOrOut == "IN" ? "read from the device" : "sent to the device");
             panel.Controls.Add(new Label { Text = "The data of these items will be " + where + ":", AutoSize = true });
             ListBox list = new ListBox { Width = 380 };
@@ -51,7 +51,7 @@ namespace ServiceApp
 
         static FlowLayoutPanel PathRow(string caption, TextBox box, MethodInvoker browse)
         {
-            FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true };
+            FlowLayoutPanel row = new FlowLayoutPanel { WrapContents = false, AutoSize = true };
             row.Controls.Add(new Label { Text = caption, Width = 80 });
             row.Controls.Add(box);
             Button button = new Button { Text = "...", Width = 30 };

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using CashRegisterCommTools;
 using PacketService;
 using ServiceApp.DatabaseAccess;
@@ -59,6 +60,23 @@ namespace ServiceApp.Tests
                 .DoDataExchange(this, new DataExchangeIO(DataStorageTypeDef.DEVICE, inPaths), new DataExchangeIO(DataStorageTypeDef.DATABASE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
 
             Assert.Equal(expected, ids.Select(id => Text(fresh, packets[id])));
+        }
+
+        [Fact]
+        public void BatchWarningShowsThePathRowsAndButtonsOfAFileTaskInsideItself()
+        {
+            Dictionary<string, Packet> packets = new PacketsXMLReader().getPacketsDictionary();
+            using (BatchWarning warning = new BatchWarning(new List<string> { "A#33", "A#35", "H#00", "q#01" }, packets, "OUT", true, true, true))
+            {
+                warning.Show();
+                Stack<Control> pending = new Stack<Control>(warning.Controls.Cast<Control>());
+                while (pending.Count > 0)
+                {
+                    Control c = pending.Pop();
+                    foreach (Control child in c.Controls) pending.Push(child);
+                    Assert.True(warning.ClientRectangle.Contains(warning.RectangleToClient(c.RectangleToScreen(c.ClientRectangle))), c.GetType().Name + " " + c.Text);
+                }
+            }
         }
     }
 }
