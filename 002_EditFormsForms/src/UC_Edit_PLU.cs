@@ -58,6 +58,8 @@ namespace EditForms.Forms
                 tableLayoutPanel1.Controls.Add(label);
                 tableLayoutPanel1.Controls.Add(Field(field));
             }
+            // An empty last row takes the spare height, so each caption stays beside its field.
+            tableLayoutPanel1.RowCount = fields.Length + 1;
 
             Controls.Add(uC_Grid1);
             Controls.Add(tableLayoutPanel1);

@@ -111,7 +111,11 @@ namespace ServiceApp.Tests
             ControlsDataExchange exchange = CreateEditForm("UC_Edit_PLU", packetId, true, out screen);
             Assert.True(exchange.ControlsWithMasterDataSource);
             UC_Grid grid = ((UC_Edit_PLU)screen).uC_Grid1;
-            Assert.Equal(15, screen.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<SuperUserCtrl>().Count());
+            TableLayoutPanel fields = screen.Controls.OfType<TableLayoutPanel>().Single();
+            Assert.Equal(15, fields.Controls.OfType<SuperUserCtrl>().Count());
+            // Each caption sits beside its field, the control after it.
+            for (int i = 0; i < fields.Controls.Count; i += 2)
+                Assert.InRange(fields.Controls[i].Top + fields.Controls[i].Height / 2, fields.Controls[i + 1].Top, fields.Controls[i + 1].Bottom);
 
             // The picked article fills the fields, those the grid does not show too, and the grid's
             // Save writes them back.
