@@ -1548,7 +1548,7 @@ namespace ServiceApp
         }
 
         /// <summary>
-        /// Shows the message of a refused exchange (Send, Save and the batch tasks).
+        /// Shows the message of a refused exchange (Send, Receive, Save and the batch tasks).
         /// </summary>
         private void ShowExchangeError(TypesLib.ClassGlobalException ex)
         {
@@ -1674,24 +1674,7 @@ namespace ServiceApp
             }
             catch (TypesLib.ClassGlobalException ex)
             {
-                switch (ex.ExType)
-                {
-                    case TypesLib.ClassGlobalException.ExceptionType.DBAE:
-                        MessageBox.Show(EditForms.Properties.Resources.ItemExists);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.FCAE:
-                        MessageBox.Show(EditForms.Properties.Resources.WarnAddInEdit);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.GC:
-                        MessageBox.Show(EditForms.Properties.Resources.FieldsValidatingFail);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_NAME:
-                        MessageBox.Show(EditForms.Properties.Resources.DuplicateName);
-                        break;
-                    case TypesLib.ClassGlobalException.ExceptionType.DUPLICATE_INDEX:
-                        MessageBox.Show(EditForms.Properties.Resources.DuplicateIndex);
-                        break;
-                }
+                ShowExchangeError(ex);
             }
         }
 
