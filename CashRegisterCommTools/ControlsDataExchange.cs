@@ -284,14 +284,15 @@ namespace CashRegisterCommTools
         /// </summary>
         void WriteRows(Packet packet, IEnumerable<DataCollection> rows)
         {
-            if (tablesToReplace.Remove(toDbTableName(packet.PacketID))) db.DropWholeTableInDB(toDbTableName(packet.PacketID));
+            string table = toDbTableName(packet.PacketID);
+            if (tablesToReplace.Remove(table)) db.DropWholeTableInDB(table);
             DBDataExchange.DataHandle handle = null;
             foreach (DataCollection row in rows)
             {
-                if (handle == null) handle = db.FirstAddOrUpdateInDB(toDbTableName(packet.PacketID), packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
+                if (handle == null) handle = db.FirstAddOrUpdateInDB(table, packet, row, packet.SingleRowTable, DBDataExchange.InsertChekMode.NO_CHECK);
                 else db.AddOrUpdateInDB(handle, row);
             }
-            foreach (UC_Grid grid in Exchanged().OfType<UC_Grid>().Where(g => g.IsMasterDataSource && toDbTableName(g.MasterPacket) == toDbTableName(packet.PacketID)))
+            foreach (UC_Grid grid in Exchanged().OfType<UC_Grid>().Where(g => g.IsMasterDataSource && toDbTableName(g.MasterPacket) == table))
                 grid.LoadMasterRows();
         }
 
