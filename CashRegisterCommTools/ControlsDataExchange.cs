@@ -40,11 +40,25 @@ namespace CashRegisterCommTools
 
         public bool DoDataExchange(object sender, DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {
+            if (source.StorageType == DataStorageTypeDef.ALL_PARENT_POSITIONS && destination.StorageType == DataStorageTypeDef.DATABASE)
+                return RemoveAllInDatabase(source, destination, exchangeType, operation);
+            // The step after the marks takes them away, whether it writes their packets or not.
+            try
+            {
+                return Exchange(source, destination, exchangeType, operation);
+            }
+            finally
+            {
+                tablesToReplace.Clear();
+            }
+        }
+
+        bool Exchange(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
+        {
             switch (destination.StorageType)
             {
                 case DataStorageTypeDef.DATABASE:
                     if (source.StorageType == DataStorageTypeDef.PARENT) return ParentToDatabase(source, destination, exchangeType, operation);
-                    if (source.StorageType == DataStorageTypeDef.ALL_PARENT_POSITIONS) return RemoveAllInDatabase(source, destination, exchangeType, operation);
                     if (source.StorageType == DataStorageTypeDef.DEVICE && source.Data is Dictionary<string, string>) return FilesToDatabase(source, destination, exchangeType, operation);
                     if (source.StorageType == DataStorageTypeDef.DEVICE) return Told(() => DeviceToDatabase(source, destination, exchangeType, operation));
                     break;
@@ -190,8 +204,8 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
-        /// A list packet takes no second row with the same key values, nor with the same name
-        /// when the settings ask for unique names.
+        /// A list packet takes no second row with the same key values, nor an article (Table_PLU)
+        /// with the same name when the settings ask for unique names.
         /// </summary>
         void CheckRules(string table, Packet packet, DataCollection record)
         {
@@ -201,7 +215,7 @@ namespace CashRegisterCommTools
             if ((picked == null || !SameKeys(packet, picked, record)) && db.Exists(table, packet, record))
                 throw new ClassGlobalException(ClassGlobalException.ExceptionType.DUPLICATE_INDEX, EditForms.Properties.Resources.DuplicateIndex);
             DataCollection.DataField name = record.Get("Name");
-            if (name == null || name.Value.ToString() == "" || !ServiceApp.Properties.Settings.Default.UniquePluName) return;
+            if (name == null || name.Value.ToString() == "" || !ServiceApp.Properties.Settings.Default.UniquePluName || table != "Table_PLU") return;
             DataCollection filter = new DataCollection();
             filter.Add("Name", name.Value);
             if (db.Select(table, packet, filter).Any(r => !SameKeys(packet, r, record)))
@@ -273,7 +287,7 @@ namespace CashRegisterCommTools
         }
 
         /// <summary>
-        /// The tables whose rows the next write of their packet replaces.
+        /// The tables whose rows the next step replaces, if it writes their packet.
         /// </summary>
         HashSet<string> tablesToReplace = new HashSet<string>();
 
@@ -298,9 +312,9 @@ namespace CashRegisterCommTools
 
         /// <summary>
         /// The packet's rows (the given one, else the screen's) are replaced by what the next step
-        /// writes of it, from the screen, the device or files: a packet that no step writes, as a
-        /// ticked one that the screen does not hold in a batch send, keeps its rows, and so does one
-        /// whose screen is refused or whose read fails.
+        /// writes of it, from the screen, the device or files: a packet that the next step does not
+        /// write, as a ticked one that the screen does not hold in a batch send, keeps its rows, and
+        /// so does one whose screen is refused or whose read fails. Later steps replace nothing.
         /// </summary>
         bool RemoveAllInDatabase(DataExchangeIO source, DataExchangeIO destination, DataExchangeType exchangeType, TransmisionDataOperationType operation)
         {

@@ -1599,19 +1599,20 @@ namespace ServiceApp
                         // A "sequence" value of "8" reads the report from a parameter file instead
                         // of the device. Every other value queries the device with the same
                         // parameters.
+                        bool received;
                         if (forSequencePaco.Get("sequence").Value.ToString() == "8")
                         {
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.IPARAM_FILE, paramsDataCollection), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.CR_TXT, converter), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                            received = dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.IPARAM_FILE, paramsDataCollection), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.CR_TXT, converter), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
                         }
                         else
                         {
-                            dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, paramsDataCollection), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.CR_TXT, converter), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
+                            received = dataExchange.DoDataExchange(this, new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.DEVICE, paramsDataCollection), new TypesLib.DataExchangeIO(TypesLib.DataStorageTypeDef.CR_TXT, converter), TypesLib.DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TypesLib.TransmisionDataOperationType.WRITE);
                         }
 
                         // The report path is taken only after DoDataExchange has filled the
                         // converter, so the converter must not be finalized earlier.
                         report.Navigate(new Uri(converter.finalizeAndGetReportPath()).ToString());
-                        SaveButton.IsEnabled = PrintButton.IsEnabled = true;
+                        SaveButton.IsEnabled = PrintButton.IsEnabled = received;
 
                     }
                     catch (NullReferenceException ex)

@@ -41,7 +41,7 @@ namespace CommunicationMedium
                 table.Controls.Add(new Label { Text = key, AutoSize = true, Anchor = AnchorStyles.Left });
                 table.Controls.Add(editor);
             }
-            Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+            Button ok = new Button { Text = "OK" };
             Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
             ok.Click += ok_Click;
             table.Controls.Add(ok);
@@ -57,7 +57,6 @@ namespace CommunicationMedium
                 if ((editor.Key == "BAUD_RATE" || editor.Key == "ID" || editor.Key == "PORT" && settings.getValue("TYPE") == "ETHERNET") && !int.TryParse(editor.Value.Text, out number))
                 {
                     MessageBox.Show(EditForms.Properties.Resources.FieldsValidatingFail, editor.Key);
-                    DialogResult = DialogResult.None;
                     return;
                 }
             foreach (KeyValuePair<string, Control> editor in editors)
@@ -65,6 +64,7 @@ namespace CommunicationMedium
                 CheckBox flow = editor.Value as CheckBox;
                 settings.setValue(editor.Key, flow != null ? (flow.Checked ? "Checked" : "") : editor.Value.Text);
             }
+            DialogResult = DialogResult.OK;
         }
     }
 }

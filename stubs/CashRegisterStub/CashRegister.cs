@@ -41,7 +41,7 @@ namespace CashRegisterStub
 
         /// <summary>
         /// Makes a pseudo-terminal at ttyPath (socat) joined to a listener of its own; the device
-        /// answers ENQ there only when the port is set to baudRate, as a real one would.
+        /// answers there only when the port is set to baudRate, as a real one would.
         /// </summary>
         public Process ListenOnSerial(string ttyPath, int baudRate)
         {
@@ -68,10 +68,11 @@ namespace CashRegisterStub
                     while (true)
                     {
                         int b = read();
-                        if (b == Frame.ENQ && (!serial || SpeedMatches())) stream.WriteByte(Frame.ACK);
-                        if (b != Frame.STX) continue;
-
-                        string[] parts = Frame.ReadBody(read);
+                        if (b != Frame.ENQ && b != Frame.STX) continue;
+                        string[] parts = b == Frame.STX ? Frame.ReadBody(read) : null;
+                        // On the serial port at another speed the device reads nothing it can use.
+                        if (serial && !SpeedMatches()) continue;
+                        if (parts == null) { stream.WriteByte(Frame.ACK); continue; }
                         List<DataCollection> lines = new List<DataCollection>();
                         string error = Execute(parts, lines);
                         if (error != null)

@@ -159,26 +159,34 @@ namespace ServiceApp.Tests
         {
             var settings = ServiceApp.Properties.Settings.Default;
             bool saved = settings.DeleteDbOnRead;
+            string[] ticked = { "A#30", "H#01" };
             Put("H#01", Record("DescriptionIndex", 1, "DescriptionTitle", "Bread", "Description", "Rye"));
             Control screen;
             ControlsDataExchange exchange = CreateEditForm("UC_DiscountDescribe", "A#30", true, out screen);
+            Ethernet medium = new Ethernet("127.0.0.1", new CashRegister().Listen(0), null);
+            exchange.UpdateCommMedium(medium);
             foreach (SuperUserCtrl control in screen.Controls.OfType<SuperUserCtrl>())
                 control.SetValues(Record("Action", "Rabat", "Value", "10", "Describe", "Staff"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             try
             {
                 // RunBatchTasks, WRITE_TO_DEVICE and EXPORT_TO_FILE: each ticked packet into the database.
                 settings.DeleteDbOnRead = true;
-                foreach (string id in new[] { "A#30", "H#01" })
+                foreach (string id in ticked)
                 {
                     if (settings.DeleteDbOnRead)
                         exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.ALL_PARENT_POSITIONS), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, id), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.REMOVE_ALL);
                     exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.PARENT), new DataExchangeIO(DataStorageTypeDef.DATABASE, null, id), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
                 }
+                exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.DATABASE, ticked), new DataExchangeIO(DataStorageTypeDef.DEVICE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
             }
             finally
             {
                 settings.DeleteDbOnRead = saved;
             }
+            // The device deletes the description, then Receive all checked with delete on read off.
+            new DeviceProtocol(medium, null).Send('X', "H#01", Record("DescriptionIndex", 1));
+            exchange.DoDataExchange(null, new DataExchangeIO(DataStorageTypeDef.DEVICE, ticked), new DataExchangeIO(DataStorageTypeDef.DATABASE), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, TransmisionDataOperationType.WRITE);
+            medium.Close();
             Assert.Equal("Staff", Rows("A#30").Single().Get("Describe").Value);
             Assert.Equal("Rye", Rows("H#01").Single().Get("Description").Value);
         }
@@ -189,10 +197,13 @@ namespace ServiceApp.Tests
             var settings = ServiceApp.Properties.Settings.Default;
             bool saved = settings.UniquePluName;
             Put("I#00", Record("Index", 1, "Name", "Water", "PTU", "A"));
-            Control screen;
+            Put("q#02", Record("Lp", 1, "Kind", "9", "Name", "Card", "Flags", 0));
+            Control screen, payments;
             CreateEditForm("UC_Edit_PLU", "I#00", true, out screen);
+            CreateEditForm("UC_PaymentForm", "q#02", true, out payments);
             UC_Grid grid = ((UC_Edit_PLU)screen).uC_Grid1;
             Pick(grid, 0);
+            Pick(Find<UC_Grid>(payments, "uC_Grid1"), 0);
             List<string> shown = new List<string>();
             // The grid shows a refused record in a message box, closed here as the user would.
             Timer timer = new Timer { Interval = 50 };
@@ -213,6 +224,9 @@ namespace ServiceApp.Tests
                 settings.UniquePluName = true;
                 Find<UC_MaskedTextBox>(screen, "uC_Index").Value = "3";
                 Click(grid, "buttonAdd");
+                // Other lists take a repeated name whatever the setting.
+                Find<UC_MaskedTextBox>(payments, "uC_MaskedTextBox3").Value = "2";
+                Click(Find<UC_Grid>(payments, "uC_Grid1"), "buttonAdd");
             }
             finally
             {
@@ -221,6 +235,7 @@ namespace ServiceApp.Tests
             }
             Assert.Equal(new object[] { 1, 2 }, Rows("I#00").Select(r => r.Get("Index").Value));
             Assert.Equal(new[] { EditForms.Properties.Resources.DuplicateName }, shown);
+            Assert.Equal(new object[] { 1, 2 }, Rows("q#02").Select(r => r.Get("Lp").Value));
         }
     }
 }
