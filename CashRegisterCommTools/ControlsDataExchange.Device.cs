@@ -55,8 +55,8 @@ namespace CashRegisterCommTools
 
         /// <summary>
         /// A device's error (its message from errorcodes.xml) or a medium that is missing or
-        /// cannot open is shown here: Delete in device and the batch buttons have no catch for it,
-        /// and the catches of Send and Receive show texts of their own.
+        /// cannot open is shown here: Delete in device has no catch for it, and the catches of
+        /// Send, Receive and the batch tasks (ShowExchangeError) show texts of their own.
         /// </summary>
         static bool Told(Func<bool> exchange)
         {
