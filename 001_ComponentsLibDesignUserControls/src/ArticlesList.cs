@@ -94,6 +94,7 @@ namespace ComponentsLib.DesignUserControls
                 listWithArticles.Add(l);
                 getListOfArticles();
                 getList();
+                dataGridView1.DataSource = listArticles;
             }
 
             return true;
@@ -174,13 +175,15 @@ namespace ComponentsLib.DesignUserControls
         private void articlesListBox_MouseDown(object sender, MouseEventArgs e)
         {
 
-            // DoDragDrop returns only when the drag ends. The item at SelectedIndex is then
-            // removed whatever the result, and only that one even when several are selected.
-            articlesListBox.DoDragDrop(articlesListBox.SelectedItems, DragDropEffects.Move); // Start the plu list box drag-and-drop process.
+            // DoDragDrop returns only when the drag ends. Only a drop removes the items, every one
+            // of those selected, from the last so that the indexes hold; a cancelled drag leaves them.
+            bool moved = articlesListBox.DoDragDrop(articlesListBox.SelectedItems, DragDropEffects.Move) == DragDropEffects.Move; // Start the plu list box drag-and-drop process.
+            int[] picked = new int[articlesListBox.SelectedIndices.Count];
+            articlesListBox.SelectedIndices.CopyTo(picked, 0);
            
-            if (articlesListBox.SelectedIndex > -1)
+            for (int i = picked.Length - 1; moved && i >= 0; i--)
             {
-                articlesListBox.Items.RemoveAt(articlesListBox.SelectedIndex);
+                articlesListBox.Items.RemoveAt(picked[i]);
                
               
             }
@@ -252,8 +255,8 @@ namespace ComponentsLib.DesignUserControls
         private void listBox2_MouseDown(object sender, MouseEventArgs e)
         {
             // Copy here matches the effect articlesListBox_DragEnter sets.
-            listBox2.DoDragDrop(listBox2.SelectedItems, DragDropEffects.Copy); // Start the plu list box drag-and-drop process.
-            if (listBox2.SelectedIndex > -1)
+            // Only a drop removes the item; a cancelled drag leaves it.
+            if (listBox2.DoDragDrop(listBox2.SelectedItems, DragDropEffects.Copy) == DragDropEffects.Copy && listBox2.SelectedIndex > -1) // Start the plu list box drag-and-drop process.
             {
                 listBox2.Items.RemoveAt(listBox2.SelectedIndex);
             }
@@ -302,7 +305,7 @@ namespace ComponentsLib.DesignUserControls
                                 // removal with Task 0; matching entries in every group are marked.
                                 listWithArticles[i].state = 0;
                             }
-                            else if (code[0] == l.name) {
+                            else if (code[1] == l.name) {
                                 listWithArticles[i].state = 0;
                             }
 

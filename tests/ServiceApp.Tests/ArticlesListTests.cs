@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CashRegisterCommTools;
 using ComponentsLib.DesignUserControls;
@@ -46,6 +48,34 @@ namespace ServiceApp.Tests
             Exchange(exchange, DataStorageTypeDef.PARENT, DataStorageTypeDef.DATABASE);
             Assert.Equal(7, Rows("A#42").Single().Get("UnitIndex").Value);
             Assert.Equal(2, Rows("H#00").Count);
+
+            // A drag that ends without a drop moves nothing: the catalogue and the group's list keep their items.
+            ListBox catalogue = Find<ListBox>(list, "articlesListBox"), assigned = Find<ListBox>(list, "listBox2");
+            catalogue.SetSelected(0, true);
+            DragAndCancel(list, catalogue);
+            DataGridView grid = Find<DataGridView>(list, "dataGridView1");
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            Handler(list, "dataGridView1_MouseClick", grid, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            assigned.SelectedIndex = 0;
+            DragAndCancel(list, assigned);
+            Assert.Equal(new[] { "590001.Water", "590001.Water" }, catalogue.Items.Cast<object>().Concat(assigned.Items.Cast<object>()).Select(o => o.ToString()));
+        }
+
+        static void Handler(ArticlesList list, string name, Control sender, EventArgs e)
+        {
+            typeof(ArticlesList).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { sender, e });
+        }
+
+        // A press of the mouse starts the drag; Escape, posted for the drag's own message loop
+        // (Mono's XplatUI), ends it without a drop.
+        static void DragAndCancel(ArticlesList list, ListBox box)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage",
+                BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            box.BeginInvoke((MethodInvoker)(() => post.Invoke(null, new object[] { box.Handle, Enum.ToObject(msg, 0x100), (IntPtr)0x1B, IntPtr.Zero })));
+            Handler(list, box.Name + "_MouseDown", box, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         }
     }
 }
