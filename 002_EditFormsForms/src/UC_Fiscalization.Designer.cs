@@ -157,7 +157,7 @@ namespace EditForms.Forms
             // uC_DbComboBox4
             // 
             resources.ApplyResources(this.uC_DbComboBox4, "uC_DbComboBox4");
-            this.uC_DbComboBox4.AllowedUserInputChars = "0;1;2;4";
+            this.uC_DbComboBox4.AllowedUserInputChars = "0;1;2;3";
             this.uC_DbComboBox4.CantBeBlank = true;
             this.uC_DbComboBox4.ConnectionWithField = "TypeUseEcr";
             this.uC_DbComboBox4.CustomItemsNames = "Stała;Rezerwowa;Mobilna;Inny";

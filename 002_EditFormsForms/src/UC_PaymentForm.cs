@@ -81,8 +81,8 @@ namespace EditForms.Forms
                     GlobalSettings.selectedDeviceName.Contains("Nano 2"))
                 {
                     this.uC_DbComboBox1.CustomItemsNames = "Karta;Czek;Bon;Kredyt;Przelew;Konto klienta;Waluta;Mobilna;Voucher";
-                    this.uC_DbComboBox1.CustomItemsValues = "0;1;2;3;4;5;6;9;10;11;";
-                    this.uC_DbComboBox1.AllowedUserInputChars = "0|1|2|3|4|5|6|9|10|11";
+                    this.uC_DbComboBox1.CustomItemsValues = "1;2;3;4;5;6;9;10;11;";
+                    this.uC_DbComboBox1.AllowedUserInputChars = "1|2|3|4|5|6|9|10|11";
                 }
                 if (GlobalSettings.selectedDeviceName.Equals("Sento Online 210"))
                 {

@@ -49,9 +49,9 @@ namespace EditForms.Forms
             // fills.
             string result = listProfiles.StandardOutput.ReadToEnd();
 
-            string[] test = { "BSSID 1" };
-            // Only "BSSID 1" splits the text, so each network gives its first address; piece 0,
-            // the text before the first match, is skipped.
+            string[] test = { "BSSID 1 " };
+            // Only "BSSID 1 " splits the text (not "BSSID 10"), so each network gives its first
+            // address; piece 0, the text before the first match, is skipped.
             string[] result1 = result.Split(test, 100, StringSplitOptions.RemoveEmptyEntries);
             string[] test1 = { "\r\n" };
             string[] resultat1 = new string[result1.Length];
@@ -71,6 +71,7 @@ namespace EditForms.Forms
             }
 
             listProfiles.WaitForExit();
+            listProfiles.Dispose();
             return resultat1;
         }
         private void uC_DbComboBox2_Enter(object sender, EventArgs e)

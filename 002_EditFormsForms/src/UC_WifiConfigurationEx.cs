@@ -34,6 +34,7 @@ namespace EditForms.Forms
             results = CommandPrompt.StandardOutput.ReadToEnd();
 
             CommandPrompt.WaitForExit();
+            CommandPrompt.Dispose();
         }
 
         private void uC_DbComboBox2_Enter(object sender, EventArgs e)

@@ -26,6 +26,7 @@ namespace EditForms.Forms
             // returns.
             string output = process.StandardOutput.ReadToEnd();
             process.WaitForExit();
+            process.Dispose();
         }
 
         private void uC_DbComboBox2_Enter(object sender, System.EventArgs e)

@@ -137,9 +137,22 @@ namespace ServiceApp.Tests
             var grid = Find<UC_Grid>(screen, "uC_Grid1");
             Pick(grid, 0);
             Assert.Equal("Promo", Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value);
-            Find<CheckBox>(screen, "checkBoxAll").Checked = true;
+            CheckBox all = Find<CheckBox>(screen, "checkBoxAll");
+            all.Checked = true;
             Click(grid, "buttonSave");
             Assert.Equal(127, Rows("G#01").Single().Get("Days").Value);
+
+            // The all box follows the days the user ticks, a day ticked again too, and an
+            // indeterminate all box leaves the days as they are.
+            CheckedListBox days = Find<CheckedListBox>(screen, "checkedListBox1");
+            days.SetItemChecked(0, false);
+            Assert.Equal(CheckState.Indeterminate, all.CheckState);
+            all.Checked = false;
+            days.SetItemChecked(0, true);
+            days.SetItemChecked(1, true);
+            Assert.Equal(CheckState.Indeterminate, all.CheckState);
+            Click(grid, "buttonSave");
+            Assert.Equal(3, Rows("G#01").Single().Get("Days").Value);
         }
 
         [Fact]

@@ -151,7 +151,7 @@ namespace ServiceApp.Tests
 
         [Theory]
         [InlineData("Nano 2", "x#00", null, "1;2;3;4;5;6;9;10;11;12")]
-        [InlineData("Nano 2", "q#02", "Karta;Czek;Bon;Kredyt;Przelew;Konto klienta;Waluta;Mobilna;Voucher", "0;1;2;3;4;5;6;9;10;11;")]
+        [InlineData("Nano 2", "q#02", "Karta;Czek;Bon;Kredyt;Przelew;Konto klienta;Waluta;Mobilna;Voucher", "1;2;3;4;5;6;9;10;11;")]
         [InlineData("Sento Online 210", "q#02", "Brak;Karta;Czek;Bon;Kredyt;Przelew;Konto klienta;Bazowa waluta obca (eur);Gotówka;Waluta;Mobilna;Voucher;Inna", "0;1;2;3;4;5;6;7;8;9;10;11;12")]
         public void PaymentKindsFollowPacketQ02AndTheModel(string device, string packetId, string names, string values)
         {
@@ -165,7 +165,7 @@ namespace ServiceApp.Tests
         {
             UC_BaseEditForm form = Screen("UC_PaymentForm", "q#02");
             UC_DbComboBox kind = Find<UC_DbComboBox>(form, "uC_DbComboBox1");
-            kind.SetValues(Record("Kind", "9"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
+            kind.SetValues(Record("Kind", "10"), DataExchangeType.CR_BETWEEN_DEVICE_AND_DB, true);
             Assert.Equal("Mobilna", kind.getTextValue());
             Assert.True(Find<UC_CheckBox>(form, "uC_CheckBox11").Visible);
             Assert.True(Find<Label>(form, "label12").Visible);

@@ -219,8 +219,14 @@ namespace EditForms.Universal_UC
             checkedListBox1.CheckOnClick = true;
 
         }
-        private void checkedListBox1_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Every change of a day's check, by mouse, keyboard or code, comes here before the day
+        /// takes its new state, so the counters count that day from e.
+        /// </summary>
+        private void checkedListBox1_ItemCheck(object sender, ItemCheckEventArgs e)
         {
+            selected = checkedListBox1.CheckedIndices.Count + (e.NewValue == CheckState.Checked ? 1 : 0) - (e.CurrentValue == CheckState.Checked ? 1 : 0);
+            unselected = total - selected;
             setAllCheckboxes();
             multicast();
         }
@@ -233,8 +239,8 @@ namespace EditForms.Universal_UC
             decimlValueOfCheckbox = 0;
             string binaryString = "";
             // In Extended mode, a checked "all" box is stored as the single flag "10000000", which
-            // gives 128, instead of the seven day bits.
-            if (m_Extended && checkBoxAll.Checked)
+            // gives 128, instead of the seven day bits; an indeterminate one stores the days.
+            if (m_Extended && checkBoxAll.CheckState == CheckState.Checked)
             {
                 binaryString = "10000000";
             }
@@ -256,8 +262,9 @@ namespace EditForms.Universal_UC
             
         }
         /// <summary>
-        /// Checking or unchecking the "all" box applies that state to every day. It does nothing
-        /// while m_DisableChangeEvent is set.
+        /// Checking or unchecking the "all" box applies that state to every day; an indeterminate
+        /// box, set when some days are checked, changes none. It does nothing while
+        /// m_DisableChangeEvent is set, which it sets itself while it changes the days.
         /// </summary>
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
@@ -268,6 +275,7 @@ namespace EditForms.Universal_UC
             multicast();
 
             CheckBox cb = (CheckBox)sender;
+            m_DisableChangeEvent = true;
             if (cb.CheckState == CheckState.Checked)
             {
                 for (int i = 0; i < checkedListBox1.Items.Count; i++)
@@ -275,13 +283,14 @@ namespace EditForms.Universal_UC
                     checkedListBox1.SetItemCheckState(i, CheckState.Checked);
                 }
             }
-            else
+            else if (cb.CheckState == CheckState.Unchecked)
             {
                 for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 {
                     checkedListBox1.SetItemCheckState(i, CheckState.Unchecked);
                 }
             }
+            m_DisableChangeEvent = false;
         }
         /// <summary>
         /// This marks the value as changed and notifies the host form through multicastCallback,
