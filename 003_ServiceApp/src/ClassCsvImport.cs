@@ -15,7 +15,7 @@ namespace ServiceApp
 
         /// <summary>
         /// One entry for tableKey. DataStartPosiotion is the byte where the first data line starts;
-        /// the length is counted the way ImportToDb counts what it reads (characters plus 2 a line).
+        /// the length is counted the way ImportToDb counts what it reads (UTF-8 bytes plus 2 a line).
         /// </summary>
         public static TableEntry[] GetAvaibleTablesToImport(string csvFileName, int skip, string tableKey)
         {
@@ -31,7 +31,7 @@ namespace ServiceApp
             {
                 string line;
                 while ((line = reader.ReadLine()) != null)
-                    length += line.Length + 2;
+                    length += Encoding.UTF8.GetByteCount(line) + 2;
             }
             TableEntry entry = new TableEntry();
             entry.TagInFile = tableKey;

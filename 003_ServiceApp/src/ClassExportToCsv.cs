@@ -112,20 +112,19 @@ namespace ServiceApp
             using (var sftp = new SftpClient(Host, Port, Username, Password))
             {
                 sftp.Connect();
-                // The local file is created, and any existing one truncated, before existence on
-                // the server is checked, so a missing remote file leaves an empty local file
-                // behind.
-                using (var fileStreamOut = File.Create(localDestFile))
+                // The local file is created, and any existing one truncated, only once the file
+                // is known to exist on the server.
+                if (CheckExistFileSftp(remoteFile))
                 {
-                    if (CheckExistFileSftp(remoteFile))
+                    using (var fileStreamOut = File.Create(localDestFile))
                     {
                         sftp.DownloadFile(remoteFile, fileStreamOut);
                         sftp.Disconnect();
                         return true;
                     }
-                    System.Windows.MessageBox.Show("Plik nie istnieje lub brak dostępu do serwera");
-                    return false;
                 }
+                System.Windows.MessageBox.Show("Plik nie istnieje lub brak dostępu do serwera");
+                return false;
             }
         }
 
@@ -148,8 +147,8 @@ namespace ServiceApp
             // Set connection info
             using (var sftp = new SftpClient(Host, Port, Username, Password))
             {
-                // Connect, change directory and listing are in one try, so if any of them fails
-                // the error is only shown and the upload below still runs on the same client.
+                // Connect, change directory and listing are in one try; if any of them fails the
+                // error is shown and nothing is uploaded.
                 try
                 {
                     sftp.Connect();
@@ -171,6 +170,7 @@ namespace ServiceApp
                 catch (Exception ex)
                 {
                     System.Windows.MessageBox.Show(ex.Message);
+                    return;
                 }
                 // FileMode.Open throws if the file is missing, and nothing here catches that.
                 using (var fileStream = new FileStream(localFile, FileMode.Open))
@@ -302,7 +302,7 @@ namespace ServiceApp
                         // Column 7 is the retail price in the NOVICLOUD layout, so "12,50" becomes
                         // "12.50" and does not clash with the comma separator.
                         if (i == 7) inData[i] = inData[i].Replace(",", ".");
-                        outData.Add("\"" + inData[i] + "\"");
+                        outData.Add("\"" + inData[i].Replace("\"", "\"\"") + "\"");
                         break;
                     case ExportToCvsFormat.NSERWIS:
                         outData.Add(inData[i]);
@@ -370,13 +370,14 @@ namespace ServiceApp
 
             if (expFormat == ExportToCvsFormat.NSERWIS)
             {
-                // Six headers but seven values per row: Department is written between JM and Cena
-                // with no header of its own.
+                // Seven headers over the seven values per row: Department, under Asortyment as in
+                // NOVICLOUD, is written between JM and Cena.
                 headerDataList.Add("Kod towaru");
                 headerDataList.Add("Nazwa");
                 headerDataList.Add("Typ");
                 headerDataList.Add("Stawka VAT");
                 headerDataList.Add("JM");
+                headerDataList.Add("Asortyment");
                 headerDataList.Add("Cena");
                 headerDataList = FieldsFormat(1, headerDataList, expFormat);
             }
@@ -385,7 +386,7 @@ namespace ServiceApp
             // The column list includes Index, which only the BILL branch reads.
             var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdToSave), packetsDefinition[packetIdToSave], new[] { "Index", "EAN", "Name", "Price", "PTU", "Unit", "Department", "IsDeposit" });
             DataCollection rowData;
-
+            var skipped = "";
 
 
             // loop that takes data from row, format it and adds to CSV row
@@ -393,7 +394,7 @@ namespace ServiceApp
             {
                 var lineData = new List<string>();
                 // Any failure on a row, such as a missing key in pTuCharToVal or pTuCharToVal1,
-                // drops only that row from the file without any message.
+                // drops only that row from the file; the rows dropped are named after the export.
                 try
                 {
 
@@ -465,15 +466,17 @@ namespace ServiceApp
                 }
                 catch (Exception)
                 {
-                    // ignored
+                    skipped += "\n" + rowData.Get("Name").Value;
                 }
             }
             // The handle is closed after the loop, so an exception outside the inner try would
             // leave it open.
             dataBase.CloseReadHandle(handle);
             SaveToCsv(expFormat, csvFileName, headerDataList, colfile);
+            if (skipped != "")
+                System.Windows.MessageBox.Show("Pominięto towary, których jednostki lub stawki VAT nie ma w bazie:" + skipped);
 
-            return true;
+            return skipped == "";
         }
     }
 

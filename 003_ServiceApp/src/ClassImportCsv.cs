@@ -23,14 +23,13 @@ namespace ServiceApp
                                       Packet packetDefinition, Dictionary<string, string> columnIsNullIfIsEqual,
                                       bool dropTable, bool pluAndDeposit, char separator, int skip, bool isCSV, BackgroundWorker worker)
         {
-            // The reader is never closed, so the file stays open after the method returns.
-            var fileStreamIn = new StreamReader(csvFile, Encoding.UTF8);
+            // The reader is closed whichever way the method ends.
+            using var fileStreamIn = new StreamReader(csvFile, Encoding.UTF8);
             string[] colfile;
             var newRow = new DataCollection();
             var handle = (DBDataExchange.DataHandle)null;
             var firstItem = true;
-            // Byte count assumes one byte per character plus CRLF; non-ASCII UTF-8 text or LF-only
-            // lines make it drift from the real position.
+            // Bytes read: each line's UTF-8 bytes plus 2 for CRLF, as the callers count csvLen.
             long dataRed = 0;
             string line;
             // ReSharper disable once NotAccessedVariable
@@ -59,7 +58,7 @@ namespace ServiceApp
             fileStreamIn.BaseStream.Position = csvOffset;
             while ((line = fileStreamIn.ReadLine()) != null)
             {
-                dataRed += line.Length + 2;
+                dataRed += Encoding.UTF8.GetByteCount(line) + 2;
                 lineNum++;
                 // csvLen of zero throws DivideByZeroException here.
                 worker.ReportProgress((int)((dataRed * 100) / csvLen));
@@ -174,9 +173,9 @@ namespace ServiceApp
                     {
                         if (rowFiledToDbNameMap[i].Length > 0 && colfile[i].Length > 0)
                         {
-                            // Quotes are stripped and doubled quotes undone only when a quote
-                            // appears inside the field; a plain quoted "abc" keeps its quotes.
-                            if (colfile[i].Length > 2 && colfile[i].Substring(1, colfile[i].Length - 2).IndexOf('"') >= 0)
+                            // A field with a quote loses its enclosing quotes, and its doubled
+                            // quotes are undone; a plain quoted "abc" gives abc.
+                            if (colfile[i].Length >= 2 && colfile[i].IndexOf('"') >= 0)
                             {
                                 if (colfile[i][0] == '"' && colfile[i][colfile[i].Length - 1] == '"') colfile[i] = colfile[i].Substring(1, colfile[i].Length - 2);
                                 colfile[i] = colfile[i].Replace("\"\"", "\"");

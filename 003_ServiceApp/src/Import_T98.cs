@@ -206,18 +206,18 @@ namespace ServiceApp
        /// <returns>List of table names avaible to import, and some de details ..</returns>
         public static TableEntry[] GetAvaibleTablesToImport(string csvFileName)
         {
-            // Positions are counted as characters plus 2 for CRLF, so they match byte offsets only
-            // for ASCII text with CRLF line endings.
+            // Positions are counted as UTF-8 bytes plus 2 for CRLF, so they are byte offsets for
+            // files with CRLF line endings.
             string line, readLine;
             TableEntry newEntry = null;
             long prev, readPosition = 0;
             try
             {
-                StreamReader csvFile = new StreamReader(csvFileName, System.Text.Encoding.UTF8);
+                using StreamReader csvFile = new StreamReader(csvFileName, System.Text.Encoding.UTF8);
                 List<TableEntry> allTables = new List<TableEntry>();
                 List<TableEntry> ret = new List<TableEntry>();
                 line = csvFile.ReadLine();
-                readPosition += line.Length + 2;
+                readPosition += System.Text.Encoding.UTF8.GetByteCount(line) + 2;
                 // Returns null, not an empty array, when the first line lacks the export tag, and
                 // also on any exception.
                 if (!line.Contains("[TANGOEXPORT]"))
@@ -229,7 +229,7 @@ namespace ServiceApp
                 {
                     prev = readPosition;
                     line = csvFile.ReadLine();
-                    readPosition += line.Length + 2;
+                    readPosition += System.Text.Encoding.UTF8.GetByteCount(line) + 2;
                     // The last line of the file is never looked at as a tag.
                     if (csvFile.EndOfStream)
                     {
@@ -251,7 +251,7 @@ namespace ServiceApp
                             // The line after a known tag is skipped; data starts at the line after
                             // that.
                             readLine = csvFile.ReadLine();
-                            readPosition += readLine.Length + 2;
+                            readPosition += System.Text.Encoding.UTF8.GetByteCount(readLine) + 2;
                             newEntry = new TableEntry();
                             newEntry.TagInFile = line;
                             newEntry.DataStartPosiotion = readPosition;

@@ -72,6 +72,7 @@ namespace ServiceApp
             if (!created)
             {
                 recreateLogger();
+                created = true;
             }
             if (Settings.Default.LogDB)
             {
@@ -81,8 +82,10 @@ namespace ServiceApp
                 }
                 catch (IOException) //if file went offline
                 {
-                    // An IO error closes the writer instead of propagating to the caller.
+                    // An IO error closes the writer instead of propagating to the caller; the next
+                    // write opens it again.
                     tw.Close();
+                    created = false;
                 }
             }
         }

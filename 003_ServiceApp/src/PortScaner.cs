@@ -87,8 +87,6 @@ namespace ServiceApp
         //=======================================
         private void FindPort()
         {
-            m_Break = false;
-
             try
             {
 

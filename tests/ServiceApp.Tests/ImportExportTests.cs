@@ -62,7 +62,7 @@ namespace ServiceApp.Tests
         {
             string file = WriteFile("tango.csv",
                 "[TANGOEXPORT]",
-                "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2;kg",
+                "[Units.DB]", "Lp;Index;Name", "1;1;szt", "2;2;łyżka",
                 "[Other.DB]", "a;b", "1;2",
                 "[Cashier.DB]", "Code;Name;Password;x;Granted;Taken;Role;y",
                 "[PLU.DB]", "header",
@@ -75,7 +75,8 @@ namespace ServiceApp.Tests
             // The unknown section ends the units; the cashiers' section has no data lines.
             Assert.Equal(new[] { "Jednostki", "Towary" }, tables.Select(t => t.ToString()));
             Assert.True(ClassTango98Import.MakeImport(file, tables, db, packets, true, false, worker));
-            Assert.Equal(new[] { "0|szt", "1|kg" }, Read("I#01", "Index", "Name"));
+            // The Polish letters of a unit take two bytes each: the articles' section is still found where it starts.
+            Assert.Equal(new[] { "0|szt", "1|łyżka" }, Read("I#01", "Index", "Name"));
             Assert.Equal(new[] { "Chleb|5900004|3,20|B|1", "Mleko|5900001|2,50|A|2" }, Read("I#00", "Name", "EAN", "Price", "PTU", "Unit"));
             Assert.Empty(MessageBox.Shown);
         }
@@ -90,6 +91,8 @@ namespace ServiceApp.Tests
             Assert.ThrowsAny<Exception>(() => ClassTango98Import.MakeImport(file, tables, db, packets, false, false, worker));
             Assert.Equal(new[] { "Niepoprawny plik importu" }, MessageBox.Shown);
             Assert.Equal(new[] { "0|szt" }, Read("I#01", "Index", "Name"));
+            // The import left no reader open on the file.
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]
@@ -98,7 +101,7 @@ namespace ServiceApp.Tests
             // UTF-8 with a byte order mark, a header with Polish letters and LF line ends: the data
             // still starts at the first byte after the skipped line.
             string path = Path.Combine(dir, "articles.csv");
-            File.WriteAllText(path, "Kod;Nazwa;Pomiń;Cena\n5900010;Żurek;x;6,99\n5900011;\"Mleko \"\"Łaciate\"\"\";y;3,49\n", new UTF8Encoding(true));
+            File.WriteAllText(path, "Kod;Nazwa;Pomiń;Cena\n5900010;Żurek;x;6,99\n5900011;\"Mleko \"\"Łaciate\"\"\";y;3,49\n5900012;\"Chleb\";z;3,20\n", new UTF8Encoding(true));
             // What the wizard hands over: the picked columns and the defaults, by database column.
             ClassCsvImport.m_TranslateCsvToTableName = new Dictionary<string, TableNameEntry>
             {
@@ -111,7 +114,7 @@ namespace ServiceApp.Tests
             Assert.True(ClassImportCsv.ImportToDb(packet.DbTablename, entry.TableDefEntry.DbColumnNames, null, path, entry.DataStartPosiotion,
                 entry.DataEndPosiotion - entry.DataStartPosiotion, db, packet, entry.TableDefEntry.columnIsNullIfIsEqual, true, false, ';', 1, true, worker));
 
-            Assert.Equal(new[] { "Mleko \"Łaciate\"|5900011|3,49|A|False", "Żurek|5900010|6,99|A|False" },
+            Assert.Equal(new[] { "Chleb|5900012|3,20|A|False", "Mleko \"Łaciate\"|5900011|3,49|A|False", "Żurek|5900010|6,99|A|False" },
                 Read("I#00", "Name", "EAN", "Price", "PTU", "IsDeposit"));
             Assert.Empty(MessageBox.Shown);
         }
@@ -128,7 +131,7 @@ namespace ServiceApp.Tests
             Put(db, packets["I#00"],
                 Record("Index", 1, "Name", "Mleko", "EAN", "5900001", "Price", "2,50", "PTU", "A", "Unit", 1, "Department", 1, "IsDeposit", "False"),
                 Record("Index", 2, "Name", "Butelka", "EAN", "5900002", "Price", "0,50", "PTU", "z", "Unit", 2, "Department", 2, "IsDeposit", "True"),
-                Record("Index", 3, "Name", "Sok", "EAN", "5900003", "Price", "4,00", "PTU", "E", "Unit", 1, "Department", 1, "IsDeposit", "False"),
+                Record("Index", 3, "Name", "Sok \"Ola\"", "EAN", "5900003", "Price", "4,00", "PTU", "E", "Unit", 1, "Department", 1, "IsDeposit", "False"),
                 Record("Index", 4, "Name", "Woda", "EAN", "5900004", "Price", "1,00", "PTU", "F", "Unit", 9, "Department", 1, "IsDeposit", "False"));
         }
 
@@ -158,10 +161,11 @@ namespace ServiceApp.Tests
             {
                 "\"5900001\",\"Mleko\",\"0\",\"23.00\",\"szt\",\"1\",\"\",\"2.50\",\"0\",\"0\",\"0\",\"1\",\"\",\"\",\"\",\"\",\"\",\"\"",
                 "\"5900002\",\"Butelka\",\"6\",\"7.00\",\"kg\",\"2\",\"\",\"0.50\",\"0\",\"0\",\"0\",\"1\",\"\",\"\",\"\",\"\",\"\",\"\"",
-                "\"5900003\",\"Sok\",\"0\",\"zw\",\"szt\",\"1\",\"\",\"4.00\",\"0\",\"0\",\"0\",\"1\",\"\",\"\",\"\",\"\",\"\",\"\"",
+                "\"5900003\",\"Sok \"\"Ola\"\"\",\"0\",\"zw\",\"szt\",\"1\",\"\",\"4.00\",\"0\",\"0\",\"0\",\"1\",\"\",\"\",\"\",\"\",\"\",\"\"",
             }, q.Skip(1));
-            Assert.Single(MessageBox.Shown);
-            Assert.Equal(new[] { "Kod towaru;Nazwa;Typ;Stawka VAT;JM;Cena", "5900001;Mleko;0;A;szt;1;2,50", "5900002;Butelka;6;z;kg;2;0,50", "5900003;Sok;0;E;szt;1;4,00" },
+            // Both exports name the article they leave out.
+            Assert.Equal(2, MessageBox.Shown.Count(m => m.EndsWith(":\nWoda")));
+            Assert.Equal(new[] { "Kod towaru;Nazwa;Typ;Stawka VAT;JM;Asortyment;Cena", "5900001;Mleko;0;A;szt;1;2,50", "5900002;Butelka;6;z;kg;2;0,50", "5900003;Sok \"Ola\";0;E;szt;1;4,00" },
                 Lines(plain));
         }
 
@@ -181,11 +185,12 @@ namespace ServiceApp.Tests
 
             // The path of the wizard's step 8.
             Assert.True(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/" + uniqueNo + ".csv", local));
-            Assert.Equal(new[] { "1;5900001;Mleko;A;szt;2,50;0;0;0", "2;5900002;Butelka;z;kg;0,50;0;0;0", "3;5900003;Sok;E;szt;4,00;0;0;0", "4;5900004;Woda;F;szt;1,00;0;0;0" },
+            Assert.Equal(new[] { "1;5900001;Mleko;A;szt;2,50;0;0;0", "2;5900002;Butelka;z;kg;0,50;0;0;0", "3;5900003;Sok \"Ola\";E;szt;4,00;0;0;0", "4;5900004;Woda;F;szt;1,00;0;0;0" },
                 Lines(local));
             MessageBox.Shown.Clear();
             Assert.False(ClassExportToCsv.DownloadFromSftp("/bill_nserwis/none" + uniqueNo + ".csv", local));
             Assert.Equal(new[] { "Plik nie istnieje lub brak dostępu do serwera" }, MessageBox.Shown);
+            Assert.Equal(4, Lines(local).Length);
         }
     }
 }

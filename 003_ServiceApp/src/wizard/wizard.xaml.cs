@@ -646,6 +646,8 @@ namespace ServiceApp.wizard
                 // Step6 CSV
                 case 5:
                     {
+                        // Attached once however often the step is visited.
+                        comboBoxDefaultValue.SelectionChanged -= new SelectionChangedEventHandler(comboBoxDefaultValue_SelectionChanged);
                         comboBoxDefaultValue.SelectionChanged += new SelectionChangedEventHandler(comboBoxDefaultValue_SelectionChanged);
                         labelTop6.Content = ServiceApp.Properties.wizard.LabelTop6;
                         labelDetail6.Content = ServiceApp.Properties.wizard.LabelDetail6;
@@ -713,7 +715,9 @@ namespace ServiceApp.wizard
                         }
                         catch (Exception e)
                         {
-                            
+                            // As for a failed download: back to step 7, with the error shown.
+                            tabControl1.SelectedIndex = 7;
+                            MessageBox.Show(e.Message);
                         }
                         break;
                     }
@@ -1364,9 +1368,9 @@ namespace ServiceApp.wizard
         /// </summary>
         private void List2_Drop(object sender, DragEventArgs e)
         {
-            string pickedItemStr = dragged.Content.ToString();
             if (dragged == null)
                 return;
+            string pickedItemStr = dragged.Content.ToString();
             // There can be no more mapped fields than there are CSV columns, because the position
             // in listBoxPicked pairs each field with a column.
             if (listBoxFromCSV.Items.Count > listBoxPicked.Items.Count)
@@ -1723,8 +1727,11 @@ namespace ServiceApp.wizard
 
                     List<string> availableList = new List<string>();
                     // The mapped display names are turned into resource names, keeping the order
-                    // of listBoxPicked, since that order pairs them with the CSV columns.
-                    foreach (string str in listBoxPicked.Items)
+                    // of listBoxPicked, since that order pairs them with the CSV columns. Its
+                    // items are taken on the window's thread, which owns the list box.
+                    object[] picked = null;
+                    this.Dispatcher.Invoke((Action)(() => picked = listBoxPicked.Items.Cast<object>().ToArray()));
+                    foreach (string str in picked)
                         availableList.Add(GetResxNameByValue(str));
 
                     // The translation runs once per window. A second pass would look up keys that
