@@ -31,7 +31,7 @@ namespace ServiceApp
             {
                 string line;
                 while ((line = reader.ReadLine()) != null)
-                    length += Encoding.UTF8.GetByteCount(line) + 2;
+                    length += ClassImportCsv.LineBytes(line);
             }
             TableEntry entry = new TableEntry();
             entry.TagInFile = tableKey;

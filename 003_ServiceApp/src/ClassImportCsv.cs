@@ -58,7 +58,7 @@ namespace ServiceApp
             fileStreamIn.BaseStream.Position = csvOffset;
             while ((line = fileStreamIn.ReadLine()) != null)
             {
-                dataRed += Encoding.UTF8.GetByteCount(line) + 2;
+                dataRed += LineBytes(line);
                 lineNum++;
                 // csvLen of zero throws DivideByZeroException here.
                 worker.ReportProgress((int)((dataRed * 100) / csvLen));
@@ -275,6 +275,15 @@ namespace ServiceApp
             }
             showWarning = false;
             return true;
+        }
+
+        /// <summary>
+        /// The bytes a line takes in the file: its UTF-8 bytes plus 2 for CRLF. The positions and
+        /// lengths that the callers hand to ImportToDb are counted with it too, so they agree.
+        /// </summary>
+        public static long LineBytes(string line)
+        {
+            return Encoding.UTF8.GetByteCount(line) + 2;
         }
 
         /// <summary>

@@ -217,7 +217,7 @@ namespace ServiceApp
                 List<TableEntry> allTables = new List<TableEntry>();
                 List<TableEntry> ret = new List<TableEntry>();
                 line = csvFile.ReadLine();
-                readPosition += System.Text.Encoding.UTF8.GetByteCount(line) + 2;
+                readPosition += ClassImportCsv.LineBytes(line);
                 // Returns null, not an empty array, when the first line lacks the export tag, and
                 // also on any exception.
                 if (!line.Contains("[TANGOEXPORT]"))
@@ -229,7 +229,7 @@ namespace ServiceApp
                 {
                     prev = readPosition;
                     line = csvFile.ReadLine();
-                    readPosition += System.Text.Encoding.UTF8.GetByteCount(line) + 2;
+                    readPosition += ClassImportCsv.LineBytes(line);
                     // The last line of the file is never looked at as a tag.
                     if (csvFile.EndOfStream)
                     {
@@ -251,7 +251,7 @@ namespace ServiceApp
                             // The line after a known tag is skipped; data starts at the line after
                             // that.
                             readLine = csvFile.ReadLine();
-                            readPosition += System.Text.Encoding.UTF8.GetByteCount(readLine) + 2;
+                            readPosition += ClassImportCsv.LineBytes(readLine);
                             newEntry = new TableEntry();
                             newEntry.TagInFile = line;
                             newEntry.DataStartPosiotion = readPosition;
