@@ -66,7 +66,7 @@ namespace ComponentsLib.DesignUserControls
             }
             catch (ClassGlobalException ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using TypesLib;
 
@@ -98,7 +99,7 @@ namespace ComponentsLib.DesignUserControls
         /// </summary>
         public override bool SetValues(DataCollection values, DataExchangeType dataExchangeType, bool firstWrite)
         {
-            if (values == null || !System.Linq.Enumerable.Any(gridTableColumnDefinition, d => values.ContainsKey(d.ColumnDBName))) return false;
+            if (values == null || !gridTableColumnDefinition.Any(d => values.ContainsKey(d.ColumnDBName))) return false;
             if (firstWrite) dataGridView1.Rows.Clear();
             DataGridViewRow row = new DataGridViewRow();
             row.CreateCells(dataGridView1);
