@@ -240,8 +240,7 @@ namespace ComponentsLib.DesignUserControls
             listBox2.Items.Clear();
             for (int i = 0; i < listWithArticles.Count; i++)
             {
-                ListWithArticles l = new ListWithArticles();
-                l = listWithArticles[i];
+                ListWithArticles l = listWithArticles[i];
                 // Entries with state 0 stay hidden, so removed assignments do not reappear.
                 if (l.idList == listArticles[listIndex].id)
                     if (l.state > 0)
@@ -298,8 +297,7 @@ namespace ComponentsLib.DesignUserControls
                     {
                         for (int i = 0; i < listWithArticles.Count; i++)
                         {
-                            ListWithArticles l = new ListWithArticles();
-                            l = listWithArticles[i];
+                            ListWithArticles l = listWithArticles[i];
                             if (code[0] == l.ean) {
                                 // Marked rather than deleted so GetValues still reports the
                                 // removal with Task 0; matching entries in every group are marked.
