@@ -65,8 +65,7 @@ namespace ComponentsLib.DesignUserControls
             if (firstRead) index = 0;
             // Reaching index == Count ends the sequence.
             if (listWithArticles == null || listWithArticles.Count == 0 || listWithArticles.Count == index) return null;
-            DataCollection dsc = new DataCollection(
-            );
+            DataCollection dsc = new DataCollection();
 
             dsc.Add("Task", listWithArticles[index].state);
             dsc.Add("UnitIndex", listWithArticles[index].id);
