@@ -546,7 +546,7 @@ partial class UC_InvoiceOption
       this.uC_DbComboBox1.PacketsForDataExchange = null;
       this.uC_DbComboBox1.PropertiesObject = null;
       this.uC_DbComboBox1.SourceTableName = "";
-      this.uC_DbComboBox1.SourceType = ((ComponentsLib.DesignUserControls.UC_DbComboBox.SourceTypes)(ComponentsLib.DesignUserControls.UC_DbComboBox.SourceTypes.CustomListAsItems));
+      this.uC_DbComboBox1.SourceType = ComponentsLib.DesignUserControls.UC_DbComboBox.SourceTypes.CustomListAsItems;
       this.uC_DbComboBox1.TabId = 1;
       this.uC_DbComboBox1.ToolTipMsg1 = null;
       this.uC_DbComboBox1.Translate_ColumnWithName = "";
