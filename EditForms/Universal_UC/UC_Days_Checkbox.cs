@@ -209,8 +209,8 @@ namespace EditForms.Universal_UC
             
             // The order of the days fixes the bit positions, so reordering these items changes the
             // meaning of stored masks.
-            string[] intArray = { "Poniedziałek", "Wtorek", "Środa", "Czwartek", "Piątek", "Sobota", "Niedziela" };
-            checkedListBox1.Items.AddRange(intArray);
+            string[] dayNames = { "Poniedziałek", "Wtorek", "Środa", "Czwartek", "Piątek", "Sobota", "Niedziela" };
+            checkedListBox1.Items.AddRange(dayNames);
 
             checkBoxAll.Text="Wszystkie";
 
