@@ -49,30 +49,30 @@ namespace EditForms.Forms
             // fills.
             string result = listProfiles.StandardOutput.ReadToEnd();
 
-            string[] test = { "BSSID 1 " };
+            string[] firstBssid = { "BSSID 1 " };
             // Only "BSSID 1 " splits the text (not "BSSID 10"), so each network gives its first
             // address; piece 0, the text before the first match, is skipped.
-            string[] result1 = result.Split(test, 100, StringSplitOptions.RemoveEmptyEntries);
-            string[] test1 = { "\r\n" };
-            string[] resultat1 = new string[result1.Length];
-            for (int i = 1; i < result1.Length; i++)
+            string[] networks = result.Split(firstBssid, 100, StringSplitOptions.RemoveEmptyEntries);
+            string[] lineBreak = { "\r\n" };
+            string[] addresses = new string[networks.Length];
+            for (int i = 1; i < networks.Length; i++)
             {
-                result1[i] = result1[i].Trim();
+                networks[i] = networks[i].Trim();
                 // Example: " : xx:xx:xx:xx:xx:xx" trims to ": xx:…", then dropping the colon and
                 // trimming leaves the bare address.
-                result1[i] = result1[i].Substring(1, result1[i].Length - 1).Trim();
+                networks[i] = networks[i].Substring(1, networks[i].Length - 1).Trim();
             }
 
-            for (int i = 1; i < result1.Length; i++)
+            for (int i = 1; i < networks.Length; i++)
             {
                 // Keep the text up to the first line break, cutting any later BSSID lines.
-                string[] result2 = result1[i].Split(test1, StringSplitOptions.None);
-                resultat1[i - 1] = result2[0];
+                string[] lines = networks[i].Split(lineBreak, StringSplitOptions.None);
+                addresses[i - 1] = lines[0];
             }
 
             listProfiles.WaitForExit();
             listProfiles.Dispose();
-            return resultat1;
+            return addresses;
         }
         private void uC_DbComboBox2_Enter(object sender, EventArgs e)
         {
