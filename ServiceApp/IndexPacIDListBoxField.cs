@@ -4,7 +4,7 @@ namespace ServiceApp
 {
     /// <summary>
     /// One entry of the device menu: the packet and screen (or report) it opens, as menu.xml
-    /// gives them. Tag holds the entry's check box and MyNew its control in the menu, when it has them.
+    /// gives them. Tag holds the entry's check box and ItemControl its control in the menu, when it has them.
     /// </summary>
     public class IndexPacIDListBoxField
     {
@@ -47,6 +47,6 @@ namespace ServiceApp
         public ReaportOption ReaportRangeDialogOption { get; private set; }
         public bool CanBeImpExpByFs { get; private set; }
         public object Tag { get; set; }
-        public object MyNew { get; set; }
+        public object ItemControl { get; set; }
     }
 }

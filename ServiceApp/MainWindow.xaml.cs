@@ -1175,7 +1175,7 @@ namespace ServiceApp
             IndexPacIDListBoxField field = null;
 
             // Items can be raised by a control or by a StackPanel; the Tag holds the menu field in
-            // both cases, and the field's MyNew is the item's control, which is painted below.
+            // both cases, and the field's ItemControl is the item's control, which is painted below.
             if (sender is Control)
                 field = (IndexPacIDListBoxField)((Control)sender).Tag;
             else if (sender is StackPanel)
@@ -1210,7 +1210,7 @@ namespace ServiceApp
             lGB.EndPoint = new System.Windows.Point(1, .5);
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, (byte)130, (byte)182, (byte)221), 0)); // Light Blue
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Colors.White, 1));
-            (field.MyNew as Control).Background = lGB;
+            (field.ItemControl as Control).Background = lGB;
         }
 
         /// <summary>
@@ -1225,9 +1225,9 @@ namespace ServiceApp
                     continue;
                 foreach (IndexPacIDListBoxField field in menuExpander.ItemsData)
                 {
-                    if (field.MyNew != null)
+                    if (field.ItemControl != null)
                     {
-                        (field.MyNew as Control).Background = System.Windows.Media.Brushes.Transparent;
+                        (field.ItemControl as Control).Background = System.Windows.Media.Brushes.Transparent;
                     }
                 }
             }

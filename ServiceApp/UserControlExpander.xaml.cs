@@ -93,7 +93,7 @@ namespace ServiceApp
             Label item = new Label { Content = content, Tag = field, Padding = new Thickness(20, 2, 2, 2), Cursor = Cursors.Hand };
             // A click on the item's check box is handled by the box and does not open the item.
             item.MouseLeftButtonUp += (sender, e) => { if (ItemClicked != null) ItemClicked(item, EventArgs.Empty); };
-            field.MyNew = item;
+            field.ItemControl = item;
             itemsData.Add(field);
             itemsPanel.Children.Add(item);
         }
