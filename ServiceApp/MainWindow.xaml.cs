@@ -528,7 +528,7 @@ namespace ServiceApp
             DBNamePathTouple dbItem = (DBNamePathTouple)entry.AsignedData;
             DBNamePathTouple newDBItem = null;
             bool warningMessage=AppSettings.WarningNewDB;
-            bool newDataBase = false;
+            bool alreadyListed = false;
             try
             {
 
@@ -619,12 +619,12 @@ namespace ServiceApp
                     if (dbLastItem.DbPath == newDBItem.DbPath)
                     {
                         dbLastItem.DbUsed = DateTime.Now;
-                        newDataBase = true;
+                        alreadyListed = true;
                         break;
                     }
                 }
 
-                if (!newDataBase)
+                if (!alreadyListed)
                     DatabasesComboBox.AddItem("data\\appImages\\database_64x64.png", newDBItem.DbName, newDBItem);
 
                 object[] itemDatas = DatabasesComboBox.ItemDataList.ToArray();
