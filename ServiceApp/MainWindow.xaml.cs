@@ -36,7 +36,7 @@ namespace ServiceApp
         ReportCriteriaUC reaportParamsEdit = null;
         IndexPacIDListBoxField SelectedMenuItemField; 
 
-        public AboutWindow m_NewWindow = null;
+        public AboutWindow m_AboutWindow = null;
 
         public ServiceApp.wizard.wizard WizardWindow = null;
         public ProgramSettings ProgramSettingsWindow = null;
@@ -1844,13 +1844,13 @@ namespace ServiceApp
 
         private void About_Click(object sender, RoutedEventArgs e)
         {
-            if (m_NewWindow == null)
+            if (m_AboutWindow == null)
             {
-                m_NewWindow = new AboutWindow(new AboutWindow.OnCloseDelegate(this.onContentWindowClose), new AboutWindow.OnShowDelegate(this.onContentWindowShow));
+                m_AboutWindow = new AboutWindow(new AboutWindow.OnCloseDelegate(this.onContentWindowClose), new AboutWindow.OnShowDelegate(this.onContentWindowShow));
             }
-            m_NewWindow.Owner = this;
-            m_NewWindow.Show();
-            m_NewWindow.Activate();
+            m_AboutWindow.Owner = this;
+            m_AboutWindow.Show();
+            m_AboutWindow.Activate();
         }
 
         /// <summary>
@@ -1859,7 +1859,7 @@ namespace ServiceApp
         /// </summary>
         private void onContentWindowClose()
         {
-            m_NewWindow = null;
+            m_AboutWindow = null;
             WizardWindow = null;
             ProgramSettingsWindow = null;
 
