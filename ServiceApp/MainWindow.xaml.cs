@@ -522,7 +522,7 @@ namespace ServiceApp
         /// <param name="e"></param>
         private void DatabasesComboBox_SelectionChanged(object sender, EventArgs e)
         {
-            if (dbDataExchange != null) ((System.Data.Common.DbConnection)dbDataExchange.DbConnection).Close();
+            if (dbDataExchange != null) dbDataExchange.DbConnection.Close();
             UserControlComboBoxItem entry = (UserControlComboBoxItem)sender;
             lastSelectedDB = entry;
             DBNamePathTouple dbItem = (DBNamePathTouple)entry.AsignedData;
@@ -735,7 +735,7 @@ namespace ServiceApp
                 }
 
                 if (menu.SelectNodes("icon").Count > 0)
-                    icon = menu.SelectNodes("icon")[0].Attributes["src"].Value.ToString();
+                    icon = menu.SelectNodes("icon")[0].Attributes["src"].Value;
                 iconPath = System.Windows.Forms.Application.StartupPath + "\\" + GlobalSettings.DATA_FOLDER + "\\icons\\" + icon;
 
                 XmlNodeList tempList;
@@ -759,7 +759,7 @@ namespace ServiceApp
 
                 foreach (XmlNode childnode in tempList)
                 {
-                    String Id = childnode.Attributes["id"].Value.ToString();
+                    String Id = childnode.Attributes["id"].Value;
                     /*NIE LOKALIZOWANE*/
                     String FormName = "";
                     /*NIE LOKALIZOWANE*/
@@ -786,18 +786,18 @@ namespace ServiceApp
 
                     if (childnode.Attributes["report"] != null)
                     {
-                        report = Boolean.Parse(childnode.Attributes["report"].Value.ToString());
+                        report = Boolean.Parse(childnode.Attributes["report"].Value);
                         reportXslFileName = allNodes[0].SelectNodes("reportXslFile")[0].InnerText;
                     }
 
                     if (childnode.Attributes["formName"] != null)
-                        FormName = childnode.Attributes["formName"].Value.ToString();
+                        FormName = childnode.Attributes["formName"].Value;
                     if (childnode.Attributes["buttons"] != null)
-                        buttons = childnode.Attributes["buttons"].Value.ToString();
+                        buttons = childnode.Attributes["buttons"].Value;
                     if (childnode.Attributes["newFormModel"] != null)
                         newFormModel = bool.Parse(childnode.Attributes["newFormModel"].Value);
                     if (childnode.Attributes["check"] != null)
-                        checkbox = Boolean.Parse(childnode.Attributes["check"].Value.ToString());
+                        checkbox = Boolean.Parse(childnode.Attributes["check"].Value);
 
                     String displayName = packet.PacketDescription;
 
@@ -822,7 +822,7 @@ namespace ServiceApp
                     if (childnode.Attributes["canBeImpExpByFs"] != null)
                         canBeImpExpByFs = bool.Parse(childnode.Attributes["canBeImpExpByFs"].Value);
 
-                    IndexPacIDListBoxField indexPacIDField = new IndexPacIDListBoxField(packet.PacketID, Convert.ToBoolean(report), reportXslFileName, FormName, displayName, newFormModel, buttons, nazwa, categoryImage, raportRangeDialogOption, canBeImpExpByFs);
+                    IndexPacIDListBoxField indexPacIDField = new IndexPacIDListBoxField(packet.PacketID, report, reportXslFileName, FormName, displayName, newFormModel, buttons, nazwa, categoryImage, raportRangeDialogOption, canBeImpExpByFs);
 
                     // Deposit forms are hidden on "Taxi e", and taxi-service forms appear only on
                     // "Taxi e" and "Vega Taxi e".
@@ -1208,7 +1208,7 @@ namespace ServiceApp
             System.Windows.Media.LinearGradientBrush lGB = new System.Windows.Media.LinearGradientBrush();
             lGB.StartPoint = new System.Windows.Point(0, .5);
             lGB.EndPoint = new System.Windows.Point(1, .5);
-            lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, (byte)130, (byte)182, (byte)221), 0)); // Light Blue
+            lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, 130, 182, 221), 0)); // Light Blue
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Colors.White, 1));
             (field.ItemControl as Control).Background = lGB;
         }
@@ -1239,11 +1239,11 @@ namespace ServiceApp
             // The buttons string is read at even positions 0, 2, 4, 6 and 8, so a separator is
             // expected between flags; "1,0,1,1,0" enables send, delete and save. A string shorter
             // than nine characters throws IndexOutOfRangeException.
-            SendFromPCToDevice.IsEnabled = (buttonsVisibilityAttribs[0] == '1') ? true : false;
-            ReceiveFromFiscalDevice.IsEnabled = (buttonsVisibilityAttribs[2] == '1') ? true : false;
-            DeleteInDevice.IsEnabled = (buttonsVisibilityAttribs[4] == '1') ? true : false;
-            SaveButton.IsEnabled = (buttonsVisibilityAttribs[6] == '1') ? true : false;
-            PrintButton.IsEnabled = (buttonsVisibilityAttribs[8] == '1') ? true : false;
+            SendFromPCToDevice.IsEnabled = buttonsVisibilityAttribs[0] == '1';
+            ReceiveFromFiscalDevice.IsEnabled = buttonsVisibilityAttribs[2] == '1';
+            DeleteInDevice.IsEnabled = buttonsVisibilityAttribs[4] == '1';
+            SaveButton.IsEnabled = buttonsVisibilityAttribs[6] == '1';
+            PrintButton.IsEnabled = buttonsVisibilityAttribs[8] == '1';
         }
 
         private void Window_Closed(object sender, EventArgs e)
@@ -1315,7 +1315,7 @@ namespace ServiceApp
         {
 
 
-            UserControlComboBoxItem SI = (UserControlComboBoxItem)ComMediaComboBox.SelectedItemData;
+            UserControlComboBoxItem SI = ComMediaComboBox.SelectedItemData;
 
             if (SI.AsignedData == null) return;
 
@@ -1378,7 +1378,7 @@ namespace ServiceApp
         {
             UserControlComboBoxItem entry = (UserControlComboBoxItem)sender;
             ApplyCommMediaSettings((CommunicationSettings)entry.AsignedData);
-            if (entry.Title.ToString() != "")
+            if (entry.Title != "")
             {
                 AppSettings.GlobalOffline = false;
                 workingOffline = false;
@@ -1805,7 +1805,7 @@ namespace ServiceApp
             {
                 report.print();
             }
-            else if (SelectedMenuItemField.PacketID.ToString() == "J#00")
+            else if (SelectedMenuItemField.PacketID == "J#00")
             {
                 // Saving before printing makes the printed keyboard match the layout stored in the
                 // database.
@@ -1817,7 +1817,7 @@ namespace ServiceApp
 
                 keyBoardUCPrint.ShowDialog();
             }
-            else if (SelectedMenuItemField.FormName.ToString() == "UC_Edit_PLU")
+            else if (SelectedMenuItemField.FormName == "UC_Edit_PLU")
             {
                 ComponentsLib.DesignUserControls.UC_Grid grid = ((EditForms.Forms.UC_Edit_PLU)(this.UserControlArea.Child)).uC_Grid1;
                 if (grid.dataGridView1.RowCount > 0)
@@ -1826,7 +1826,7 @@ namespace ServiceApp
                     PrintFromDB pfdb = new PrintFromDB(grid.listOfPLU, grid.visibleColumns);
                 }
             }
-            else if (SelectedMenuItemField.FormName.ToString() == "UC_Edit_PLU_small")
+            else if (SelectedMenuItemField.FormName == "UC_Edit_PLU_small")
             {
                 ComponentsLib.DesignUserControls.UC_Grid grid = ((EditForms.Forms.UC_Edit_PLU_small)(this.UserControlArea.Child)).uC_Grid1;
                 if (grid.dataGridView1.RowCount > 0)
