@@ -360,8 +360,6 @@ namespace ServiceApp
                 msgBox.SetCheckbox(ServiceApp.Properties.Resources.DSTMACheckbox);
                 msgBox.ShowDialog();
 
-                CustomMessageBox.DialogBoxResult result = msgBox.DialogBoxResult;
-
                 if (msgBox.CheckboxChecked == true)
                 {
                     AppSettings.WarningChangeDevice = true;
@@ -1032,7 +1030,6 @@ namespace ServiceApp
 
             Type myType = typeof(EditForms.Forms.UC_BaseEditForm);
             Assembly myAssembly = myType.Assembly;
-            AssemblyName myAssemblyName = myType.Assembly.GetName();
 
             // The form is looked up first as "ServiceApp.EditForms.<name>" and then as
             // "EditForms.Forms.<name>". If neither exists, it is created from ComponentsLib and
@@ -1061,7 +1058,6 @@ namespace ServiceApp
             {
                 myType = typeof(ComponentsLib.SuperUserCtrl);
                 myAssembly = myType.Assembly;
-                myAssemblyName = myType.Assembly.GetName();
                 type = myAssembly.GetType("ComponentsLib.DesignUserControls." + field.FormName);
                 ComponentsLib.SuperUserCtrl superUserCtrl = (ComponentsLib.SuperUserCtrl)Activator.CreateInstance(type);
 
