@@ -726,19 +726,19 @@ namespace ServiceApp
                 String nazwa = menu.SelectNodes("label[@lang='" + AppSettings.Language.ToLower() + "']")[0].InnerText;
                 String icon = "";
                 String iconPath = "";
-                bool active_inactive = false;
+                bool inactive = false;
                 if (menu.SelectNodes("visual")[0] != null && menu.SelectNodes("visual")[0].OuterXml.Contains("NO"))
                 {
-                    active_inactive = true;
+                    inactive = true;
                 }
 
                 if (menu.SelectNodes("icon").Count > 0)
                     icon = menu.SelectNodes("icon")[0].Attributes["src"].Value;
                 iconPath = System.Windows.Forms.Application.StartupPath + "\\" + GlobalSettings.DATA_FOLDER + "\\icons\\" + icon;
 
-                XmlNodeList tempList;
+                XmlNodeList packetNodes;
 
-                UserControlExpander menuExpander = new UserControlExpander(active_inactive);
+                UserControlExpander menuExpander = new UserControlExpander(inactive);
                 menuExpander.ItemClicked += new EventHandler(menuExpander_ItemClicked);
                 menuExpander.CheckBoxAllGroup.Checked += new RoutedEventHandler(CheckBoxAllGroup_Checked);
                 menuExpander.CheckBoxAllGroup.Unchecked += new RoutedEventHandler(CheckBoxAllGroup_Unchecked);
@@ -751,11 +751,11 @@ namespace ServiceApp
                 menuExpander.Text = nazwa;
                 categoryImage.Source = menuExpander.Image;
 
-                tempList = menu.SelectNodes("Packet");
+                packetNodes = menu.SelectNodes("Packet");
 
                
 
-                foreach (XmlNode childnode in tempList)
+                foreach (XmlNode childnode in packetNodes)
                 {
                     String Id = childnode.Attributes["id"].Value;
                     /*NIE LOKALIZOWANE*/
