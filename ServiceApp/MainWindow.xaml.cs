@@ -275,12 +275,12 @@ namespace ServiceApp
                 string source = Path.GetTempPath() + "NSerwisKasy_setup.exe";
                 string dest = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\update.exe";
                 string tempPath = Path.GetTempPath();
-                string updateFile = "https://www.updates.example/sites/default/files/dla-programistow/kasy-fiskalne/";
+                string updateUrl = "https://www.updates.example/sites/default/files/dla-programistow/kasy-fiskalne/";
                 string updateTXT = "update.txt";
 
                 List<string> update_txt = new List<string>();
 
-                update_txt = update.getUpdateInfo(updateFile, updateTXT, tempPath, 1);
+                update_txt = update.getUpdateInfo(updateUrl, updateTXT, tempPath, 1);
                 System.Globalization.CultureInfo invariantCulture = System.Globalization.CultureInfo.InvariantCulture;
                 // Dots are removed before parsing, so "1.2.3" becomes 123. The comparison only
                 // holds when both versions have the same number of parts. The current version is
