@@ -31,7 +31,7 @@ namespace ServiceApp.wizard
 
         public delegate void OnShowDelegate();
 
-        private int i;
+        private int completedCount;
 
         private static object syncRoot = new Object();
 
@@ -101,7 +101,7 @@ namespace ServiceApp.wizard
             this.WhatButtonActivateNext();
             this.WhatTableCsv();
             this.ButtonNames();
-            this.i = 0;
+            this.completedCount = 0;
 
             textBoxseparator.KeyUp += new KeyEventHandler(this.textBoxseparator_KeyUp);
             textBoxSkip.KeyUp += new KeyEventHandler(this.textBoxSkip_KeyUp);
@@ -1639,14 +1639,14 @@ namespace ServiceApp.wizard
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             if (ImportStatus == true)
             {
-                // The counter i starts at 0 in the constructor, so the success message shows only
+                // completedCount starts at 0 in the constructor, so the success message shows only
                 // on the first completion this window handles, even if the completed event reaches
                 // it more than once.
-                if (i == 0)
+                if (completedCount == 0)
                 {
                     System.Windows.MessageBox.Show(ServiceApp.Properties.wizard.lastStateFinished);
                 }
-                i++;
+                completedCount++;
                 this.Close();
             }
             else
