@@ -163,7 +163,6 @@ namespace ServiceApp.wizard
         {
             if (appSettings.LastOpenDatabase == null)
             {
-                RoutedEventArgs a = new RoutedEventArgs();
                 MessageBox.Show(ServiceApp.Properties.wizard.pickDB);
                 return false;
             }
@@ -1406,7 +1405,6 @@ namespace ServiceApp.wizard
                 {
                     try
                     {
-                        System.Drawing.Point p = System.Windows.Forms.Cursor.Position;
                         Point position1 = e.GetPosition((ListBox)sender);
 
                         // This assumes each row is 15 px high. For example, Y = 47 gives row 3.
@@ -1481,7 +1479,6 @@ namespace ServiceApp.wizard
         /// </summary>
         private void CountDDPosition(object sender, DragEventArgs e, out int pos)
         {
-            System.Drawing.Point p = System.Windows.Forms.Cursor.Position;
             Point position1 = e.GetPosition((ListBox)sender);
 
             pos = (int)Math.Floor(position1.Y / 15);
@@ -1766,10 +1763,9 @@ namespace ServiceApp.wizard
                             entries[0].TableDefEntry.DbColumnNames.Add("OpenPrice");
                             entries[0].TableDefEntry.DbColumnNames.Add("IsDeposit");
                         }
-                        bool skipRow = false;
                         // The length passed is end minus start. For example, a start of 2 and an
                         // end of 10 give 8.
-                        ImportStatus = ClassImportCsv.ImportToDb(pakiet.DbTablename, entries[0].TableDefEntry.DbColumnNames, null, dbFile, entries[0].DataStartPosiotion, entries[0].DataEndPosiotion - entries[0].DataStartPosiotion, m_dataBase, pakiet, entries[0].TableDefEntry.columnIsNullIfIsEqual, dropTableBefore, skipRow, separator, skip, true, backgroundWorker1);
+                        ImportStatus = ClassImportCsv.ImportToDb(pakiet.DbTablename, entries[0].TableDefEntry.DbColumnNames, null, dbFile, entries[0].DataStartPosiotion, entries[0].DataEndPosiotion - entries[0].DataStartPosiotion, m_dataBase, pakiet, entries[0].TableDefEntry.columnIsNullIfIsEqual, dropTableBefore, false, separator, skip, true, backgroundWorker1);
                     }));
                 }
             }
