@@ -869,9 +869,9 @@ namespace ServiceApp.wizard
         /// </summary>
         private void CheckWhetherCameBack()
         {
-            foreach (CheckBox a in TablesChoice)
+            foreach (CheckBox checkBox in TablesChoice)
             {
-                if (a.IsChecked == true)
+                if (checkBox.IsChecked == true)
                 {
                     nextButton.IsEnabled = true;
                 }
@@ -1405,11 +1405,11 @@ namespace ServiceApp.wizard
                 {
                     try
                     {
-                        Point position1 = e.GetPosition((ListBox)sender);
+                        Point position = e.GetPosition((ListBox)sender);
 
                         // This assumes each row is 15 px high. For example, Y = 47 gives row 3.
                         // The value is clamped to Count so a drop below the last item appends.
-                        int pos = (int)Math.Floor(position1.Y / 15);
+                        int pos = (int)Math.Floor(position.Y / 15);
                         if (pos > listBoxPicked.Items.Count)
                             pos = listBoxPicked.Items.Count;
                         if (listBoxPicked.Items.Count != 0)
@@ -1421,7 +1421,7 @@ namespace ServiceApp.wizard
                             }
                             if (pos < 0)
                                 pos = 0;
-                            if (dragged == dragged.InputHitTest(position1))
+                            if (dragged == dragged.InputHitTest(position))
                                 return;
                         }
 
@@ -1479,16 +1479,16 @@ namespace ServiceApp.wizard
         /// </summary>
         private void CountDDPosition(object sender, DragEventArgs e, out int pos)
         {
-            Point position1 = e.GetPosition((ListBox)sender);
+            Point position = e.GetPosition((ListBox)sender);
 
-            pos = (int)Math.Floor(position1.Y / 15);
+            pos = (int)Math.Floor(position.Y / 15);
             // When reordering, the largest valid index is Count − 1 because the item is already in
             // the list. For example, with 4 items, a drop at row 6 becomes 3.
             if (pos >= listBoxPicked.Items.Count)
                 pos = listBoxPicked.Items.Count - 1; //give max value according to your ListBox
             if (pos < 0)
                 pos = 0;
-            if (dragged == dragged.InputHitTest(position1) && dragSourceList2)
+            if (dragged == dragged.InputHitTest(position) && dragSourceList2)
             {
                 dragSourceList2 = false;
             }
@@ -1621,8 +1621,8 @@ namespace ServiceApp.wizard
             }
             else
             {
-                DataObject objectt = new DataObject(DataFormats.Text, dragged.ToString());
-                DragDrop.DoDragDrop(dragged, objectt, DragDropEffects.All);
+                DataObject dragData = new DataObject(DataFormats.Text, dragged.ToString());
+                DragDrop.DoDragDrop(dragged, dragData, DragDropEffects.All);
             }
         }
 
