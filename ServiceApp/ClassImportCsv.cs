@@ -34,7 +34,7 @@ namespace ServiceApp
             string line;
             // ReSharper disable once NotAccessedVariable
             var lineNum = skip;
-            var showWarning = false;
+            var skipWarning = false;
 
 
             // With pluAndDeposit the table is dropped only for a non-PLU table whose null map has
@@ -134,7 +134,7 @@ namespace ServiceApp
                     {
 
                         //skip prompting if specyfied AND finished setup. 
-                        if (!showWarning)
+                        if (!skipWarning)
                         {
                             string messageLin = ServiceApp.Properties.wizard.linesNoMatch1 + lineNum + " " + ServiceApp.Properties.wizard.linesNoMatch2;
                             
@@ -151,7 +151,7 @@ namespace ServiceApp
                             // asking.
                             if (ask.CheckboxChecked)
                             {
-                                showWarning = true;
+                                skipWarning = true;
                             }
 
                             if (res == DialogBoxResult.Button1)
@@ -266,14 +266,14 @@ namespace ServiceApp
                         string exc = "Wystąpił problem z zaimportowaniem danych\n Prawdopodobnie plik nie zawiera tylko danych importu towarów";
                         MessageBox.Show(exc);
                     }
-                    showWarning = false;
+                    skipWarning = false;
                     return false;
                 }
                 // Stops once the counted bytes reach csvLen, so the next table's tag is not read
                 // as data.
                 if ((dataRed >= csvLen)) break;
             }
-            showWarning = false;
+            skipWarning = false;
             return true;
         }
 
