@@ -27,7 +27,7 @@ namespace ServiceApp
             using var fileStreamIn = new StreamReader(csvFile, Encoding.UTF8);
             string[] colfile;
             var newRow = new DataCollection();
-            var handle = (DBDataExchange.DataHandle)null;
+            DBDataExchange.DataHandle handle = null;
             var firstItem = true;
             // Bytes read: each line's UTF-8 bytes plus 2 for CRLF, as the callers count csvLen.
             long dataRed = 0;
@@ -247,7 +247,7 @@ namespace ServiceApp
                     {
                         // HelpLink is expected as "place;code"; with no ';' IndexOf gives -1 and
                         // Substring throws inside the catch.
-                        int sepLoc = ex.HelpLink.ToString().IndexOf(";");
+                        int sepLoc = ex.HelpLink.IndexOf(";");
                         string exPlace = ex.HelpLink.Substring(0, sepLoc);
                         string exCode = ex.HelpLink.Substring(sepLoc + 1, ex.HelpLink.Length - (sepLoc + 1));
 
@@ -271,7 +271,7 @@ namespace ServiceApp
                 }
                 // Stops once the counted bytes reach csvLen, so the next table's tag is not read
                 // as data.
-                if ((dataRed >= csvLen)) break;
+                if (dataRed >= csvLen) break;
             }
             skipWarning = false;
             return true;
@@ -294,7 +294,7 @@ namespace ServiceApp
             string message = "";
             for (int i = 0; i < line.Length; i++)
             {
-                message += line[i].ToString() + ";";
+                message += line[i] + ";";
             }
             return message;
         }
