@@ -244,17 +244,17 @@ namespace ServiceApp
             // Reads packet I#01 into a map from unit index text to unit name. Index goes through
             // int and back to text so "01" and "1" give the same key. A duplicate index throws
             // from Add.
-            var packetIdWithPtu = "I#01"; //PLU PTU
-            var pTuToCharMap = new Dictionary<string, string>();
-            var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdWithPtu), packetsDefinition[packetIdWithPtu], null);
+            var packetIdWithJm = "I#01";
+            var jmNames = new Dictionary<string, string>();
+            var handle = dataBase.PrepareReadFromDB(dataExchange.toDbTableName(packetIdWithJm), packetsDefinition[packetIdWithJm], null);
             DataCollection readData;
             while ((readData = dataBase.ReadFromDB(handle)) != null)
             {
                 int index = Convert.ToInt32(readData.Get("Index").Value.ToString());
-                pTuToCharMap.Add(index.ToString(), readData.Get("Name").Value.ToString());
+                jmNames.Add(index.ToString(), readData.Get("Name").Value.ToString());
             }
             dataBase.CloseReadHandle(handle);
-            return pTuToCharMap;
+            return jmNames;
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace ServiceApp
             // Both lookup maps are built before the format is checked, so every layout needs the
             // rate row and the unit table to be readable.
             var pTuCharToVal = GetPtuCharToVal(dataBase, packetsDefinition, dataExchange);
-            var pTuCharToVal1 = GetJmNames(dataBase, packetsDefinition, dataExchange);
+            var jmNames = GetJmNames(dataBase, packetsDefinition, dataExchange);
 
 
             // The test is case sensitive, so "x.CSV" becomes "x.CSV.csv".
@@ -393,7 +393,7 @@ namespace ServiceApp
             while ((rowData = dataBase.ReadFromDB(handle)) != null)
             {
                 var lineData = new List<string>();
-                // Any failure on a row, such as a missing key in pTuCharToVal or pTuCharToVal1,
+                // Any failure on a row, such as a missing key in pTuCharToVal or jmNames,
                 // drops only that row from the file; the rows dropped are named after the export.
                 try
                 {
@@ -428,7 +428,7 @@ namespace ServiceApp
                         lineData.Add(rowData.Get("Name").Value.ToString());
                         lineData.Add(ToExpType(rowData.Get("IsDeposit").Value.ToString()));
                         lineData.Add(rowData.Get("PTU").Value.ToString());
-                        lineData.Add(pTuCharToVal1[rowData.Get("Unit").Value.ToString()]);
+                        lineData.Add(jmNames[rowData.Get("Unit").Value.ToString()]);
                         lineData.Add(rowData.Get("Department").Value.ToString());
                         lineData.Add(rowData.Get("Price").Value.ToString());
                         colfile.Add(FieldsFormat(1, lineData, expFormat));
@@ -445,7 +445,7 @@ namespace ServiceApp
                         lineData.Add(pTuCharToVal[rowData.Get("PTU").Value.ToString()]);
                         // The unit index must be in the I#01 map, or the row is dropped by the
                         // catch below.
-                        lineData.Add(pTuCharToVal1[rowData.Get("Unit").Value.ToString()]);
+                        lineData.Add(jmNames[rowData.Get("Unit").Value.ToString()]);
                         lineData.Add(rowData.Get("Department").Value.ToString());
                         lineData.Add("");
                         lineData.Add(rowData.Get("Price").Value.ToString());
