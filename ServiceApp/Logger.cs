@@ -27,8 +27,8 @@ namespace ServiceApp
             string fileName = dbRecord.DbName;
             // Cutting at the last backslash keeps only the folder, so "C:\db\shop.db" gives
             // "C:\db". A path without a backslash gives -1, and Remove throws.
-            int permissionStart = (dbRecord.DbPath).LastIndexOf('\\');
-            string filePath = (dbRecord.DbPath.ToString()).Remove(permissionStart);
+            int lastBackslash = dbRecord.DbPath.LastIndexOf('\\');
+            string filePath = dbRecord.DbPath.Remove(lastBackslash);
             // Append mode keeps earlier entries.
             tw = TextWriter.Synchronized(File.AppendText(filePath + "\\" + fileName + "_log.txt"));
         }
