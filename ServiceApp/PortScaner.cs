@@ -39,9 +39,9 @@ namespace ServiceApp
         {
             // Polls rather than blocking on ReadByte so Stop can end the wait early. The deadline
             // is ReadTimeout (500 ms) from now.
-            long t1 = Environment.TickCount + m_Port.ReadTimeout;
+            long deadline = Environment.TickCount + m_Port.ReadTimeout;
 
-            while (Environment.TickCount < t1)
+            while (Environment.TickCount < deadline)
             {
                 if (m_Port.BytesToRead > 0) return (byte)m_Port.ReadByte();
                 // When stopped it returns 0, which is not ACK, so Check reports no device.
