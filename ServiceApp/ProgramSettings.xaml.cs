@@ -15,7 +15,7 @@ namespace ServiceApp
 
         OnCloseDelegate onCloseHandle = null;
         bool changedTwoCodes = false;
-        bool changedTwoCodes2 = false;
+        bool twoCodesNeedsRestart = false;
         bool changedLanguage = false;
         DBDataExchange dataBase = null;
         Properties.Settings AppSettings = Properties.Settings.Default;
@@ -55,19 +55,19 @@ namespace ServiceApp
 
         /// <summary>
         /// Handles both Checked and Unchecked. changedTwoCodes drives the delete prompts, while
-        /// changedTwoCodes2 survives a No answer and drives the restart notice on Save.
+        /// twoCodesNeedsRestart survives a No answer and drives the restart notice on Save.
         /// </summary>
         private void twoCodes_Checked(object sender, RoutedEventArgs e)
         {
             if (Properties.Settings.Default.TwoCodes != twoCodes.IsChecked.Value)
             {
                 changedTwoCodes = true;
-                changedTwoCodes2 = true;
+                twoCodesNeedsRestart = true;
             }
             else
             {
                 changedTwoCodes = false;
-                changedTwoCodes2 = false;
+                twoCodesNeedsRestart = false;
             }
         }
 
@@ -239,7 +239,7 @@ namespace ServiceApp
             // only for a change to dual codes or language.
             if(SaveAllSettings())
             {
-                if (changedTwoCodes2 ||
+                if (twoCodesNeedsRestart ||
                     changedLanguage)
                     MessageBox.Show(Properties.ProgramSettings.ProgramRestart);
                 Close();
