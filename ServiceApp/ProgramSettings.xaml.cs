@@ -99,7 +99,7 @@ namespace ServiceApp
 
         private bool SaveAllSettings()
         {
-            MessageBoxResult result, result2;
+            MessageBoxResult result, confirmResult;
 
             // True only while the TwoCodes box differs from the saved value. Yes then Yes drops
             // the product table, Yes then No or Cancel reverts the box and aborts the save, and No
@@ -111,16 +111,16 @@ namespace ServiceApp
                                         MessageBoxButton.YesNoCancel);
                 if (result == MessageBoxResult.Yes)
                 {
-                    result2 = MessageBox.Show(Properties.ProgramSettings.DeletePLUTableWarning2,
-                                              Properties.ProgramSettings.Warning,
-                                              MessageBoxButton.YesNo);
-                    if (result2 == MessageBoxResult.Yes)
+                    confirmResult = MessageBox.Show(Properties.ProgramSettings.DeletePLUTableWarning2,
+                                                    Properties.ProgramSettings.Warning,
+                                                    MessageBoxButton.YesNo);
+                    if (confirmResult == MessageBoxResult.Yes)
                     {
                         // Dropping the whole PLU table cannot be undone, so it only runs after Yes
                         // on both warning prompts and before any setting is written.
                         dataBase.DropWholeTableInDB("Table_PLU");
                     }
-                    else if (result2 == MessageBoxResult.No)
+                    else if (confirmResult == MessageBoxResult.No)
                     {
                         // Reverting raises twoCodes_Checked, which recomputes both change flags
                         // against the saved TwoCodes, so reverting the box also clears the restart
