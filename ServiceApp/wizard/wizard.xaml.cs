@@ -180,7 +180,7 @@ namespace ServiceApp.wizard
             {
                 if (T98ImportChoice.Children[c] is CheckBox)
                 {
-                    if (((CheckBox)T98ImportChoice.Children[c]).Name.ToString() != "checkBoxDropTableBefore")
+                    if (((CheckBox)T98ImportChoice.Children[c]).Name != "checkBoxDropTableBefore")
                     {
                         T98ImportChoice.Children.Remove(T98ImportChoice.Children[c]);
                         c--;
@@ -952,7 +952,7 @@ namespace ServiceApp.wizard
             foreach (CheckBox checkbox in TablesChoice)
             {
                 // The select-all box itself must stay usable so it can be unticked again.
-                if (checkbox.Name.ToString() != "checkBoxImportAll")
+                if (checkbox.Name != "checkBoxImportAll")
                 {
                     checkbox.IsEnabled = false;
                     checkbox.IsChecked = false;
