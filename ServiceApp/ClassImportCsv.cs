@@ -27,14 +27,14 @@ namespace ServiceApp
             using var fileStreamIn = new StreamReader(csvFile, Encoding.UTF8);
             string[] colfile;
             var newRow = new DataCollection();
-            var handle = (DBDataExchange.DataHandle)null;
+            DBDataExchange.DataHandle handle = null;
             var firstItem = true;
             // Bytes read: each line's UTF-8 bytes plus 2 for CRLF, as the callers count csvLen.
             long dataRed = 0;
             string line;
             // ReSharper disable once NotAccessedVariable
             var lineNum = skip;
-            var showWarning = false;
+            var skipWarning = false;
 
 
             // With pluAndDeposit the table is dropped only for a non-PLU table whose null map has
@@ -134,7 +134,7 @@ namespace ServiceApp
                     {
 
                         //skip prompting if specyfied AND finished setup. 
-                        if (!showWarning)
+                        if (!skipWarning)
                         {
                             string messageLin = ServiceApp.Properties.wizard.linesNoMatch1 + lineNum + " " + ServiceApp.Properties.wizard.linesNoMatch2;
                             
@@ -151,7 +151,7 @@ namespace ServiceApp
                             // asking.
                             if (ask.CheckboxChecked)
                             {
-                                showWarning = true;
+                                skipWarning = true;
                             }
 
                             if (res == DialogBoxResult.Button1)
@@ -247,7 +247,7 @@ namespace ServiceApp
                     {
                         // HelpLink is expected as "place;code"; with no ';' IndexOf gives -1 and
                         // Substring throws inside the catch.
-                        int sepLoc = ex.HelpLink.ToString().IndexOf(";");
+                        int sepLoc = ex.HelpLink.IndexOf(";");
                         string exPlace = ex.HelpLink.Substring(0, sepLoc);
                         string exCode = ex.HelpLink.Substring(sepLoc + 1, ex.HelpLink.Length - (sepLoc + 1));
 
@@ -266,14 +266,14 @@ namespace ServiceApp
                         string exc = "Wystąpił problem z zaimportowaniem danych\n Prawdopodobnie plik nie zawiera tylko danych importu towarów";
                         MessageBox.Show(exc);
                     }
-                    showWarning = false;
+                    skipWarning = false;
                     return false;
                 }
                 // Stops once the counted bytes reach csvLen, so the next table's tag is not read
                 // as data.
-                if ((dataRed >= csvLen)) break;
+                if (dataRed >= csvLen) break;
             }
-            showWarning = false;
+            skipWarning = false;
             return true;
         }
 
@@ -294,7 +294,7 @@ namespace ServiceApp
             string message = "";
             for (int i = 0; i < line.Length; i++)
             {
-                message += line[i].ToString() + ";";
+                message += line[i] + ";";
             }
             return message;
         }

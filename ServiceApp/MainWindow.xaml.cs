@@ -36,7 +36,7 @@ namespace ServiceApp
         ReportCriteriaUC reaportParamsEdit = null;
         IndexPacIDListBoxField SelectedMenuItemField; 
 
-        public AboutWindow m_NewWindow = null;
+        public AboutWindow m_AboutWindow = null;
 
         public ServiceApp.wizard.wizard WizardWindow = null;
         public ProgramSettings ProgramSettingsWindow = null;
@@ -275,12 +275,12 @@ namespace ServiceApp
                 string source = Path.GetTempPath() + "NSerwisKasy_setup.exe";
                 string dest = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\update.exe";
                 string tempPath = Path.GetTempPath();
-                string updateFile = "https://www.updates.example/sites/default/files/dla-programistow/kasy-fiskalne/";
+                string updateUrl = "https://www.updates.example/sites/default/files/dla-programistow/kasy-fiskalne/";
                 string updateTXT = "update.txt";
 
                 List<string> update_txt = new List<string>();
 
-                update_txt = update.getUpdateInfo(updateFile, updateTXT, tempPath, 1);
+                update_txt = update.getUpdateInfo(updateUrl, updateTXT, tempPath, 1);
                 System.Globalization.CultureInfo invariantCulture = System.Globalization.CultureInfo.InvariantCulture;
                 // Dots are removed before parsing, so "1.2.3" becomes 123. The comparison only
                 // holds when both versions have the same number of parts. The current version is
@@ -359,8 +359,6 @@ namespace ServiceApp
                 msgBox.SetButtons(new String[] { ServiceApp.Properties.Resources.Continue });
                 msgBox.SetCheckbox(ServiceApp.Properties.Resources.DSTMACheckbox);
                 msgBox.ShowDialog();
-
-                CustomMessageBox.DialogBoxResult result = msgBox.DialogBoxResult;
 
                 if (msgBox.CheckboxChecked == true)
                 {
@@ -522,13 +520,13 @@ namespace ServiceApp
         /// <param name="e"></param>
         private void DatabasesComboBox_SelectionChanged(object sender, EventArgs e)
         {
-            if (dbDataExchange != null) ((System.Data.Common.DbConnection)dbDataExchange.DbConnection).Close();
+            if (dbDataExchange != null) dbDataExchange.DbConnection.Close();
             UserControlComboBoxItem entry = (UserControlComboBoxItem)sender;
             lastSelectedDB = entry;
             DBNamePathTouple dbItem = (DBNamePathTouple)entry.AsignedData;
             DBNamePathTouple newDBItem = null;
             bool warningMessage=AppSettings.WarningNewDB;
-            bool newDataBase = false;
+            bool alreadyListed = false;
             try
             {
 
@@ -619,12 +617,12 @@ namespace ServiceApp
                     if (dbLastItem.DbPath == newDBItem.DbPath)
                     {
                         dbLastItem.DbUsed = DateTime.Now;
-                        newDataBase = true;
+                        alreadyListed = true;
                         break;
                     }
                 }
 
-                if (!newDataBase)
+                if (!alreadyListed)
                     DatabasesComboBox.AddItem("data\\appImages\\database_64x64.png", newDBItem.DbName, newDBItem);
 
                 object[] itemDatas = DatabasesComboBox.ItemDataList.ToArray();
@@ -728,19 +726,19 @@ namespace ServiceApp
                 String nazwa = menu.SelectNodes("label[@lang='" + AppSettings.Language.ToLower() + "']")[0].InnerText;
                 String icon = "";
                 String iconPath = "";
-                bool active_inactive = false;
+                bool inactive = false;
                 if (menu.SelectNodes("visual")[0] != null && menu.SelectNodes("visual")[0].OuterXml.Contains("NO"))
                 {
-                    active_inactive = true;
+                    inactive = true;
                 }
 
                 if (menu.SelectNodes("icon").Count > 0)
-                    icon = menu.SelectNodes("icon")[0].Attributes["src"].Value.ToString();
+                    icon = menu.SelectNodes("icon")[0].Attributes["src"].Value;
                 iconPath = System.Windows.Forms.Application.StartupPath + "\\" + GlobalSettings.DATA_FOLDER + "\\icons\\" + icon;
 
-                XmlNodeList tempList;
+                XmlNodeList packetNodes;
 
-                UserControlExpander menuExpander = new UserControlExpander(active_inactive);
+                UserControlExpander menuExpander = new UserControlExpander(inactive);
                 menuExpander.ItemClicked += new EventHandler(menuExpander_ItemClicked);
                 menuExpander.CheckBoxAllGroup.Checked += new RoutedEventHandler(CheckBoxAllGroup_Checked);
                 menuExpander.CheckBoxAllGroup.Unchecked += new RoutedEventHandler(CheckBoxAllGroup_Unchecked);
@@ -753,13 +751,13 @@ namespace ServiceApp
                 menuExpander.Text = nazwa;
                 categoryImage.Source = menuExpander.Image;
 
-                tempList = menu.SelectNodes("Packet");
+                packetNodes = menu.SelectNodes("Packet");
 
                
 
-                foreach (XmlNode childnode in tempList)
+                foreach (XmlNode childnode in packetNodes)
                 {
-                    String Id = childnode.Attributes["id"].Value.ToString();
+                    String Id = childnode.Attributes["id"].Value;
                     /*NIE LOKALIZOWANE*/
                     String FormName = "";
                     /*NIE LOKALIZOWANE*/
@@ -786,18 +784,18 @@ namespace ServiceApp
 
                     if (childnode.Attributes["report"] != null)
                     {
-                        report = Boolean.Parse(childnode.Attributes["report"].Value.ToString());
+                        report = Boolean.Parse(childnode.Attributes["report"].Value);
                         reportXslFileName = allNodes[0].SelectNodes("reportXslFile")[0].InnerText;
                     }
 
                     if (childnode.Attributes["formName"] != null)
-                        FormName = childnode.Attributes["formName"].Value.ToString();
+                        FormName = childnode.Attributes["formName"].Value;
                     if (childnode.Attributes["buttons"] != null)
-                        buttons = childnode.Attributes["buttons"].Value.ToString();
+                        buttons = childnode.Attributes["buttons"].Value;
                     if (childnode.Attributes["newFormModel"] != null)
                         newFormModel = bool.Parse(childnode.Attributes["newFormModel"].Value);
                     if (childnode.Attributes["check"] != null)
-                        checkbox = Boolean.Parse(childnode.Attributes["check"].Value.ToString());
+                        checkbox = Boolean.Parse(childnode.Attributes["check"].Value);
 
                     String displayName = packet.PacketDescription;
 
@@ -822,7 +820,7 @@ namespace ServiceApp
                     if (childnode.Attributes["canBeImpExpByFs"] != null)
                         canBeImpExpByFs = bool.Parse(childnode.Attributes["canBeImpExpByFs"].Value);
 
-                    IndexPacIDListBoxField indexPacIDField = new IndexPacIDListBoxField(packet.PacketID, Convert.ToBoolean(report), reportXslFileName, FormName, displayName, newFormModel, buttons, nazwa, categoryImage, raportRangeDialogOption, canBeImpExpByFs);
+                    IndexPacIDListBoxField indexPacIDField = new IndexPacIDListBoxField(packet.PacketID, report, reportXslFileName, FormName, displayName, newFormModel, buttons, nazwa, categoryImage, raportRangeDialogOption, canBeImpExpByFs);
 
                     // Deposit forms are hidden on "Taxi e", and taxi-service forms appear only on
                     // "Taxi e" and "Vega Taxi e".
@@ -1032,7 +1030,6 @@ namespace ServiceApp
 
             Type myType = typeof(EditForms.Forms.UC_BaseEditForm);
             Assembly myAssembly = myType.Assembly;
-            AssemblyName myAssemblyName = myType.Assembly.GetName();
 
             // The form is looked up first as "ServiceApp.EditForms.<name>" and then as
             // "EditForms.Forms.<name>". If neither exists, it is created from ComponentsLib and
@@ -1061,7 +1058,6 @@ namespace ServiceApp
             {
                 myType = typeof(ComponentsLib.SuperUserCtrl);
                 myAssembly = myType.Assembly;
-                myAssemblyName = myType.Assembly.GetName();
                 type = myAssembly.GetType("ComponentsLib.DesignUserControls." + field.FormName);
                 ComponentsLib.SuperUserCtrl superUserCtrl = (ComponentsLib.SuperUserCtrl)Activator.CreateInstance(type);
 
@@ -1175,7 +1171,7 @@ namespace ServiceApp
             IndexPacIDListBoxField field = null;
 
             // Items can be raised by a control or by a StackPanel; the Tag holds the menu field in
-            // both cases, and the field's MyNew is the item's control, which is painted below.
+            // both cases, and the field's ItemControl is the item's control, which is painted below.
             if (sender is Control)
                 field = (IndexPacIDListBoxField)((Control)sender).Tag;
             else if (sender is StackPanel)
@@ -1208,9 +1204,9 @@ namespace ServiceApp
             System.Windows.Media.LinearGradientBrush lGB = new System.Windows.Media.LinearGradientBrush();
             lGB.StartPoint = new System.Windows.Point(0, .5);
             lGB.EndPoint = new System.Windows.Point(1, .5);
-            lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, (byte)130, (byte)182, (byte)221), 0)); // Light Blue
+            lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Color.FromArgb(120, 130, 182, 221), 0)); // Light Blue
             lGB.GradientStops.Add(new System.Windows.Media.GradientStop(System.Windows.Media.Colors.White, 1));
-            (field.MyNew as Control).Background = lGB;
+            (field.ItemControl as Control).Background = lGB;
         }
 
         /// <summary>
@@ -1225,9 +1221,9 @@ namespace ServiceApp
                     continue;
                 foreach (IndexPacIDListBoxField field in menuExpander.ItemsData)
                 {
-                    if (field.MyNew != null)
+                    if (field.ItemControl != null)
                     {
-                        (field.MyNew as Control).Background = System.Windows.Media.Brushes.Transparent;
+                        (field.ItemControl as Control).Background = System.Windows.Media.Brushes.Transparent;
                     }
                 }
             }
@@ -1239,11 +1235,11 @@ namespace ServiceApp
             // The buttons string is read at even positions 0, 2, 4, 6 and 8, so a separator is
             // expected between flags; "1,0,1,1,0" enables send, delete and save. A string shorter
             // than nine characters throws IndexOutOfRangeException.
-            SendFromPCToDevice.IsEnabled = (buttonsVisibilityAttribs[0] == '1') ? true : false;
-            ReceiveFromFiscalDevice.IsEnabled = (buttonsVisibilityAttribs[2] == '1') ? true : false;
-            DeleteInDevice.IsEnabled = (buttonsVisibilityAttribs[4] == '1') ? true : false;
-            SaveButton.IsEnabled = (buttonsVisibilityAttribs[6] == '1') ? true : false;
-            PrintButton.IsEnabled = (buttonsVisibilityAttribs[8] == '1') ? true : false;
+            SendFromPCToDevice.IsEnabled = buttonsVisibilityAttribs[0] == '1';
+            ReceiveFromFiscalDevice.IsEnabled = buttonsVisibilityAttribs[2] == '1';
+            DeleteInDevice.IsEnabled = buttonsVisibilityAttribs[4] == '1';
+            SaveButton.IsEnabled = buttonsVisibilityAttribs[6] == '1';
+            PrintButton.IsEnabled = buttonsVisibilityAttribs[8] == '1';
         }
 
         private void Window_Closed(object sender, EventArgs e)
@@ -1315,7 +1311,7 @@ namespace ServiceApp
         {
 
 
-            UserControlComboBoxItem SI = (UserControlComboBoxItem)ComMediaComboBox.SelectedItemData;
+            UserControlComboBoxItem SI = ComMediaComboBox.SelectedItemData;
 
             if (SI.AsignedData == null) return;
 
@@ -1378,7 +1374,7 @@ namespace ServiceApp
         {
             UserControlComboBoxItem entry = (UserControlComboBoxItem)sender;
             ApplyCommMediaSettings((CommunicationSettings)entry.AsignedData);
-            if (entry.Title.ToString() != "")
+            if (entry.Title != "")
             {
                 AppSettings.GlobalOffline = false;
                 workingOffline = false;
@@ -1805,7 +1801,7 @@ namespace ServiceApp
             {
                 report.print();
             }
-            else if (SelectedMenuItemField.PacketID.ToString() == "J#00")
+            else if (SelectedMenuItemField.PacketID == "J#00")
             {
                 // Saving before printing makes the printed keyboard match the layout stored in the
                 // database.
@@ -1817,7 +1813,7 @@ namespace ServiceApp
 
                 keyBoardUCPrint.ShowDialog();
             }
-            else if (SelectedMenuItemField.FormName.ToString() == "UC_Edit_PLU")
+            else if (SelectedMenuItemField.FormName == "UC_Edit_PLU")
             {
                 ComponentsLib.DesignUserControls.UC_Grid grid = ((EditForms.Forms.UC_Edit_PLU)(this.UserControlArea.Child)).uC_Grid1;
                 if (grid.dataGridView1.RowCount > 0)
@@ -1826,7 +1822,7 @@ namespace ServiceApp
                     PrintFromDB pfdb = new PrintFromDB(grid.listOfPLU, grid.visibleColumns);
                 }
             }
-            else if (SelectedMenuItemField.FormName.ToString() == "UC_Edit_PLU_small")
+            else if (SelectedMenuItemField.FormName == "UC_Edit_PLU_small")
             {
                 ComponentsLib.DesignUserControls.UC_Grid grid = ((EditForms.Forms.UC_Edit_PLU_small)(this.UserControlArea.Child)).uC_Grid1;
                 if (grid.dataGridView1.RowCount > 0)
@@ -1844,13 +1840,13 @@ namespace ServiceApp
 
         private void About_Click(object sender, RoutedEventArgs e)
         {
-            if (m_NewWindow == null)
+            if (m_AboutWindow == null)
             {
-                m_NewWindow = new AboutWindow(new AboutWindow.OnCloseDelegate(this.onContentWindowClose), new AboutWindow.OnShowDelegate(this.onContentWindowShow));
+                m_AboutWindow = new AboutWindow(new AboutWindow.OnCloseDelegate(this.onContentWindowClose), new AboutWindow.OnShowDelegate(this.onContentWindowShow));
             }
-            m_NewWindow.Owner = this;
-            m_NewWindow.Show();
-            m_NewWindow.Activate();
+            m_AboutWindow.Owner = this;
+            m_AboutWindow.Show();
+            m_AboutWindow.Activate();
         }
 
         /// <summary>
@@ -1859,7 +1855,7 @@ namespace ServiceApp
         /// </summary>
         private void onContentWindowClose()
         {
-            m_NewWindow = null;
+            m_AboutWindow = null;
             WizardWindow = null;
             ProgramSettingsWindow = null;
 

@@ -31,7 +31,7 @@ namespace ServiceApp.wizard
 
         public delegate void OnShowDelegate();
 
-        private int i;
+        private int completedCount;
 
         private static object syncRoot = new Object();
 
@@ -101,7 +101,7 @@ namespace ServiceApp.wizard
             this.WhatButtonActivateNext();
             this.WhatTableCsv();
             this.ButtonNames();
-            this.i = 0;
+            this.completedCount = 0;
 
             textBoxseparator.KeyUp += new KeyEventHandler(this.textBoxseparator_KeyUp);
             textBoxSkip.KeyUp += new KeyEventHandler(this.textBoxSkip_KeyUp);
@@ -163,7 +163,6 @@ namespace ServiceApp.wizard
         {
             if (appSettings.LastOpenDatabase == null)
             {
-                RoutedEventArgs a = new RoutedEventArgs();
                 MessageBox.Show(ServiceApp.Properties.wizard.pickDB);
                 return false;
             }
@@ -181,7 +180,7 @@ namespace ServiceApp.wizard
             {
                 if (T98ImportChoice.Children[c] is CheckBox)
                 {
-                    if (((CheckBox)T98ImportChoice.Children[c]).Name.ToString() != "checkBoxDropTableBefore")
+                    if (((CheckBox)T98ImportChoice.Children[c]).Name != "checkBoxDropTableBefore")
                     {
                         T98ImportChoice.Children.Remove(T98ImportChoice.Children[c]);
                         c--;
@@ -870,9 +869,9 @@ namespace ServiceApp.wizard
         /// </summary>
         private void CheckWhetherCameBack()
         {
-            foreach (CheckBox a in TablesChoice)
+            foreach (CheckBox checkBox in TablesChoice)
             {
-                if (a.IsChecked == true)
+                if (checkBox.IsChecked == true)
                 {
                     nextButton.IsEnabled = true;
                 }
@@ -953,7 +952,7 @@ namespace ServiceApp.wizard
             foreach (CheckBox checkbox in TablesChoice)
             {
                 // The select-all box itself must stay usable so it can be unticked again.
-                if (checkbox.Name.ToString() != "checkBoxImportAll")
+                if (checkbox.Name != "checkBoxImportAll")
                 {
                     checkbox.IsEnabled = false;
                     checkbox.IsChecked = false;
@@ -1406,12 +1405,11 @@ namespace ServiceApp.wizard
                 {
                     try
                     {
-                        System.Drawing.Point p = System.Windows.Forms.Cursor.Position;
-                        Point position1 = e.GetPosition((ListBox)sender);
+                        Point position = e.GetPosition((ListBox)sender);
 
                         // This assumes each row is 15 px high. For example, Y = 47 gives row 3.
                         // The value is clamped to Count so a drop below the last item appends.
-                        int pos = (int)Math.Floor(position1.Y / 15);
+                        int pos = (int)Math.Floor(position.Y / 15);
                         if (pos > listBoxPicked.Items.Count)
                             pos = listBoxPicked.Items.Count;
                         if (listBoxPicked.Items.Count != 0)
@@ -1423,7 +1421,7 @@ namespace ServiceApp.wizard
                             }
                             if (pos < 0)
                                 pos = 0;
-                            if (dragged == dragged.InputHitTest(position1))
+                            if (dragged == dragged.InputHitTest(position))
                                 return;
                         }
 
@@ -1481,17 +1479,16 @@ namespace ServiceApp.wizard
         /// </summary>
         private void CountDDPosition(object sender, DragEventArgs e, out int pos)
         {
-            System.Drawing.Point p = System.Windows.Forms.Cursor.Position;
-            Point position1 = e.GetPosition((ListBox)sender);
+            Point position = e.GetPosition((ListBox)sender);
 
-            pos = (int)Math.Floor(position1.Y / 15);
+            pos = (int)Math.Floor(position.Y / 15);
             // When reordering, the largest valid index is Count − 1 because the item is already in
             // the list. For example, with 4 items, a drop at row 6 becomes 3.
             if (pos >= listBoxPicked.Items.Count)
                 pos = listBoxPicked.Items.Count - 1; //give max value according to your ListBox
             if (pos < 0)
                 pos = 0;
-            if (dragged == dragged.InputHitTest(position1) && dragSourceList2)
+            if (dragged == dragged.InputHitTest(position) && dragSourceList2)
             {
                 dragSourceList2 = false;
             }
@@ -1624,8 +1621,8 @@ namespace ServiceApp.wizard
             }
             else
             {
-                DataObject objectt = new DataObject(DataFormats.Text, dragged.ToString());
-                DragDrop.DoDragDrop(dragged, objectt, DragDropEffects.All);
+                DataObject dragData = new DataObject(DataFormats.Text, dragged.ToString());
+                DragDrop.DoDragDrop(dragged, dragData, DragDropEffects.All);
             }
         }
 
@@ -1639,14 +1636,14 @@ namespace ServiceApp.wizard
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             if (ImportStatus == true)
             {
-                // The counter i starts at 0 in the constructor, so the success message shows only
+                // completedCount starts at 0 in the constructor, so the success message shows only
                 // on the first completion this window handles, even if the completed event reaches
                 // it more than once.
-                if (i == 0)
+                if (completedCount == 0)
                 {
                     System.Windows.MessageBox.Show(ServiceApp.Properties.wizard.lastStateFinished);
                 }
-                i++;
+                completedCount++;
                 this.Close();
             }
             else
@@ -1766,10 +1763,9 @@ namespace ServiceApp.wizard
                             entries[0].TableDefEntry.DbColumnNames.Add("OpenPrice");
                             entries[0].TableDefEntry.DbColumnNames.Add("IsDeposit");
                         }
-                        bool skipRow = false;
                         // The length passed is end minus start. For example, a start of 2 and an
                         // end of 10 give 8.
-                        ImportStatus = ClassImportCsv.ImportToDb(pakiet.DbTablename, entries[0].TableDefEntry.DbColumnNames, null, dbFile, entries[0].DataStartPosiotion, entries[0].DataEndPosiotion - entries[0].DataStartPosiotion, m_dataBase, pakiet, entries[0].TableDefEntry.columnIsNullIfIsEqual, dropTableBefore, skipRow, separator, skip, true, backgroundWorker1);
+                        ImportStatus = ClassImportCsv.ImportToDb(pakiet.DbTablename, entries[0].TableDefEntry.DbColumnNames, null, dbFile, entries[0].DataStartPosiotion, entries[0].DataEndPosiotion - entries[0].DataStartPosiotion, m_dataBase, pakiet, entries[0].TableDefEntry.columnIsNullIfIsEqual, dropTableBefore, false, separator, skip, true, backgroundWorker1);
                     }));
                 }
             }
