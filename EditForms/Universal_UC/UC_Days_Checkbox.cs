@@ -166,8 +166,6 @@ namespace EditForms.Universal_UC
             if (firstWrite && values.ContainsKey(ConnectionWithField))
             {
                 m_DisableChangeEvent = true;
-                selected = 0;
-                unselected = 0;
                 for (int i = 0; i < checkedListBox1.Items.Count; i++)
                 {
 
@@ -176,16 +174,14 @@ namespace EditForms.Universal_UC
                     if (((int)values.Get(ConnectionWithField).Value & (1 << i)) != 0)
                     {
                         checkedListBox1.SetItemCheckState(i, CheckState.Checked);
-                        selected++;
                     }
                     else
                     {
                         checkedListBox1.SetItemCheckState(i, CheckState.Unchecked);
-                        unselected++;
                     }
                 }
-                // The counters and the "all" box are refreshed while change events are still
-                // disabled, so the load raises no multicast.
+                // checkedListBox1_ItemCheck counts each day that changes; the "all" box is refreshed
+                // while change events are still disabled, so the load raises no multicast.
                 setDecimalValueFromCheckBoxes();
                 setAllCheckboxes();
                 m_DisableChangeEvent = false;

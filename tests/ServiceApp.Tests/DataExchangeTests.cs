@@ -138,6 +138,7 @@ namespace ServiceApp.Tests
             Pick(grid, 0);
             Assert.Equal("Promo", Find<UC_MaskedTextBox>(screen, "uC_MaskedTextBox4").Value);
             CheckBox all = Find<CheckBox>(screen, "checkBoxAll");
+            Assert.Equal(CheckState.Indeterminate, all.CheckState);
             all.Checked = true;
             Click(grid, "buttonSave");
             Assert.Equal(127, Rows("G#01").Single().Get("Days").Value);
